@@ -1,0 +1,12 @@
+namespace VELDEDEX.Bussiness
+{
+	/// <summary>
+	/// Empty class with no members.
+	/// </summary>
+	public class Test
+	{
+		public Test ()
+		{
+		}
+	}
+}

@@ -1,0 +1,688 @@
+namespace VELDEDEX.Presentation.Main
+{
+	using System.Drawing;
+	using System.Windows.Forms;
+
+	public partial class SettingsForm : System.Windows.Forms.Form
+	{
+		#region Metody
+		/// <summary>
+		/// Every property comes from localized resources, and setup continues in
+		/// InitializeComponentPart2 to Part8.
+		/// </summary>
+		private void InitializeComponent() 
+		{
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(SettingsForm));
+			this.tabControl = new System.Windows.Forms.TabControl();
+			this.tabPage1 = new System.Windows.Forms.TabPage();
+			this.groupBox3 = new System.Windows.Forms.GroupBox();
+			this.dodWeb = new System.Windows.Forms.TextBox();
+			this.dodFax = new System.Windows.Forms.TextBox();
+			this.dodMail = new System.Windows.Forms.TextBox();
+			this.dodTel = new System.Windows.Forms.TextBox();
+			this.label11 = new System.Windows.Forms.Label();
+			this.label10 = new System.Windows.Forms.Label();
+			this.label9 = new System.Windows.Forms.Label();
+			this.label8 = new System.Windows.Forms.Label();
+			this.groupBox2 = new System.Windows.Forms.GroupBox();
+			this.dodState = new System.Windows.Forms.TextBox();
+			this.dodTown = new System.Windows.Forms.TextBox();
+			this.dodNumber = new System.Windows.Forms.TextBox();
+			this.dodPSC = new System.Windows.Forms.TextBox();
+			this.dodStreet = new System.Windows.Forms.TextBox();
+			this.label7 = new System.Windows.Forms.Label();
+			this.label6 = new System.Windows.Forms.Label();
+			this.label5 = new System.Windows.Forms.Label();
+			this.label4 = new System.Windows.Forms.Label();
+			this.label3 = new System.Windows.Forms.Label();
+			this.groupBox1 = new System.Windows.Forms.GroupBox();
+			this.dodFirmName = new System.Windows.Forms.TextBox();
+			this.label12 = new System.Windows.Forms.Label();
+			this.dodDIC = new System.Windows.Forms.TextBox();
+			this.label2 = new System.Windows.Forms.Label();
+			this.dodICO = new System.Windows.Forms.TextBox();
+			this.label1 = new System.Windows.Forms.Label();
+			this.tpFinance = new System.Windows.Forms.TabPage();
+			this.tpfgCurrency = new System.Windows.Forms.GroupBox();
+			this.tpflRate1 = new System.Windows.Forms.Label();
+			this.tpfRate = new System.Windows.Forms.NumericUpDown();
+			this.tpfSuffix = new System.Windows.Forms.TextBox();
+			this.tpfPrefix = new System.Windows.Forms.TextBox();
+			this.tpflRate = new System.Windows.Forms.Label();
+			this.tpflSuffix = new System.Windows.Forms.Label();
+			this.tpflPreffix = new System.Windows.Forms.Label();
+			this.tpfName = new System.Windows.Forms.ComboBox();
+			this.tpflName = new System.Windows.Forms.Label();
+			this.tpfgMargin = new System.Windows.Forms.GroupBox();
+			this.tpflMargin = new System.Windows.Forms.Label();
+			this.tpfMargin = new System.Windows.Forms.NumericUpDown();
+			this.tpfgDPH = new System.Windows.Forms.GroupBox();
+			this.tpfDPH = new System.Windows.Forms.NumericUpDown();
+			this.tpfPrecision = new System.Windows.Forms.NumericUpDown();
+			this.tpflPrecision = new System.Windows.Forms.Label();
+			this.tpflDPH2 = new System.Windows.Forms.Label();
+			this.tpflDPH = new System.Windows.Forms.Label();
+			this.tpfgDiscount = new System.Windows.Forms.GroupBox();
+			this.tpfdAl2 = new System.Windows.Forms.NumericUpDown();
+			this.tpfldAl2 = new System.Windows.Forms.Label();
+			this.tpfdPVC2 = new System.Windows.Forms.NumericUpDown();
+			this.tpfldPVC2 = new System.Windows.Forms.Label();
+			this.tpfdAl1 = new System.Windows.Forms.NumericUpDown();
+			this.tpfldAl1 = new System.Windows.Forms.Label();
+			this.tpfdPVC1 = new System.Windows.Forms.NumericUpDown();
+			this.tpfdEconomy = new System.Windows.Forms.NumericUpDown();
+			this.tpfldPVC1 = new System.Windows.Forms.Label();
+			this.tpfldEconomy = new System.Windows.Forms.Label();
+			this.tpDealer = new System.Windows.Forms.TabPage();
+			this.tpdgContact = new System.Windows.Forms.GroupBox();
+			this.tpdWWW = new System.Windows.Forms.TextBox();
+			this.tpdlWWW = new System.Windows.Forms.Label();
+			this.tpdEmail = new System.Windows.Forms.TextBox();
+			this.tpdlEmail = new System.Windows.Forms.Label();
+			this.tpdFax = new System.Windows.Forms.TextBox();
+			this.tpdlFax = new System.Windows.Forms.Label();
+			this.tpdTel = new System.Windows.Forms.TextBox();
+			this.tpdlTel = new System.Windows.Forms.Label();
+			this.tpdgAddress = new System.Windows.Forms.GroupBox();
+			this.tpdState = new System.Windows.Forms.TextBox();
+			this.tpdlState = new System.Windows.Forms.Label();
+			this.tpdTown = new System.Windows.Forms.TextBox();
+			this.tpdlTown = new System.Windows.Forms.Label();
+			this.tpdNumber = new System.Windows.Forms.TextBox();
+			this.tpdStreet = new System.Windows.Forms.TextBox();
+			this.tpdlStreet = new System.Windows.Forms.Label();
+			this.tpdlNumber = new System.Windows.Forms.Label();
+			this.tpdPSC = new System.Windows.Forms.TextBox();
+			this.tpdlPSC = new System.Windows.Forms.Label();
+			this.tpdgFirm = new System.Windows.Forms.GroupBox();
+			this.tpdlFirmName = new System.Windows.Forms.Label();
+			this.tpdFirmName = new System.Windows.Forms.TextBox();
+			this.tpdlICO = new System.Windows.Forms.Label();
+			this.tpdICO = new System.Windows.Forms.TextBox();
+			this.tpdDIC = new System.Windows.Forms.TextBox();
+			this.tpdlDIC = new System.Windows.Forms.Label();
+			this.tpFolders = new System.Windows.Forms.TabPage();
+			this.tpzgExportOffer = new System.Windows.Forms.GroupBox();
+			this.tpzbeoBrowse = new System.Windows.Forms.Button();
+			this.tpzExportOffer = new System.Windows.Forms.TextBox();
+			this.tpzgExport = new System.Windows.Forms.GroupBox();
+			this.tpzbeBrowse = new System.Windows.Forms.Button();
+			this.tpzExport = new System.Windows.Forms.TextBox();
+			this.tpzgOutput = new System.Windows.Forms.GroupBox();
+			this.tpzboBrowse = new System.Windows.Forms.Button();
+			this.tpzOutput = new System.Windows.Forms.TextBox();
+			this.tpzgOutputOffer = new System.Windows.Forms.GroupBox();
+			this.tpzbooBrowse = new System.Windows.Forms.Button();
+			this.tpzOutputOffer = new System.Windows.Forms.TextBox();
+			this.tpOrder = new System.Windows.Forms.TabPage();
+			this.tpogOther = new System.Windows.Forms.GroupBox();
+			this.tpolDateExpeditionShift2 = new System.Windows.Forms.Label();
+			this.tpoDateExpeditionShift = new System.Windows.Forms.NumericUpDown();
+			this.tpolDateExpeditionShift = new System.Windows.Forms.Label();
+			this.tpolOrderAuthor = new System.Windows.Forms.Label();
+			this.tpoOrderAuthor = new System.Windows.Forms.TextBox();
+			this.tpogNumbering = new System.Windows.Forms.GroupBox();
+			this.panel1 = new System.Windows.Forms.Panel();
+			this.tpoPNMonthly = new System.Windows.Forms.RadioButton();
+			this.tpoPNYearthly = new System.Windows.Forms.RadioButton();
+			this.tpoPNNone = new System.Windows.Forms.RadioButton();
+			this.tpoStep = new System.Windows.Forms.NumericUpDown();
+			this.tpolStep = new System.Windows.Forms.Label();
+			this.tpoONNull = new System.Windows.Forms.Button();
+			this.tpoONDecrement = new System.Windows.Forms.Button();
+			this.tpoONIncrement = new System.Windows.Forms.Button();
+			this.tpolPeriodictyNumbering = new System.Windows.Forms.Label();
+			this.tpolOrderNumber = new System.Windows.Forms.Label();
+			this.tpoOrderNumber = new System.Windows.Forms.TextBox();
+			this.tpolType = new System.Windows.Forms.Label();
+			this.panel2 = new System.Windows.Forms.Panel();
+			this.tpoTDate = new System.Windows.Forms.RadioButton();
+			this.tpoTNumber = new System.Windows.Forms.RadioButton();
+			this.tpoEnable = new System.Windows.Forms.CheckBox();
+			this.tpogAddress = new System.Windows.Forms.GroupBox();
+			this.tpoState = new System.Windows.Forms.TextBox();
+			this.tpolState = new System.Windows.Forms.Label();
+			this.tpoTown = new System.Windows.Forms.TextBox();
+			this.tpolTown = new System.Windows.Forms.Label();
+			this.tpoNumber = new System.Windows.Forms.TextBox();
+			this.tpoStreet = new System.Windows.Forms.TextBox();
+			this.tpolStreet = new System.Windows.Forms.Label();
+			this.tpolNumber = new System.Windows.Forms.Label();
+			this.tpoPSC = new System.Windows.Forms.TextBox();
+			this.tpolPSC = new System.Windows.Forms.Label();
+			this.tpolFirm = new System.Windows.Forms.Label();
+			this.tpoFirm = new System.Windows.Forms.TextBox();
+			this.tpLanguage = new System.Windows.Forms.TabPage();
+			this.tplgFormat = new System.Windows.Forms.GroupBox();
+			this.tplfdHelp1 = new System.Windows.Forms.Label();
+			this.tpllPieceSuffix = new System.Windows.Forms.Label();
+			this.tplPieceSuffix = new System.Windows.Forms.TextBox();
+			this.tpllDateFormat = new System.Windows.Forms.Label();
+			this.tplDateFormat = new System.Windows.Forms.TextBox();
+			this.tplgLanguage = new System.Windows.Forms.GroupBox();
+			this.tplLanguage = new System.Windows.Forms.ComboBox();
+			this.bOK = new System.Windows.Forms.Button();
+			this.bStorno = new System.Windows.Forms.Button();
+			this.bApply = new System.Windows.Forms.Button();
+			this.bDefaults = new System.Windows.Forms.Button();
+			this.fbDialog = new System.Windows.Forms.FolderBrowserDialog();
+			this.epFolders = new System.Windows.Forms.ErrorProvider();
+			this.orderEmailLbl = new System.Windows.Forms.Label();
+			this.orderEmail = new System.Windows.Forms.TextBox();
+			this.tabControl.SuspendLayout();
+			this.tabPage1.SuspendLayout();
+			this.groupBox3.SuspendLayout();
+			this.groupBox2.SuspendLayout();
+			this.groupBox1.SuspendLayout();
+			this.tpFinance.SuspendLayout();
+			this.tpfgCurrency.SuspendLayout();
+			this.tpfRate.BeginInit();
+			this.tpfgMargin.SuspendLayout();
+			this.tpfMargin.BeginInit();
+			this.tpfgDPH.SuspendLayout();
+			this.tpfDPH.BeginInit();
+			this.tpfPrecision.BeginInit();
+			this.tpfgDiscount.SuspendLayout();
+			this.tpfdAl2.BeginInit();
+			this.tpfdPVC2.BeginInit();
+			this.tpfdAl1.BeginInit();
+			this.tpfdPVC1.BeginInit();
+			this.tpfdEconomy.BeginInit();
+			this.tpDealer.SuspendLayout();
+			this.tpdgContact.SuspendLayout();
+			this.tpdgAddress.SuspendLayout();
+			this.tpdgFirm.SuspendLayout();
+			this.tpFolders.SuspendLayout();
+			this.tpzgExportOffer.SuspendLayout();
+			this.tpzgExport.SuspendLayout();
+			this.tpzgOutput.SuspendLayout();
+			this.tpzgOutputOffer.SuspendLayout();
+			this.tpOrder.SuspendLayout();
+			this.tpogOther.SuspendLayout();
+			this.tpoDateExpeditionShift.BeginInit();
+			this.tpogNumbering.SuspendLayout();
+			this.panel1.SuspendLayout();
+			this.tpoStep.BeginInit();
+			this.panel2.SuspendLayout();
+			this.tpogAddress.SuspendLayout();
+			this.tpLanguage.SuspendLayout();
+			this.tplgFormat.SuspendLayout();
+			this.tplgLanguage.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// tabControl
+			// 
+			this.tabControl.AccessibleDescription = resources.GetString("tabControl.AccessibleDescription");
+			this.tabControl.AccessibleName = resources.GetString("tabControl.AccessibleName");
+			this.tabControl.Alignment = ((System.Windows.Forms.TabAlignment)(resources.GetObject("tabControl.Alignment")));
+			this.tabControl.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("tabControl.Anchor")));
+			this.tabControl.Appearance = ((System.Windows.Forms.TabAppearance)(resources.GetObject("tabControl.Appearance")));
+			this.tabControl.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tabControl.BackgroundImage")));
+			this.tabControl.Controls.Add(this.tabPage1);
+			this.tabControl.Controls.Add(this.tpDealer);
+			this.tabControl.Controls.Add(this.tpFinance);
+			this.tabControl.Controls.Add(this.tpFolders);
+			this.tabControl.Controls.Add(this.tpOrder);
+			this.tabControl.Controls.Add(this.tpLanguage);
+			this.tabControl.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tabControl.Dock")));
+			this.tabControl.Enabled = ((bool)(resources.GetObject("tabControl.Enabled")));
+			this.epFolders.SetError(this.tabControl, resources.GetString("tabControl.Error"));
+			this.tabControl.Font = ((System.Drawing.Font)(resources.GetObject("tabControl.Font")));
+			this.epFolders.SetIconAlignment(this.tabControl, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabControl.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.tabControl, ((int)(resources.GetObject("tabControl.IconPadding"))));
+			this.tabControl.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("tabControl.ImeMode")));
+			this.tabControl.ItemSize = ((System.Drawing.Size)(resources.GetObject("tabControl.ItemSize")));
+			this.tabControl.Location = ((System.Drawing.Point)(resources.GetObject("tabControl.Location")));
+			this.tabControl.Name = "tabControl";
+			this.tabControl.Padding = ((System.Drawing.Point)(resources.GetObject("tabControl.Padding")));
+			this.tabControl.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("tabControl.RightToLeft")));
+			this.tabControl.SelectedIndex = 0;
+			this.tabControl.ShowToolTips = ((bool)(resources.GetObject("tabControl.ShowToolTips")));
+			this.tabControl.Size = ((System.Drawing.Size)(resources.GetObject("tabControl.Size")));
+			this.tabControl.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
+			this.tabControl.TabIndex = ((int)(resources.GetObject("tabControl.TabIndex")));
+			this.tabControl.Text = resources.GetString("tabControl.Text");
+			this.tabControl.Visible = ((bool)(resources.GetObject("tabControl.Visible")));
+			// 
+			// tabPage1
+			// 
+			this.tabPage1.AccessibleDescription = resources.GetString("tabPage1.AccessibleDescription");
+			this.tabPage1.AccessibleName = resources.GetString("tabPage1.AccessibleName");
+			this.tabPage1.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("tabPage1.Anchor")));
+			this.tabPage1.AutoScroll = ((bool)(resources.GetObject("tabPage1.AutoScroll")));
+			this.tabPage1.AutoScrollMargin = ((System.Drawing.Size)(resources.GetObject("tabPage1.AutoScrollMargin")));
+			this.tabPage1.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("tabPage1.AutoScrollMinSize")));
+			this.tabPage1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tabPage1.BackgroundImage")));
+			this.tabPage1.Controls.Add(this.groupBox3);
+			this.tabPage1.Controls.Add(this.groupBox2);
+			this.tabPage1.Controls.Add(this.groupBox1);
+			this.tabPage1.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tabPage1.Dock")));
+			this.tabPage1.Enabled = ((bool)(resources.GetObject("tabPage1.Enabled")));
+			this.epFolders.SetError(this.tabPage1, resources.GetString("tabPage1.Error"));
+			this.tabPage1.Font = ((System.Drawing.Font)(resources.GetObject("tabPage1.Font")));
+			this.epFolders.SetIconAlignment(this.tabPage1, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPage1.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.tabPage1, ((int)(resources.GetObject("tabPage1.IconPadding"))));
+			this.tabPage1.ImageIndex = ((int)(resources.GetObject("tabPage1.ImageIndex")));
+			this.tabPage1.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("tabPage1.ImeMode")));
+			this.tabPage1.Location = ((System.Drawing.Point)(resources.GetObject("tabPage1.Location")));
+			this.tabPage1.Name = "tabPage1";
+			this.tabPage1.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("tabPage1.RightToLeft")));
+			this.tabPage1.Size = ((System.Drawing.Size)(resources.GetObject("tabPage1.Size")));
+			this.tabPage1.TabIndex = ((int)(resources.GetObject("tabPage1.TabIndex")));
+			this.tabPage1.Text = resources.GetString("tabPage1.Text");
+			this.tabPage1.ToolTipText = resources.GetString("tabPage1.ToolTipText");
+			this.tabPage1.Visible = ((bool)(resources.GetObject("tabPage1.Visible")));
+			// 
+			// groupBox3
+			// 
+			this.groupBox3.AccessibleDescription = resources.GetString("groupBox3.AccessibleDescription");
+			this.groupBox3.AccessibleName = resources.GetString("groupBox3.AccessibleName");
+			this.groupBox3.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("groupBox3.Anchor")));
+			this.groupBox3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("groupBox3.BackgroundImage")));
+			this.groupBox3.Controls.Add(this.dodWeb);
+			this.groupBox3.Controls.Add(this.dodFax);
+			this.groupBox3.Controls.Add(this.dodMail);
+			this.groupBox3.Controls.Add(this.dodTel);
+			this.groupBox3.Controls.Add(this.label11);
+			this.groupBox3.Controls.Add(this.label10);
+			this.groupBox3.Controls.Add(this.label9);
+			this.groupBox3.Controls.Add(this.label8);
+			this.groupBox3.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("groupBox3.Dock")));
+			this.groupBox3.Enabled = ((bool)(resources.GetObject("groupBox3.Enabled")));
+			this.epFolders.SetError(this.groupBox3, resources.GetString("groupBox3.Error"));
+			this.groupBox3.Font = ((System.Drawing.Font)(resources.GetObject("groupBox3.Font")));
+			this.epFolders.SetIconAlignment(this.groupBox3, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("groupBox3.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.groupBox3, ((int)(resources.GetObject("groupBox3.IconPadding"))));
+			this.groupBox3.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("groupBox3.ImeMode")));
+			this.groupBox3.Location = ((System.Drawing.Point)(resources.GetObject("groupBox3.Location")));
+			this.groupBox3.Name = "groupBox3";
+			this.groupBox3.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("groupBox3.RightToLeft")));
+			this.groupBox3.Size = ((System.Drawing.Size)(resources.GetObject("groupBox3.Size")));
+			this.groupBox3.TabIndex = ((int)(resources.GetObject("groupBox3.TabIndex")));
+			this.groupBox3.TabStop = false;
+			this.groupBox3.Text = resources.GetString("groupBox3.Text");
+			this.groupBox3.Visible = ((bool)(resources.GetObject("groupBox3.Visible")));
+			// 
+			// dodWeb
+			// 
+			this.dodWeb.AccessibleDescription = resources.GetString("dodWeb.AccessibleDescription");
+			this.dodWeb.AccessibleName = resources.GetString("dodWeb.AccessibleName");
+			this.dodWeb.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("dodWeb.Anchor")));
+			this.dodWeb.AutoSize = ((bool)(resources.GetObject("dodWeb.AutoSize")));
+			this.dodWeb.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dodWeb.BackgroundImage")));
+			this.dodWeb.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("dodWeb.Dock")));
+			this.dodWeb.Enabled = ((bool)(resources.GetObject("dodWeb.Enabled")));
+			this.epFolders.SetError(this.dodWeb, resources.GetString("dodWeb.Error"));
+			this.dodWeb.Font = ((System.Drawing.Font)(resources.GetObject("dodWeb.Font")));
+			this.epFolders.SetIconAlignment(this.dodWeb, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("dodWeb.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.dodWeb, ((int)(resources.GetObject("dodWeb.IconPadding"))));
+			this.dodWeb.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("dodWeb.ImeMode")));
+			this.dodWeb.Location = ((System.Drawing.Point)(resources.GetObject("dodWeb.Location")));
+			this.dodWeb.MaxLength = ((int)(resources.GetObject("dodWeb.MaxLength")));
+			this.dodWeb.Multiline = ((bool)(resources.GetObject("dodWeb.Multiline")));
+			this.dodWeb.Name = "dodWeb";
+			this.dodWeb.PasswordChar = ((char)(resources.GetObject("dodWeb.PasswordChar")));
+			this.dodWeb.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("dodWeb.RightToLeft")));
+			this.dodWeb.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("dodWeb.ScrollBars")));
+			this.dodWeb.Size = ((System.Drawing.Size)(resources.GetObject("dodWeb.Size")));
+			this.dodWeb.TabIndex = ((int)(resources.GetObject("dodWeb.TabIndex")));
+			this.dodWeb.Text = resources.GetString("dodWeb.Text");
+			this.dodWeb.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("dodWeb.TextAlign")));
+			this.dodWeb.Visible = ((bool)(resources.GetObject("dodWeb.Visible")));
+			this.dodWeb.WordWrap = ((bool)(resources.GetObject("dodWeb.WordWrap")));
+			// 
+			// dodFax
+			// 
+			this.dodFax.AccessibleDescription = resources.GetString("dodFax.AccessibleDescription");
+			this.dodFax.AccessibleName = resources.GetString("dodFax.AccessibleName");
+			this.dodFax.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("dodFax.Anchor")));
+			this.dodFax.AutoSize = ((bool)(resources.GetObject("dodFax.AutoSize")));
+			this.dodFax.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dodFax.BackgroundImage")));
+			this.dodFax.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("dodFax.Dock")));
+			this.dodFax.Enabled = ((bool)(resources.GetObject("dodFax.Enabled")));
+			this.epFolders.SetError(this.dodFax, resources.GetString("dodFax.Error"));
+			this.dodFax.Font = ((System.Drawing.Font)(resources.GetObject("dodFax.Font")));
+			this.epFolders.SetIconAlignment(this.dodFax, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("dodFax.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.dodFax, ((int)(resources.GetObject("dodFax.IconPadding"))));
+			this.dodFax.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("dodFax.ImeMode")));
+			this.dodFax.Location = ((System.Drawing.Point)(resources.GetObject("dodFax.Location")));
+			this.dodFax.MaxLength = ((int)(resources.GetObject("dodFax.MaxLength")));
+			this.dodFax.Multiline = ((bool)(resources.GetObject("dodFax.Multiline")));
+			this.dodFax.Name = "dodFax";
+			this.dodFax.PasswordChar = ((char)(resources.GetObject("dodFax.PasswordChar")));
+			this.dodFax.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("dodFax.RightToLeft")));
+			this.dodFax.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("dodFax.ScrollBars")));
+			this.dodFax.Size = ((System.Drawing.Size)(resources.GetObject("dodFax.Size")));
+			this.dodFax.TabIndex = ((int)(resources.GetObject("dodFax.TabIndex")));
+			this.dodFax.Text = resources.GetString("dodFax.Text");
+			this.dodFax.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("dodFax.TextAlign")));
+			this.dodFax.Visible = ((bool)(resources.GetObject("dodFax.Visible")));
+			this.dodFax.WordWrap = ((bool)(resources.GetObject("dodFax.WordWrap")));
+			// 
+			// dodMail
+			// 
+			this.dodMail.AccessibleDescription = resources.GetString("dodMail.AccessibleDescription");
+			this.dodMail.AccessibleName = resources.GetString("dodMail.AccessibleName");
+			this.dodMail.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("dodMail.Anchor")));
+			this.dodMail.AutoSize = ((bool)(resources.GetObject("dodMail.AutoSize")));
+			this.dodMail.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dodMail.BackgroundImage")));
+			this.dodMail.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("dodMail.Dock")));
+			this.dodMail.Enabled = ((bool)(resources.GetObject("dodMail.Enabled")));
+			this.epFolders.SetError(this.dodMail, resources.GetString("dodMail.Error"));
+			this.dodMail.Font = ((System.Drawing.Font)(resources.GetObject("dodMail.Font")));
+			this.epFolders.SetIconAlignment(this.dodMail, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("dodMail.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.dodMail, ((int)(resources.GetObject("dodMail.IconPadding"))));
+			this.dodMail.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("dodMail.ImeMode")));
+			this.dodMail.Location = ((System.Drawing.Point)(resources.GetObject("dodMail.Location")));
+			this.dodMail.MaxLength = ((int)(resources.GetObject("dodMail.MaxLength")));
+			this.dodMail.Multiline = ((bool)(resources.GetObject("dodMail.Multiline")));
+			this.dodMail.Name = "dodMail";
+			this.dodMail.PasswordChar = ((char)(resources.GetObject("dodMail.PasswordChar")));
+			this.dodMail.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("dodMail.RightToLeft")));
+			this.dodMail.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("dodMail.ScrollBars")));
+			this.dodMail.Size = ((System.Drawing.Size)(resources.GetObject("dodMail.Size")));
+			this.dodMail.TabIndex = ((int)(resources.GetObject("dodMail.TabIndex")));
+			this.dodMail.Text = resources.GetString("dodMail.Text");
+			this.dodMail.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("dodMail.TextAlign")));
+			this.dodMail.Visible = ((bool)(resources.GetObject("dodMail.Visible")));
+			this.dodMail.WordWrap = ((bool)(resources.GetObject("dodMail.WordWrap")));
+			// 
+			// dodTel
+			// 
+			this.dodTel.AccessibleDescription = resources.GetString("dodTel.AccessibleDescription");
+			this.dodTel.AccessibleName = resources.GetString("dodTel.AccessibleName");
+			this.dodTel.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("dodTel.Anchor")));
+			this.dodTel.AutoSize = ((bool)(resources.GetObject("dodTel.AutoSize")));
+			this.dodTel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dodTel.BackgroundImage")));
+			this.dodTel.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("dodTel.Dock")));
+			this.dodTel.Enabled = ((bool)(resources.GetObject("dodTel.Enabled")));
+			this.epFolders.SetError(this.dodTel, resources.GetString("dodTel.Error"));
+			this.dodTel.Font = ((System.Drawing.Font)(resources.GetObject("dodTel.Font")));
+			this.epFolders.SetIconAlignment(this.dodTel, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("dodTel.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.dodTel, ((int)(resources.GetObject("dodTel.IconPadding"))));
+			this.dodTel.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("dodTel.ImeMode")));
+			this.dodTel.Location = ((System.Drawing.Point)(resources.GetObject("dodTel.Location")));
+			this.dodTel.MaxLength = ((int)(resources.GetObject("dodTel.MaxLength")));
+			this.dodTel.Multiline = ((bool)(resources.GetObject("dodTel.Multiline")));
+			this.dodTel.Name = "dodTel";
+			this.dodTel.PasswordChar = ((char)(resources.GetObject("dodTel.PasswordChar")));
+			this.dodTel.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("dodTel.RightToLeft")));
+			this.dodTel.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("dodTel.ScrollBars")));
+			this.dodTel.Size = ((System.Drawing.Size)(resources.GetObject("dodTel.Size")));
+			this.dodTel.TabIndex = ((int)(resources.GetObject("dodTel.TabIndex")));
+			this.dodTel.Text = resources.GetString("dodTel.Text");
+			this.dodTel.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("dodTel.TextAlign")));
+			this.dodTel.Visible = ((bool)(resources.GetObject("dodTel.Visible")));
+			this.dodTel.WordWrap = ((bool)(resources.GetObject("dodTel.WordWrap")));
+			// 
+			// label11
+			// 
+			this.label11.AccessibleDescription = resources.GetString("label11.AccessibleDescription");
+			this.label11.AccessibleName = resources.GetString("label11.AccessibleName");
+			this.label11.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label11.Anchor")));
+			this.label11.AutoSize = ((bool)(resources.GetObject("label11.AutoSize")));
+			this.label11.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("label11.Dock")));
+			this.label11.Enabled = ((bool)(resources.GetObject("label11.Enabled")));
+			this.epFolders.SetError(this.label11, resources.GetString("label11.Error"));
+			this.label11.Font = ((System.Drawing.Font)(resources.GetObject("label11.Font")));
+			this.epFolders.SetIconAlignment(this.label11, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("label11.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.label11, ((int)(resources.GetObject("label11.IconPadding"))));
+			this.label11.Image = ((System.Drawing.Image)(resources.GetObject("label11.Image")));
+			this.label11.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label11.ImageAlign")));
+			this.label11.ImageIndex = ((int)(resources.GetObject("label11.ImageIndex")));
+			this.label11.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("label11.ImeMode")));
+			this.label11.Location = ((System.Drawing.Point)(resources.GetObject("label11.Location")));
+			this.label11.Name = "label11";
+			this.label11.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("label11.RightToLeft")));
+			this.label11.Size = ((System.Drawing.Size)(resources.GetObject("label11.Size")));
+			this.label11.TabIndex = ((int)(resources.GetObject("label11.TabIndex")));
+			this.label11.Text = resources.GetString("label11.Text");
+			this.label11.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label11.TextAlign")));
+			this.label11.Visible = ((bool)(resources.GetObject("label11.Visible")));
+			// 
+			// label10
+			// 
+			this.label10.AccessibleDescription = resources.GetString("label10.AccessibleDescription");
+			this.label10.AccessibleName = resources.GetString("label10.AccessibleName");
+			this.label10.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label10.Anchor")));
+			this.label10.AutoSize = ((bool)(resources.GetObject("label10.AutoSize")));
+			this.label10.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("label10.Dock")));
+			this.label10.Enabled = ((bool)(resources.GetObject("label10.Enabled")));
+			this.epFolders.SetError(this.label10, resources.GetString("label10.Error"));
+			this.label10.Font = ((System.Drawing.Font)(resources.GetObject("label10.Font")));
+			this.epFolders.SetIconAlignment(this.label10, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("label10.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.label10, ((int)(resources.GetObject("label10.IconPadding"))));
+			this.label10.Image = ((System.Drawing.Image)(resources.GetObject("label10.Image")));
+			this.label10.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label10.ImageAlign")));
+			this.label10.ImageIndex = ((int)(resources.GetObject("label10.ImageIndex")));
+			this.label10.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("label10.ImeMode")));
+			this.label10.Location = ((System.Drawing.Point)(resources.GetObject("label10.Location")));
+			this.label10.Name = "label10";
+			this.label10.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("label10.RightToLeft")));
+			this.label10.Size = ((System.Drawing.Size)(resources.GetObject("label10.Size")));
+			this.label10.TabIndex = ((int)(resources.GetObject("label10.TabIndex")));
+			this.label10.Text = resources.GetString("label10.Text");
+			this.label10.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label10.TextAlign")));
+			this.label10.Visible = ((bool)(resources.GetObject("label10.Visible")));
+			// 
+			// label9
+			// 
+			this.label9.AccessibleDescription = resources.GetString("label9.AccessibleDescription");
+			this.label9.AccessibleName = resources.GetString("label9.AccessibleName");
+			this.label9.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label9.Anchor")));
+			this.label9.AutoSize = ((bool)(resources.GetObject("label9.AutoSize")));
+			this.label9.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("label9.Dock")));
+			this.label9.Enabled = ((bool)(resources.GetObject("label9.Enabled")));
+			this.epFolders.SetError(this.label9, resources.GetString("label9.Error"));
+			this.label9.Font = ((System.Drawing.Font)(resources.GetObject("label9.Font")));
+			this.epFolders.SetIconAlignment(this.label9, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("label9.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.label9, ((int)(resources.GetObject("label9.IconPadding"))));
+			this.label9.Image = ((System.Drawing.Image)(resources.GetObject("label9.Image")));
+			this.label9.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label9.ImageAlign")));
+			this.label9.ImageIndex = ((int)(resources.GetObject("label9.ImageIndex")));
+			this.label9.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("label9.ImeMode")));
+			this.label9.Location = ((System.Drawing.Point)(resources.GetObject("label9.Location")));
+			this.label9.Name = "label9";
+			this.label9.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("label9.RightToLeft")));
+			this.label9.Size = ((System.Drawing.Size)(resources.GetObject("label9.Size")));
+			this.label9.TabIndex = ((int)(resources.GetObject("label9.TabIndex")));
+			this.label9.Text = resources.GetString("label9.Text");
+			this.label9.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label9.TextAlign")));
+			this.label9.Visible = ((bool)(resources.GetObject("label9.Visible")));
+			// 
+			// label8
+			// 
+			this.label8.AccessibleDescription = resources.GetString("label8.AccessibleDescription");
+			this.label8.AccessibleName = resources.GetString("label8.AccessibleName");
+			this.label8.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label8.Anchor")));
+			this.label8.AutoSize = ((bool)(resources.GetObject("label8.AutoSize")));
+			this.label8.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("label8.Dock")));
+			this.label8.Enabled = ((bool)(resources.GetObject("label8.Enabled")));
+			this.epFolders.SetError(this.label8, resources.GetString("label8.Error"));
+			this.label8.Font = ((System.Drawing.Font)(resources.GetObject("label8.Font")));
+			this.epFolders.SetIconAlignment(this.label8, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("label8.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.label8, ((int)(resources.GetObject("label8.IconPadding"))));
+			this.label8.Image = ((System.Drawing.Image)(resources.GetObject("label8.Image")));
+			this.label8.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label8.ImageAlign")));
+			this.label8.ImageIndex = ((int)(resources.GetObject("label8.ImageIndex")));
+			this.label8.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("label8.ImeMode")));
+			this.label8.Location = ((System.Drawing.Point)(resources.GetObject("label8.Location")));
+			this.label8.Name = "label8";
+			this.label8.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("label8.RightToLeft")));
+			this.label8.Size = ((System.Drawing.Size)(resources.GetObject("label8.Size")));
+			this.label8.TabIndex = ((int)(resources.GetObject("label8.TabIndex")));
+			this.label8.Text = resources.GetString("label8.Text");
+			this.label8.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("label8.TextAlign")));
+			this.label8.Visible = ((bool)(resources.GetObject("label8.Visible")));
+			// 
+			// groupBox2
+			// 
+			this.groupBox2.AccessibleDescription = resources.GetString("groupBox2.AccessibleDescription");
+			this.groupBox2.AccessibleName = resources.GetString("groupBox2.AccessibleName");
+			this.groupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("groupBox2.Anchor")));
+			this.groupBox2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("groupBox2.BackgroundImage")));
+			this.groupBox2.Controls.Add(this.dodState);
+			this.groupBox2.Controls.Add(this.dodTown);
+			this.groupBox2.Controls.Add(this.dodNumber);
+			this.groupBox2.Controls.Add(this.dodPSC);
+			this.groupBox2.Controls.Add(this.dodStreet);
+			this.groupBox2.Controls.Add(this.label7);
+			this.groupBox2.Controls.Add(this.label6);
+			this.groupBox2.Controls.Add(this.label5);
+			this.groupBox2.Controls.Add(this.label4);
+			this.groupBox2.Controls.Add(this.label3);
+			this.groupBox2.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("groupBox2.Dock")));
+			this.groupBox2.Enabled = ((bool)(resources.GetObject("groupBox2.Enabled")));
+			this.epFolders.SetError(this.groupBox2, resources.GetString("groupBox2.Error"));
+			this.groupBox2.Font = ((System.Drawing.Font)(resources.GetObject("groupBox2.Font")));
+			this.epFolders.SetIconAlignment(this.groupBox2, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("groupBox2.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.groupBox2, ((int)(resources.GetObject("groupBox2.IconPadding"))));
+			this.groupBox2.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("groupBox2.ImeMode")));
+			this.groupBox2.Location = ((System.Drawing.Point)(resources.GetObject("groupBox2.Location")));
+			this.groupBox2.Name = "groupBox2";
+			this.groupBox2.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("groupBox2.RightToLeft")));
+			this.groupBox2.Size = ((System.Drawing.Size)(resources.GetObject("groupBox2.Size")));
+			this.groupBox2.TabIndex = ((int)(resources.GetObject("groupBox2.TabIndex")));
+			this.groupBox2.TabStop = false;
+			this.groupBox2.Text = resources.GetString("groupBox2.Text");
+			this.groupBox2.Visible = ((bool)(resources.GetObject("groupBox2.Visible")));
+			// 
+			// dodState
+			// 
+			this.dodState.AccessibleDescription = resources.GetString("dodState.AccessibleDescription");
+			this.dodState.AccessibleName = resources.GetString("dodState.AccessibleName");
+			this.dodState.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("dodState.Anchor")));
+			this.dodState.AutoSize = ((bool)(resources.GetObject("dodState.AutoSize")));
+			this.dodState.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dodState.BackgroundImage")));
+			this.dodState.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("dodState.Dock")));
+			this.dodState.Enabled = ((bool)(resources.GetObject("dodState.Enabled")));
+			this.epFolders.SetError(this.dodState, resources.GetString("dodState.Error"));
+			this.dodState.Font = ((System.Drawing.Font)(resources.GetObject("dodState.Font")));
+			this.epFolders.SetIconAlignment(this.dodState, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("dodState.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.dodState, ((int)(resources.GetObject("dodState.IconPadding"))));
+			this.dodState.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("dodState.ImeMode")));
+			this.dodState.Location = ((System.Drawing.Point)(resources.GetObject("dodState.Location")));
+			this.dodState.MaxLength = ((int)(resources.GetObject("dodState.MaxLength")));
+			this.dodState.Multiline = ((bool)(resources.GetObject("dodState.Multiline")));
+			this.dodState.Name = "dodState";
+			this.dodState.PasswordChar = ((char)(resources.GetObject("dodState.PasswordChar")));
+			this.dodState.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("dodState.RightToLeft")));
+			this.dodState.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("dodState.ScrollBars")));
+			this.dodState.Size = ((System.Drawing.Size)(resources.GetObject("dodState.Size")));
+			this.dodState.TabIndex = ((int)(resources.GetObject("dodState.TabIndex")));
+			this.dodState.Text = resources.GetString("dodState.Text");
+			this.dodState.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("dodState.TextAlign")));
+			this.dodState.Visible = ((bool)(resources.GetObject("dodState.Visible")));
+			this.dodState.WordWrap = ((bool)(resources.GetObject("dodState.WordWrap")));
+			// 
+			// dodTown
+			// 
+			this.dodTown.AccessibleDescription = resources.GetString("dodTown.AccessibleDescription");
+			this.dodTown.AccessibleName = resources.GetString("dodTown.AccessibleName");
+			this.dodTown.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("dodTown.Anchor")));
+			this.dodTown.AutoSize = ((bool)(resources.GetObject("dodTown.AutoSize")));
+			this.dodTown.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dodTown.BackgroundImage")));
+			this.dodTown.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("dodTown.Dock")));
+			this.dodTown.Enabled = ((bool)(resources.GetObject("dodTown.Enabled")));
+			this.epFolders.SetError(this.dodTown, resources.GetString("dodTown.Error"));
+			this.dodTown.Font = ((System.Drawing.Font)(resources.GetObject("dodTown.Font")));
+			this.epFolders.SetIconAlignment(this.dodTown, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("dodTown.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.dodTown, ((int)(resources.GetObject("dodTown.IconPadding"))));
+			this.dodTown.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("dodTown.ImeMode")));
+			this.dodTown.Location = ((System.Drawing.Point)(resources.GetObject("dodTown.Location")));
+			this.dodTown.MaxLength = ((int)(resources.GetObject("dodTown.MaxLength")));
+			this.dodTown.Multiline = ((bool)(resources.GetObject("dodTown.Multiline")));
+			this.dodTown.Name = "dodTown";
+			this.dodTown.PasswordChar = ((char)(resources.GetObject("dodTown.PasswordChar")));
+			this.dodTown.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("dodTown.RightToLeft")));
+			this.dodTown.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("dodTown.ScrollBars")));
+			this.dodTown.Size = ((System.Drawing.Size)(resources.GetObject("dodTown.Size")));
+			this.dodTown.TabIndex = ((int)(resources.GetObject("dodTown.TabIndex")));
+			this.dodTown.Text = resources.GetString("dodTown.Text");
+			this.dodTown.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("dodTown.TextAlign")));
+			this.dodTown.Visible = ((bool)(resources.GetObject("dodTown.Visible")));
+			this.dodTown.WordWrap = ((bool)(resources.GetObject("dodTown.WordWrap")));
+			// 
+			// dodNumber
+			// 
+			this.dodNumber.AccessibleDescription = resources.GetString("dodNumber.AccessibleDescription");
+			this.dodNumber.AccessibleName = resources.GetString("dodNumber.AccessibleName");
+			this.dodNumber.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("dodNumber.Anchor")));
+			this.dodNumber.AutoSize = ((bool)(resources.GetObject("dodNumber.AutoSize")));
+			this.dodNumber.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dodNumber.BackgroundImage")));
+			this.dodNumber.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("dodNumber.Dock")));
+			this.dodNumber.Enabled = ((bool)(resources.GetObject("dodNumber.Enabled")));
+			this.epFolders.SetError(this.dodNumber, resources.GetString("dodNumber.Error"));
+			this.dodNumber.Font = ((System.Drawing.Font)(resources.GetObject("dodNumber.Font")));
+			this.epFolders.SetIconAlignment(this.dodNumber, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("dodNumber.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.dodNumber, ((int)(resources.GetObject("dodNumber.IconPadding"))));
+			this.dodNumber.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("dodNumber.ImeMode")));
+			this.dodNumber.Location = ((System.Drawing.Point)(resources.GetObject("dodNumber.Location")));
+			this.dodNumber.MaxLength = ((int)(resources.GetObject("dodNumber.MaxLength")));
+			this.dodNumber.Multiline = ((bool)(resources.GetObject("dodNumber.Multiline")));
+			this.dodNumber.Name = "dodNumber";
+			this.dodNumber.PasswordChar = ((char)(resources.GetObject("dodNumber.PasswordChar")));
+			this.dodNumber.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("dodNumber.RightToLeft")));
+			this.dodNumber.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("dodNumber.ScrollBars")));
+			this.dodNumber.Size = ((System.Drawing.Size)(resources.GetObject("dodNumber.Size")));
+			this.dodNumber.TabIndex = ((int)(resources.GetObject("dodNumber.TabIndex")));
+			this.dodNumber.Text = resources.GetString("dodNumber.Text");
+			this.dodNumber.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("dodNumber.TextAlign")));
+			this.dodNumber.Visible = ((bool)(resources.GetObject("dodNumber.Visible")));
+			this.dodNumber.WordWrap = ((bool)(resources.GetObject("dodNumber.WordWrap")));
+			// 
+			// dodPSC
+			// 
+			this.dodPSC.AccessibleDescription = resources.GetString("dodPSC.AccessibleDescription");
+			this.dodPSC.AccessibleName = resources.GetString("dodPSC.AccessibleName");
+			this.dodPSC.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("dodPSC.Anchor")));
+			this.dodPSC.AutoSize = ((bool)(resources.GetObject("dodPSC.AutoSize")));
+			this.dodPSC.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dodPSC.BackgroundImage")));
+			this.dodPSC.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("dodPSC.Dock")));
+			this.dodPSC.Enabled = ((bool)(resources.GetObject("dodPSC.Enabled")));
+			this.epFolders.SetError(this.dodPSC, resources.GetString("dodPSC.Error"));
+			this.dodPSC.Font = ((System.Drawing.Font)(resources.GetObject("dodPSC.Font")));
+			this.epFolders.SetIconAlignment(this.dodPSC, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("dodPSC.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.dodPSC, ((int)(resources.GetObject("dodPSC.IconPadding"))));
+			this.dodPSC.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("dodPSC.ImeMode")));
+			this.dodPSC.Location = ((System.Drawing.Point)(resources.GetObject("dodPSC.Location")));
+			this.dodPSC.MaxLength = ((int)(resources.GetObject("dodPSC.MaxLength")));
+			this.dodPSC.Multiline = ((bool)(resources.GetObject("dodPSC.Multiline")));
+			this.dodPSC.Name = "dodPSC";
+			this.dodPSC.PasswordChar = ((char)(resources.GetObject("dodPSC.PasswordChar")));
+			this.dodPSC.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("dodPSC.RightToLeft")));
+			this.dodPSC.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("dodPSC.ScrollBars")));
+			this.dodPSC.Size = ((System.Drawing.Size)(resources.GetObject("dodPSC.Size")));
+			this.dodPSC.TabIndex = ((int)(resources.GetObject("dodPSC.TabIndex")));
+			this.dodPSC.Text = resources.GetString("dodPSC.Text");
+			this.dodPSC.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("dodPSC.TextAlign")));
+			this.dodPSC.Visible = ((bool)(resources.GetObject("dodPSC.Visible")));
+			this.dodPSC.WordWrap = ((bool)(resources.GetObject("dodPSC.WordWrap")));
+			// 
+			// dodStreet
+			// 
+			this.dodStreet.AccessibleDescription = resources.GetString("dodStreet.AccessibleDescription");
+			this.dodStreet.AccessibleName = resources.GetString("dodStreet.AccessibleName");
+			this.dodStreet.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("dodStreet.Anchor")));
+			this.dodStreet.AutoSize = ((bool)(resources.GetObject("dodStreet.AutoSize")));
+			this.dodStreet.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dodStreet.BackgroundImage")));
+			this.dodStreet.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("dodStreet.Dock")));
+			this.dodStreet.Enabled = ((bool)(resources.GetObject("dodStreet.Enabled")));
+			this.epFolders.SetError(this.dodStreet, resources.GetString("dodStreet.Error"));
+			this.dodStreet.Font = ((System.Drawing.Font)(resources.GetObject("dodStreet.Font")));
+			this.epFolders.SetIconAlignment(this.dodStreet, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("dodStreet.IconAlignment"))));
+			this.epFolders.SetIconPadding(this.dodStreet, ((int)(resources.GetObject("dodStreet.IconPadding"))));
+			this.dodStreet.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("dodStreet.ImeMode")));
+			this.dodStreet.Location = ((System.Drawing.Point)(resources.GetObject("dodStreet.Location")));
+			this.dodStreet.MaxLength = ((int)(resources.GetObject("dodStreet.MaxLength")));
+			this.InitializeComponentPart2();
+			this.InitializeComponentPart3();
+			this.InitializeComponentPart4();
+			this.InitializeComponentPart5();
+			this.InitializeComponentPart6();
+			this.InitializeComponentPart7();
+			this.InitializeComponentPart8();
+		}
+		#endregion
+	}
+}
