@@ -90,13 +90,11 @@ namespace DevExpress.Data {
 			if(oldDataView != dataView) OnDataAdapterSourceChanged();
 		}		
 		public override void UpdateRow(int rowHandle) {
-			// GetRow returns a DataRowView, not a DataRow, so this cast yields null and no changes
-			// are accepted here.
-			DataRow row = GetRow(rowHandle) as DataRow;
+			DataRow row = GetDataRow(rowHandle);
 			if(row != null) row.AcceptChanges();
 		}
 		public override void CancelUpdateRow(int rowHandle) {
-			DataRow row = GetRow(rowHandle) as DataRow;
+			DataRow row = GetDataRow(rowHandle);
 			if(row != null) row.RejectChanges();
 		}
 		void OnDataView_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e) {

@@ -625,6 +625,8 @@ namespace DevExpress.Utils {
 			vs.HAlignment = HAlignment;
 			vs.VAlignment = VAlignment;
 			vs.WordWrap = WordWrap;
+			vs.ParentStyleName = ParentStyleName;
+			vs.Image = Image;
 			// The target's format is dropped so that it is rebuilt from the newly assigned values.
 			vs.ClearStringFormat();
 			// The font is cloned, so the target style holds its own instance rather than sharing

@@ -30,7 +30,7 @@ namespace DevExpress.Utils {
 		public ViewStyle Style { get { return style; } }
 		public bool NeedSerialize;
 	}
-	[DesignerSerializer("DevExpress.Utils.Design.ViewStyleCodeDomSerializer, DevExpress.Utils", "System.ComponentModel.Design.Serialization.CodeDomSerializer, System.Design")]
+	[DesignerSerializer("DevExpress.Utils.Serializers.ViewStylesCodeDomSerializer, DevExpress.Utils", "System.ComponentModel.Design.Serialization.CodeDomSerializer, System.Design")]
 	public class ViewStyleHashtable: ICollection {
 		private System.ComponentModel.CollectionChangeEventHandler changedHandler = null;
 		public event System.ComponentModel.CollectionChangeEventHandler CollectionChanged { add { changedHandler += value; } remove { changedHandler -= value; } }

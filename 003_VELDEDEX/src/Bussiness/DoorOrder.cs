@@ -5,7 +5,7 @@ using System.Text;
 using System.Xml;
 
 using VELDEDEX.Data;
-using VELDEDEX.Data.DataScheme;
+using static VELDEDEX.Data.DataScheme;
 
 using VELDEDEX.Core;
 
@@ -36,6 +36,9 @@ namespace VELDEDEX.Bussiness {
 			AL_TYP2 = 4,
 			MARGIN = 5		
 		}
+
+		// SaveType of an offer (1 order, 2 offer, 3 case offer)
+		public const int OFFER = 2;
 
 		// Properities
 
@@ -883,11 +886,11 @@ namespace VELDEDEX.Bussiness {
 				"ColorID", "Colors");
 			// Both colour lists are cut down to the colours allowed for the current design type,
 			// so DesignType must be initialised first.
-			ColorInt.Restrict("DesignTypesColors", "DesignTypeID", DesignType.Value);
+			ColorInt.Restrict("DesignTypesColors", "DesignTypeID", new object[]{DesignType.Value});
 
 			ColorExt.Init(doorID, "DoorsColorsExt", 
 				"ColorID", "Colors");
-			ColorExt.Restrict("DesignTypesColors", "DesignTypeID", DesignType.Value);
+			ColorExt.Restrict("DesignTypesColors", "DesignTypeID", new object[]{DesignType.Value});
 
 
 			bool isDarkColorExt = ColorExt.Value != null && ("-3-4-7-8-9-10-11-12-13-15-16-17-".IndexOf("-"+Convert.ToString(ColorExt.Value)+"-") != -1);

@@ -4,10 +4,6 @@ namespace VELDEDEX.Data {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DataScheme : global::System.Data.DataSet {
         private void InitClass() {
             this.DataSetName = "DataScheme";

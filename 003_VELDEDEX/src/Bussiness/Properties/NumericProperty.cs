@@ -1,6 +1,4 @@
 using System.Collections;
-using VELDEDEX.Core.Base;
-using VELDEDEX.Data.DataScheme;
 
 namespace VELDEDEX.Bussiness.Properties
 {

@@ -1,6 +1,3 @@
-using VELDEDEX.Core.Base;
-using VELDEDEX.Data.DataScheme;
-
 namespace VELDEDEX.Bussiness.Properties
 {
 	/// <summary>

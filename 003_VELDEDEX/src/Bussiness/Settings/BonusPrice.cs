@@ -1,6 +1,5 @@
 using System;
-using VELDEDEX.Core.Base;
-using VELDEDEX.Data.DataScheme;
+using static VELDEDEX.Data.DataScheme;
 
 namespace VELDEDEX.Bussiness.Settings
 {

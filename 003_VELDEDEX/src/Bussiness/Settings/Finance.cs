@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using VELDEDEX.Core.Base;
 
 namespace VELDEDEX.Bussiness.Settings
 {
@@ -89,7 +88,7 @@ namespace VELDEDEX.Bussiness.Settings
 		/// Rules are applied in list order, each to the result of the one before, so PERC then ADD
 		/// differs from ADD then PERC.
 		/// </summary>
-		public decimal ApplyBonusPrices(decimal total, int productId, string property, object val)
+		public decimal ApplyBonusPrices(decimal total, int productId, string property, object val = null)
 		{
 			decimal res = total;
 

@@ -1,5 +1,3 @@
-using VELDEDEX.Core.Base;
-
 namespace VELDEDEX.Bussiness.Settings
 {
 	/// <summary>

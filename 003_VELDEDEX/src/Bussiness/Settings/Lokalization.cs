@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using VELDEDEX.Core.Base;
 
 namespace VELDEDEX.Bussiness.Settings
 {

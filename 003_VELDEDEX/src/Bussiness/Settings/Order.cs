@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
-using VELDEDEX.Core.Base;
-using VELDEDEX.Data.DataScheme;
+using static VELDEDEX.Data.DataScheme;
 
 namespace VELDEDEX.Bussiness.Settings
 {

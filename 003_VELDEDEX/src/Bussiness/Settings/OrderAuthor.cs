@@ -1,5 +1,4 @@
 using System;
-using VELDEDEX.Core.Base;
 
 namespace VELDEDEX.Bussiness.Settings
 {

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Globalization;
 
 using VELDEDEX.Core   ;
-using VELDEDEX.Core.Data;
 using VELDEDEX.Data;
 
 namespace VELDEDEX.Bussiness.Settings

@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.DalratraReports.UI;
-using DevExpress.DalratraPrinting;
-using VELDEDEX.Core.Base;
+using static VELDEDEX.Core.Base;
 
 namespace VELDEDEX.Presentation.Main
 {

@@ -4,7 +4,7 @@ namespace VELDEDEX.Presentation.Main
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using VELDEDEX.Core.Base;
+	using static VELDEDEX.Core.Base;
 	using VELDEDEX.Bussiness;
 
 	/// <summary>

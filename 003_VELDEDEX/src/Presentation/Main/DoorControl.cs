@@ -2,12 +2,9 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using VELDEDEX.Core.Base;
+using static VELDEDEX.Core.Base;
 using VELDEDEX.Bussiness;
 using VELDEDEX.Presentation.Tab;
-using VELDEDEX.Services;
-using VELDEDEX.Core.Util;
-
 
 namespace VELDEDEX.Presentation.Main
 {
@@ -322,8 +319,8 @@ namespace VELDEDEX.Presentation.Main
 			this.tabDesignControl.Size = ((System.Drawing.Size)(resources.GetObject("tabDesignControl.Size")));
 			this.tabDesignControl.TabIndex = ((int)(resources.GetObject("tabDesignControl.TabIndex")));
 			this.tabDesignControl.Visible = ((bool)(resources.GetObject("tabDesignControl.Visible")));
-			this.tabDesignControl.pictureChange +=new VELDEDEX.Presentation.Tab.PictureChanged(UpdatePicture);
-			this.tabDesignControl.priceChange +=new VELDEDEX.Presentation.Tab.PriceChanged(UpdatePrice);
+			this.tabDesignControl.pictureChange +=new PictureChanged(UpdatePicture);
+			this.tabDesignControl.priceChange +=new PriceChanged(UpdatePrice);
 			// 
 			// tabColor
 			// 
@@ -368,7 +365,7 @@ namespace VELDEDEX.Presentation.Main
 			this.tabColorControl.Size = ((System.Drawing.Size)(resources.GetObject("tabColorControl.Size")));
 			this.tabColorControl.TabIndex = ((int)(resources.GetObject("tabColorControl.TabIndex")));
 			this.tabColorControl.Visible = ((bool)(resources.GetObject("tabColorControl.Visible")));
-			this.tabColorControl.priceChange +=new VELDEDEX.Presentation.Tab.PriceChanged(UpdatePrice);
+			this.tabColorControl.priceChange +=new PriceChanged(UpdatePrice);
 
 			// 
 			// tabStructure
@@ -414,7 +411,7 @@ namespace VELDEDEX.Presentation.Main
 			this.tabStructureControl.Size = ((System.Drawing.Size)(resources.GetObject("tabStructureControl.Size")));
 			this.tabStructureControl.TabIndex = ((int)(resources.GetObject("tabStructureControl.TabIndex")));
 			this.tabStructureControl.Visible = ((bool)(resources.GetObject("tabStructureControl.Visible")));
-			this.tabStructureControl.priceChange +=new VELDEDEX.Presentation.Tab.PriceChanged(UpdatePrice);
+			this.tabStructureControl.priceChange +=new PriceChanged(UpdatePrice);
 	
 			// 
 			// tabGlass
@@ -460,7 +457,7 @@ namespace VELDEDEX.Presentation.Main
 			this.tabGlassControl.Size = ((System.Drawing.Size)(resources.GetObject("tabGlassControl.Size")));
 			this.tabGlassControl.TabIndex = ((int)(resources.GetObject("tabGlassControl.TabIndex")));
 			this.tabGlassControl.Visible = ((bool)(resources.GetObject("tabGlassControl.Visible")));
-			this.tabGlassControl.priceChange +=new VELDEDEX.Presentation.Tab.PriceChanged(UpdatePrice);
+			this.tabGlassControl.priceChange +=new PriceChanged(UpdatePrice);
 			// 
 			// tabAccessories
 			// 
@@ -505,7 +502,7 @@ namespace VELDEDEX.Presentation.Main
 			this.tabAccessoriesControl.Size = ((System.Drawing.Size)(resources.GetObject("tabAccessoriesControl.Size")));
 			this.tabAccessoriesControl.TabIndex = ((int)(resources.GetObject("tabAccessoriesControl.TabIndex")));
 			this.tabAccessoriesControl.Visible = ((bool)(resources.GetObject("tabAccessoriesControl.Visible")));
-			this.tabAccessoriesControl.priceChange +=new VELDEDEX.Presentation.Tab.PriceChanged(UpdatePrice);
+			this.tabAccessoriesControl.priceChange +=new PriceChanged(UpdatePrice);
 	
 			// 
 			// tabSize
@@ -551,7 +548,7 @@ namespace VELDEDEX.Presentation.Main
 			this.tabSizeControl.Size = ((System.Drawing.Size)(resources.GetObject("tabSizeControl.Size")));
 			this.tabSizeControl.TabIndex = ((int)(resources.GetObject("tabSizeControl.TabIndex")));
 			this.tabSizeControl.Visible = ((bool)(resources.GetObject("tabSizeControl.Visible")));
-			this.tabSizeControl.priceChange +=new VELDEDEX.Presentation.Tab.PriceChanged(UpdatePrice);
+			this.tabSizeControl.priceChange +=new PriceChanged(UpdatePrice);
 	
 			// 
 			// panelBottom
@@ -647,7 +644,7 @@ namespace VELDEDEX.Presentation.Main
 			this.tabPriceControl.Size = ((System.Drawing.Size)(resources.GetObject("tabPriceControl.Size")));
 			this.tabPriceControl.TabIndex = ((int)(resources.GetObject("tabPriceControl.TabIndex")));
 			this.tabPriceControl.Visible = ((bool)(resources.GetObject("tabPriceControl.Visible")));
-			this.tabPriceControl.priceChange +=new VELDEDEX.Presentation.Tab.PriceChanged(UpdatePrice);
+			this.tabPriceControl.priceChange +=new PriceChanged(UpdatePrice);
 	
 			// 
 			// tabPageCase
@@ -739,7 +736,7 @@ namespace VELDEDEX.Presentation.Main
 			this.tabPriceCaseHandl.Size = ((System.Drawing.Size)(resources.GetObject("tabPriceCaseHandl.Size")));
 			this.tabPriceCaseHandl.TabIndex = ((int)(resources.GetObject("tabPriceCaseHandl.TabIndex")));
 			this.tabPriceCaseHandl.Visible = ((bool)(resources.GetObject("tabPriceCaseHandl.Visible")));
-			this.tabPriceCaseHandl.priceChange +=new VELDEDEX.Presentation.Tab.PriceChanged(UpdatePrice);
+			this.tabPriceCaseHandl.priceChange +=new PriceChanged(UpdatePrice);
 	
 			// 
 			// panelView

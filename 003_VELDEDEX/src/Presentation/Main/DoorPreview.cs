@@ -529,7 +529,7 @@ namespace VELDEDEX.Presentation.Main
 			// acilan siparise gore farkli cam renkleri gosterilir
 			if (order.GlassPane!=null)
 			{
-				VELDEDEX.Data.DataScheme.GlassPanesRow pane=VELDEDEX.Core.Base.Data.GlassPanes.FindByGlassPaneID((int)order.GlassPane);
+				VELDEDEX.Data.DataScheme.GlassPanesRow pane=VELDEDEX.Core.Base.Data.GlassPanes.FindByGlassPaneID((int)order.GlassPane.Value);
                 // Any failure reading the glass pane row, including a row that was not found,
                 // leaves the colour text empty.
                 try

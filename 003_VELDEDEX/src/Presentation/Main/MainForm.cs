@@ -11,8 +11,6 @@ using System.Diagnostics;
 using VELDEDEX.Core;
 using VELDEDEX.Data;
 using VELDEDEX.Bussiness;
-using VELDEDEX.Bussiness.Printer;
-using VELDEDEX.Presentation.Printer;
 
 namespace VELDEDEX.Presentation.Main
 {
@@ -1552,6 +1550,7 @@ namespace VELDEDEX.Presentation.Main
 			this.list.View = System.Windows.Forms.View.SmallIcon;
 			this.list.Visible = ((bool)(resources.GetObject("list.Visible")));
 			this.list.SelectedIndexChanged += new System.EventHandler(this.list_ItemChanged);
+			this.list.ContextMenu = this.contextMenu;
 			// 
 			// tabListBK
 			// 
@@ -2142,6 +2141,7 @@ namespace VELDEDEX.Presentation.Main
 			this.textBoxSearch.Visible = ((bool)(resources.GetObject("textBoxSearch.Visible")));
 			this.textBoxSearch.WordWrap = ((bool)(resources.GetObject("textBoxSearch.WordWrap")));
 			this.textBoxSearch.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxSearch_KeyDown);
+			this.textBoxSearch.TextChanged += new System.EventHandler(this.textBoxSearch_TextChanged);
 			// 
 			// contextMenu
 			// 

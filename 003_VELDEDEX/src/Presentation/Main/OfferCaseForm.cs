@@ -1,3 +1,5 @@
+using VELDEDEX.Bussiness.Settings;
+
 namespace VELDEDEX.Presentation.Main
 {
 	using System;
@@ -7,10 +9,9 @@ namespace VELDEDEX.Presentation.Main
 	using System.Collections;
 	using VELDEDEX.Bussiness;
 	using VELDEDEX.Presentation.Report;
-	using VELDEDEX.Bussiness.Settings;
 	using System.IO;
 	using VELDEDEX.Core;
-    using Settings = VELDEDEX.Core.Base.Settings;
+    using static VELDEDEX.Core.Base;
     using VELDEDEX.Presentation.Util;
 
 	/// <summary>

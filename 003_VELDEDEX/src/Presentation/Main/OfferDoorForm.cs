@@ -7,7 +7,6 @@ using System.IO;
 using VELDEDEX.Bussiness;
 using VELDEDEX.Core;
 using VELDEDEX.Presentation.Report;
-using VELDEDEX.Bussiness.Database;
 
 namespace VELDEDEX.Presentation.Main
 {

@@ -2,49 +2,7 @@ using System;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 
-using VELDEDEX.Core.Base;
-using VELDEDEX.Foundation.Xls;
-using VELDEDEX.Foundation.Xls.Tpl;
-using VELDEDEX.Foundation.Xls.Dkh;
-using VELDEDEX.Foundation.Xls.Dkk;
-using VELDEDEX.Foundation.Xls.Lhpd;
-using VELDEDEX.Foundation.Xls.Lhpd.Page;
-using VELDEDEX.Foundation.Xls.Lhpd.Page.Footer;
-using VELDEDEX.Foundation.Xls.Lhpd.Page.Header;
-using VELDEDEX.Foundation.Xml;
-
-using VELDEDEX.Bussiness.Settings.Operations.Document;
-using VELDEDEX.Bussiness.Settings.Operations.Language;
-using VELDEDEX.Bussiness.Settings.Operations.Alignment;
-using VELDEDEX.Bussiness.Settings.Operations.Format;
-using VELDEDEX.Bussiness.Settings.Operations.Font;
-using VELDEDEX.Bussiness.Settings.Operations.Highlight;
-using VELDEDEX.Bussiness.Settings.Operations.Border;
-
-using VELDEDEX.Presentation.Controls.Milestone;
-using VELDEDEX.Presentation.Controls.DateExtander;
-using VELDEDEX.Presentation.Controls.Numeric;
-using VELDEDEX.Presentation.Controls.Toolbar;
-using VELDEDEX.Presentation.Data;
-using VELDEDEX.Presentation.Data.Row;
-
-using VELDEDEX.Bussiness.Data.Operations;
-using DevExpress.DalratraReports.UI;
-using VELDEDEX.Foundation.Xls.Deviz.Page.Footer;
-using VELDEDEX.Foundation.Xls.Deviz;
-using VELDEDEX.Foundation.Xls.Deviz.Page.Header;
-using VELDEDEX.Foundation.Xls.Deviz.Page;
-using VELDEDEX.Bussiness.Data;
-using VELDEDEX.Foundation.Xls.Oferta;
-using VELDEDEX.Foundation.Xls.Oferta.Page;
-using VELDEDEX.Foundation.Xls.Oferta.Page.Header;
-using VELDEDEX.Foundation.Xls.Oferta.Page.Footer;
-using VELDEDEX.Bussiness.Data.Operations.Compare;
 using VELDEDEX.Bussiness.Settings;
-using VELDEDEX.Framework.Data.Operator;
-using VELDEDEX.Foundation.Xls.Tpl.Page;
-using VELDEDEX.Foundation.Xls.Tpl.Page.Header;
-using VELDEDEX.Foundation.Xls.Tpl.Page.Footer;
 
 namespace VELDEDEX.Presentation.Main
 {

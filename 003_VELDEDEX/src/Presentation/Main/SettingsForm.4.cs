@@ -3,10 +3,6 @@ using System.Drawing;
 using System.Resources;
 using System.ComponentModel;
 using System.Windows.Forms;
-using VELDEDEX.BusinessLogic.General;
-using VELDEDEX.BusinessLogic.Finance;
-using VELDEDEX.BusinessLogic.Other;
-using VELDEDEX.Utilities;
 
 namespace VELDEDEX.Presentation.Main
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using DevExpress.DalratraReports.UI;
 using System.Drawing.Printing;
 
 namespace VELDEDEX.Presentation.Main

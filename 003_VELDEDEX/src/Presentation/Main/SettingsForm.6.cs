@@ -5,34 +5,6 @@ using System.Data.SqlClient;
 
 using System.Resources;
 
-using DevExpress.DalratraReports.UI;
-
-using VELDEDEX.Presentation.Admin.Registers;
-using VELDEDEX.Presentation.Admin.Input;
-using VELDEDEX.Presentation.Admin.LayoutSettings;
-
-using VELDEDEX.ReportData.Admin.DSet;
-using VELDEDEX.ReportData.Admin.DSet.TableAdapters;
-
-using VELDEDEX.ReportData.Main.DSet;
-using VELDEDEX.ReportData.Main.DSet.TableAdapters;
-
-using VELDEDEX.Interface.Admin;
-using VELDEDEX.Interface.Admin.Input;
-using VELDEDEX.Interface.Admin.Registers;
-using VELDEDEX.Interface.Admin.LayoutSettings;
-
-using VELDEDEX.Interface.Main;
-
-using VELDEDEX.Report.Admin;
-using VELDEDEX.Report.Admin.Registers;
-
-using VELDEDEX.General;
-using VELDEDEX.Template.Config;
-using kn.entity.utils.types;
-using kn.entity.utils;
-using kn.entity.server.connector;
-
 namespace VELDEDEX.Presentation.Main
 {
 	public partial class SettingsForm : System.Windows.Forms.Form

@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using VELDEDEX.DAL.DataSets;
-using VELDEDEX.DAL.DataSets.SettingsDataSetTableAdapters;
-using VELDEDEX.Presentation.Common;
 
 namespace VELDEDEX.Presentation.Main
 {

@@ -4,11 +4,8 @@ using DevExpress.DalratraReports.UI;
 
 using VELDEDEX.Bussiness;
 using VELDEDEX.Core;
-using VELDEDEX.Core.Base;
-using VELDEDEX.Bussiness.ReportManager;
+using static VELDEDEX.Core.Base;
 using VELDEDEX.Bussiness.Properties;
-using VELDEDEX.Bussiness.ReportManager.ReportComponents.Fields;
-using VELDEDEX.Bussiness.ReportManager.ReportComponents;
 
 namespace VELDEDEX.Presentation.Report
 {

@@ -2,7 +2,7 @@ using DevExpress.DalratraReports.UI;
 using VELDEDEX.Bussiness;
 using VELDEDEX.Bussiness.Properties;
 using VELDEDEX.Core;
-using VELDEDEX.Core.Base;
+using static VELDEDEX.Core.Base;
 using System;
 using DevExpress.DalratraPrinting;
 

@@ -2,7 +2,7 @@ using DevExpress.DalratraReports.UI;
 using System.Drawing;
 using DevExpress.DalratraPrinting;
 using VELDEDEX.Core;
-using VELDEDEX.Core.Base;
+using static VELDEDEX.Core.Base;
 
 namespace VELDEDEX.Presentation.Report
 {

@@ -8,7 +8,6 @@ namespace VELDEDEX.Presentation.Tab {
 	using System.Windows.Forms;
 	using System.Data;
 	using System.Resources;
-	using VELDEDEX.Core.Base;
 	using VELDEDEX.Bussiness;
 	using VELDEDEX.Presentation.Main;
 	using VELDEDEX.Presentation.List;

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using VELDEDEX.Core.Base;
+using static VELDEDEX.Core.Base;
 using VELDEDEX.Bussiness;
 using VELDEDEX.Presentation.Main;
 
@@ -389,7 +389,7 @@ namespace VELDEDEX.Presentation.Tab
 			if (order.validate())
 			{
 				OrderDoorForm form = new OrderDoorForm(this.order);
-				form.ShowDialog(MainForm.GetMainFormInstance());
+				form.ShowDialog(VELDEDEX.Core.Base.MainForm);
 			}
 		}
 
@@ -399,14 +399,14 @@ namespace VELDEDEX.Presentation.Tab
 			if (order.validate())
 			{
 				OfferDoorForm form = new OfferDoorForm(this.order);
-				form.ShowDialog(MainForm.GetMainFormInstance());
+				form.ShowDialog(VELDEDEX.Core.Base.MainForm);
 			}
 		}
 		
 		private void buttonDiscount_Click(object sender, System.EventArgs e)
 		{
 			DiscountForm form = new DiscountForm(this.order);
-			form.ShowDialog(MainForm.GetMainFormInstance());
+			form.ShowDialog(VELDEDEX.Core.Base.MainForm);
 			// Raised after the discount dialog closes, whether or not anything was changed, so
 			// listeners can recalculate.
 			priceChange();
@@ -418,7 +418,7 @@ namespace VELDEDEX.Presentation.Tab
             // The calculator starts from the same with-VAT total that valueTotalTax shows.
             decimal priceWithDPH = order.GetTotalPrice() * Settings.Finance.GetDPH();
             CalcForm spustac = new CalcForm(priceWithDPH);
-            spustac.ShowDialog(MainForm.GetMainFormInstance());
+            spustac.ShowDialog(VELDEDEX.Core.Base.MainForm);
 		}
 	}
 }

@@ -5,8 +5,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using VELDEDEX.Data.Editor.Bussiness;
-using VELDEDEX.Core.Base;
-using VELDEDEX.Core.Exceptions;
+using VELDEDEX.Core;
 using VELDEDEX.Data.Editor.Presentation;
 
 namespace VELDEDEX.Data.Editor.Presentation

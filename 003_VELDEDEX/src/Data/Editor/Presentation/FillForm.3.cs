@@ -1,6 +1,6 @@
 namespace VELDEDEX.Data.Editor.Presentation
 {
-    using DataScheme;
+    using static VELDEDEX.Data.DataScheme;
     using VELDEDEX.Core;
     using VELDEDEX.Data.Editor.Bussiness;
     using System;

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.DalratraPrinting;
-using DevExpress.DalratraReports.UI;
 using System.Data.OleDb;
 
 namespace VELDEDEX.Data.Editor.Presentation

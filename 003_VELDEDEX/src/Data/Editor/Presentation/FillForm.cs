@@ -9,11 +9,6 @@ using System.Resources;
 using VELDEDEX.Core;
 using VELDEDEX.Data.Editor.Bussiness;
 
-using DevExpress.DalratraEditors;
-using DevExpress.DalratraReports;
-using DevExpress.DalratraReports.UI;
-using DevExpress.DalratraPrinting;
-
 
 
 
@@ -54,6 +49,125 @@ namespace VELDEDEX.Data.Editor.Presentation
 		private System.Windows.Forms.ListBox gsGlassSandsList;
 
 
+
+		private void InitializeGlassGridsForDoors(int level)
+		{
+			// Level 0 reloads the door list and empties both grid lists. Level 1 splits the grids
+			// into assigned and unassigned for the selected door. Level 2 copies the selected
+			// assigned grid into the edit boxes.
+			if(level == 0)
+			{
+				ggDoorsList1.Items.Clear();
+				DataScheme.DoorsRow[] doors = (DataScheme.DoorsRow[])Base.Data.Doors.Select();
+				foreach(DataScheme.DoorsRow d in doors)
+				{
+					DataScheme.ProductsRow product = Base.Data.Products.FindByProductID(d.ProductID);
+					ggDoorsList1.Items.Add(new ProductItem(product, d));
+				}
+				ggGlassGridsList2.Items.Clear();
+				ggGlassGridsList3.Items.Clear();
+			}
+
+			if(level == 1)
+			{
+				ggGlassGridsList2.Items.Clear();
+				ggGlassGridsList3.Items.Clear();
+				string where_2 ="(DoorID=" + ((ProductItem)ggDoorsList1.SelectedItem).Door.DoorID + ") AND (GlassGridID=";
+
+				DataScheme.GlassGridsRow[] ggs = (DataScheme.GlassGridsRow[])Base.Data.GlassGrids.Select();
+				foreach(DataScheme.GlassGridsRow gg in ggs)
+				{
+					GlassGridItem ggi = new GlassGridItem(gg);
+					DataScheme.DoorsGlassGridsRow[] x_2 = (DataScheme.DoorsGlassGridsRow[])Base.Data.DoorsGlassGrids.Select(where_2 + gg.GlassGridID + ")");
+					if(x_2.GetLength(0) == 1)
+					{
+						ggi.Price = x_2[0].Price;
+						ggi.Default = x_2[0].Default;
+						ggGlassGridsList3.Items.Add(ggi);
+					}
+					else
+					{
+						ggGlassGridsList2.Items.Add(ggi);
+					}
+				}
+			}
+
+			if(level == 2)
+			{
+				if(ggGlassGridsList3.SelectedItems.Count == 1)
+				{
+					ggPrice1.Text = Convert.ToString(((GlassGridItem)ggGlassGridsList3.SelectedItem).Price);
+					ggDef1.Checked = ((GlassGridItem)ggGlassGridsList3.SelectedItem).Default;
+				}
+			}
+		}
+
+		private void InitializeGlassGridsTab()
+		{
+			DataScheme.DoorsRow[] doors = (DataScheme.DoorsRow[])Base.Data.Doors.Select();
+			foreach(DataScheme.DoorsRow d in doors)
+			{
+				DataScheme.ProductsRow product = Base.Data.Products.FindByProductID(d.ProductID);
+				ggDoorsList.Items.Add(new ProductItem(product, d));
+			}
+
+			DataScheme.GlassGridsRow[] glass_grids = (DataScheme.GlassGridsRow[])Base.Data.GlassGrids.Select();
+			foreach(DataScheme.GlassGridsRow gg in glass_grids)
+			{
+				// One item in both lists, so the values set by ggGlassGrids_Click are the ones
+				// ApplyGlassGridsOnProduct writes.
+				GlassGridItem ggi = new GlassGridItem(gg);
+				ggGlassGridsList.Items.Add(ggi);
+				ggGlassGridsList1.Items.Add(ggi);
+			}
+
+			this.InitializeGlassGridsForDoors(0);
+		}
+
+		/// <summary>
+		/// Adds links only for grids the door does not have yet; saving is left to the caller.
+		/// </summary>
+		private void ApplyGlassGridsOnProduct(ProductItem pi)
+		{
+			IEnumerator ggs = ggGlassGridsList1.SelectedItems.GetEnumerator();
+			while(ggs.MoveNext())
+			{
+				GlassGridItem ggi = (GlassGridItem)ggs.Current;
+				string where = "(DoorID=" + pi.Door.DoorID
+					 + ") AND (GlassGridID=" + ggi.GlassGrid.GlassGridID + ")";
+				if(Base.Data.DoorsGlassGrids.Select(where).GetLength(0) == 0)
+				{
+					int max_2 = -1;
+					foreach(DataScheme.DoorsGlassGridsRow t in Base.Data.DoorsGlassGrids)
+					{
+						if(t.DoorGlassGridID > max_2)
+						{
+							max_2 = t.DoorGlassGridID;
+						}
+					}
+					max_2++;
+
+					DataScheme.DoorsGlassGridsRow DoorsGlassGrids = (DataScheme.DoorsGlassGridsRow)Base.Data.DoorsGlassGrids.NewRow();
+					DoorsGlassGrids.GlassGridID = ggi.GlassGrid.GlassGridID;
+					DoorsGlassGrids.Default = ggi.Default;
+					DoorsGlassGrids.DoorGlassGridID = max_2;
+					DoorsGlassGrids.DoorID = pi.Door.DoorID;
+					DoorsGlassGrids.Price = ggi.Price;
+					Base.Data.DoorsGlassGrids.AddDoorsGlassGridsRow(DoorsGlassGrids);
+
+					Base.Warning(pi.ToString() + "..." + ggi.ToString() + ", " + Convert.ToString(ggi.Price) + ", " + Convert.ToString(ggi.Default) + "... successfully applied !");
+				}
+				else
+				{
+					Base.Warning(pi.ToString() + "..." + ggi.ToString() + "... already in database !");
+				}
+			}
+		}
+
+		private void ggDoorsList1_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			this.InitializeGlassGridsForDoors(1);
+		}
 
 		/// <summary>
 		/// Loads the price and default flag of the clicked assigned grid into the edit boxes.

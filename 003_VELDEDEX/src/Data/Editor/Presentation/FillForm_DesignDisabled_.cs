@@ -594,6 +594,64 @@ namespace VELDEDEX.Data.Editor.Presentation {
          ((GlassGridColorItem)ggcGlassGridColorsList3.SelectedItem).Default = ggcDef1.Checked;
       }
 
+      /// <summary>
+      /// Same two-pass save as the widths tab, for the grid colours of the one selected door.
+      /// </summary>
+      private void ggcData_Click(object sender, System.EventArgs e) {
+         if (ggcDoorsList1.SelectedItems.Count != 1) return;
+
+         string txtFilter = "(DoorID=" + ((ProductItem)ggcDoorsList1.SelectedItem).Door.DoorID + ") AND (GlassGridColorID=";
+
+         foreach (GlassGridColorItem ggci2 in ggcGlassGridColorsList2.Items) {
+            DataScheme.DoorsGlassGridColorsRow[] drs = (DataScheme.DoorsGlassGridColorsRow[])
+               Base.Data.DoorsGlassGridColors.Select(txtFilter + ggci2.GlassGridColor.GlassGridColorID + ")");
+            if (drs.GetLength(0) == 1) {
+               Base.Warning(((ProductItem)ggcDoorsList1.SelectedItem).ToString() + "..." + ggci2.ToString() + ", " + Convert.ToString(drs[0].Price) + ", " + Convert.ToString(drs[0].Default) + "... removed !");
+               drs[0].Delete();
+            }
+         }
+         Base.SaveData();
+
+         foreach (GlassGridColorItem ggci in ggcGlassGridColorsList3.Items) {
+            DataScheme.DoorsGlassGridColorsRow[] drs = (DataScheme.DoorsGlassGridColorsRow[])
+               Base.Data.DoorsGlassGridColors.Select(txtFilter + ggci.GlassGridColor.GlassGridColorID + ")");
+
+            int test = -1;
+            foreach(DataScheme.DoorsGlassGridColorsRow testRow in Base.Data.DoorsGlassGridColors) {
+               if(testRow.DoorGlassGridColorID > test) {
+                  test = testRow.DoorGlassGridColorID;
+               }
+            }
+            test++;
+
+            DataScheme.DoorsGlassGridColorsRow dggcr = (DataScheme.DoorsGlassGridColorsRow)Base.Data.DoorsGlassGridColors.NewRow();
+            dggcr.GlassGridColorID = ggci.GlassGridColor.GlassGridColorID;
+            dggcr.Default = ggci.Default;
+            dggcr.DoorID = ((ProductItem)ggcDoorsList1.SelectedItem).Door.DoorID;
+            dggcr.Price = ggci.Price;
+            dggcr.DoorGlassGridColorID = test;
+
+            // An assigned colour's old row is replaced: the new row is added, then the old deleted.
+            Base.Data.DoorsGlassGridColors.AddDoorsGlassGridColorsRow(dggcr);
+            if (drs.GetLength(0) == 1) {
+               Base.Warning(((ProductItem)ggcDoorsList1.SelectedItem).ToString() + "..." + ggci.ToString() + ", " + Convert.ToString(drs[0].Price) + ", " + Convert.ToString(drs[0].Default) + "... removed !");
+               drs[0].Delete();
+            }
+            Base.Warning(((ProductItem)ggcDoorsList1.SelectedItem).ToString() + "..." + ggci.ToString() + ", " + Convert.ToString(ggci.Price) + ", " + Convert.ToString(ggci.Default) + "... successfully applied !");
+         }
+         Base.SaveData();
+      }
+
+      /// <summary>
+      /// All selected doors get the same selected grid colours, and one save follows the batch.
+      /// </summary>
+      private void ggcGlassGridColorsDoors_Click(object sender, System.EventArgs e) {
+         foreach(ProductItem pi in ggcDoorsList.SelectedItems) {
+            ApplyGlassGridColorsOnProduct(pi);
+         }
+         Base.SaveData();
+      }
+
       private CheckBox ggwDef1;
       private TextBox ggwPrice1;
       private ListBox ggwDoorsList1;

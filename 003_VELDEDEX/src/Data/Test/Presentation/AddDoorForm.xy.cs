@@ -1,6 +1,5 @@
 using System;
 using VELDEDEX.Core;
-using VELDEDEX.Data.DataTool.Operation;
 
 namespace VELDEDEX.Data.Test.Presentation
 {

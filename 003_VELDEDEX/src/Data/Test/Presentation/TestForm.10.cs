@@ -1,20 +1,12 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using VELDEDEX.Data.Configuration;
-using VELDEDEX.Data.Test.Data;
-using TransferData.Vertex2012;
-using DataScheme;
-using VELDEDEX.Data.DataObjects;
-using VELDEDEX.Data.Finance;
-using VELDEDEX.Forms.Views;
-using VELDEDEX.Data.Test.Process;
+using static VELDEDEX.Data.DataScheme;
 using VELDEDEX.Data.Test.Facades;
-using VELDEDEX.Data.Configuration.ConfigProvider;
 
 namespace VELDEDEX.Data.Test.Presentation
 {
-	public class TestForm : System.Windows.Forms.Form
+	public partial class TestForm : System.Windows.Forms.Form
 	{		
 		/// <summary>
 		/// Matches only these exact names, case-sensitively and with the spaces shown, so "DV155"

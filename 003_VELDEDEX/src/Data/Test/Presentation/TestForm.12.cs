@@ -2,16 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using VELDEDEX.Core.ApplicationLayer.Mappers;
-using VELDEDEX.Core.ApplicationLayer.PresentationViewInterfaces;
-using VELDEDEX.Core.ApplicationLayer.Services;
-using VELDEDEX.Core.DomainLayer;
-using VELDEDEX.Core.DomainLayer.Entities;
 using VELDEDEX.Core;
 using DevExpress.DalratraReports.UI;
-using VELDEDEX.Core.Exception;
-using VELDEDEX.Core.DataAccessLayer;
-using VELDEDEX.Core.Data;
 
 namespace VELDEDEX.Data.Test.Presentation
 {

@@ -4,20 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using VELDEDEX.Core;
-using VELDEDEX.Core.Invoice;
-using VELDEDEX.Core.Data;
-using VELDEDEX.Core.Measure;
-using VELDEDEX.Core.UserControls;
-using VELDEDEX.Core.Enumerations;
-using DevExpress.DalratraGrid;
-using DevExpress.DalratraGrid.Views.Grid;
-using VELDEDEX.Core.Diagnostics;
-using VELDEDEX.Core.UserControls.Form;
-using VELDEDEX.Core.Printing;
-using DevExpress.DalratraGrid.Columns;
-using DevExpress.DalratraGrid.WinExplorer;
-using VELDEDEX.Core.Data.Collections;
-using VELDEDEX.Core.Data.ControlCenter;
 
 namespace VELDEDEX.Data.Test.Presentation
 {

@@ -5,10 +5,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using VELDEDEX.Bussiness;
-using VELDEDEX.DataScheme;
+using static VELDEDEX.Data.DataScheme;
 using VELDEDEX.Core;
-using VELDEDEX.Core.Presentation;
-using VELDEDEX.Core.Bussiness;
 
 namespace VELDEDEX.Data.Test.Presentation
 {
@@ -349,7 +347,7 @@ namespace VELDEDEX.Data.Test.Presentation
                 // The glass pane row's DoorID is looked up as a ProductID, which relies on doors
                 // sharing their product's key.
                 ProductsRow product = Base.Data.Products.FindByProductID(row.DoorID);
-                VELDEDEX.DataScheme.GlassPanesRow glassPane = Base.Data.GlassPanes.FindByGlassPaneID(row.GlassPaneID);
+                DataScheme.GlassPanesRow glassPane = Base.Data.GlassPanes.FindByGlassPaneID(row.GlassPaneID);
                 if (glassPane.GlassPaneID != 1) {
                     Base.Info("Dvere " + product.Name + " moze mat ramik " + glassPane.Name + " za cenu " + row.Price);
                 }

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using DevExpress.DalratraPrinting;
-using VELDEDEX.Core.BLL;
-using VELDEDEX.Data.Common;
 using System.Collections;
-using KNTest.BLL;
 
 namespace VELDEDEX.Data.Test.Presentation
 {

@@ -4,11 +4,10 @@ using System.Collections;
 using System.Windows.Forms;
 using VELDEDEX.Core;
 
-using VELDEDEX.DataSchemeTableAdapters;
 
 namespace VELDEDEX.Data.Test.Presentation
 {
-        public class TestForm : System.Windows.Forms.Form
+        public partial class TestForm : System.Windows.Forms.Form
         {
                 
                 #region ===================== fixes varib : remove no glass

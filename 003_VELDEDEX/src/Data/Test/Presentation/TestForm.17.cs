@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace VELDEDEX.Data.Test.Presentation
 {
-    public class TestForm : Form
+    public partial class TestForm : Form
     {
         /// <summary>
         /// Re-creates the glass 3 and glass 4 assignments for doors 287 to 452, external first and

@@ -2,9 +2,8 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Data;
-using VELDEDEX.Winforms;
 using VELDEDEX.Core;
-using DataScheme;
+using static VELDEDEX.Data.DataScheme;
 
 namespace VELDEDEX.Data.Test.Presentation
 {

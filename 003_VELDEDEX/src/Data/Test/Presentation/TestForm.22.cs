@@ -4,13 +4,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using VELDEDEX.Core;
-using VELDEDEX.Core.Manager;
-using VELDEDEX.Interface;
 using VELDEDEX.Data;
-using VELDEDEX.Print;
 using VELDEDEX.Data.Test;
-using VELDEDEX.Data.Test.Logic;
-using DevExpress.DalratraReports.UserDesigner;
 using DevExpress.DalratraReports.UI;
 
 namespace VELDEDEX.Data.Test.Presentation

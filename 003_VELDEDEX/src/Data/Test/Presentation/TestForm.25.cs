@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using DataScheme;
+using static VELDEDEX.Data.DataScheme;
 using VELDEDEX.Core;
 
 namespace VELDEDEX.Data.Test.Presentation
@@ -471,7 +471,14 @@ namespace VELDEDEX.Data.Test.Presentation
 				trow.DoorID = newID;
 				trow.GlassID = xrow.GlassID;
 				trow.Price = xrow.Price;
-				trow.Rank = xrow.Rank;
+				try 
+				{
+					trow.Rank = xrow.Rank;
+				} 
+				catch 
+				{
+					trow.Rank = -1;
+				}
 
 				idkeyx++;
 

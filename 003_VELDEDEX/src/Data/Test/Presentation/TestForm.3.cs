@@ -1,16 +1,11 @@
 using System;
 using System.Windows.Forms;
 
-using VELDEDEX.Data.Test.Common;
 using VELDEDEX.Data.Test.Presentation;
 
-using VELDEDEX.Data.Production;
-using VELDEDEX.Data.Test.Common;
 
-using VELDEDEX.Data.Facades;
 using VELDEDEX.Data.Test.Facades;
 
-using VELDEDEX.Data.Test.Data;
 
 namespace VELDEDEX.Data.Test.Presentation {
   public partial class TestForm : System.Windows.Forms.Form {

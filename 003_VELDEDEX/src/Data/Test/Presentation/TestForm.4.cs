@@ -2,11 +2,6 @@ using System;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using VELDEDEX.Core;
-using VELDEDEX.Core.Data;
-using VELDEDEX.Core.Data.Criteria;
-using VELDEDEX.Core.Data.Common;
-using VELDEDEX.Core.Common;
-using VELDEDEX.Data.Base;
 using VELDEDEX.Data.Test.Facades;
 
 namespace VELDEDEX.Data.Test.Presentation {

@@ -1,8 +1,7 @@
 using VELDEDEX.Data.Test.Facades;
-using VELDEDEX.Data.Test.Properties;
 using System.IO.Compression;
 using System.Windows.Forms;
-using DataScheme;
+using static VELDEDEX.Data.DataScheme;
 
 
 namespace VELDEDEX.Data.Test.Presentation

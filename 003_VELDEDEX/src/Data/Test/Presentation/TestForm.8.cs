@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using DevExpress.DalratraPrinting;
 using VELDEDEX.Data.Test.Facades;
 
-using VELDEDEX.Core.Base.Utilities;
-using VELDEDEX.Core.Base.Security;
-using VELDEDEX.Core.Base.Environment;
-using VELDEDEX.Core.Base.Presentation.Presenters;
 
 
 namespace VELDEDEX.Data.Test.Presentation

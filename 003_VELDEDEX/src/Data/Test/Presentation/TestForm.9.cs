@@ -1,15 +1,5 @@
-using VELDEDEX.Data.Test.CategoryAttributes;
 using VELDEDEX.Data.Test.Facades;
-using VELDEDEX.Data.Test.Page.XmlObjects;
-using VELDEDEX.Data.Test.Utils;
-using VELDEDEX.Data.Test.Types;
-using VELDEDEX.Data.Test.BusinessObjects.DesignAttributes;
-using VELDEDEX.Data.Test.BusinessObjects.ApplicationAttributes;
-using VELDEDEX.Data.Test.BusinessObjects.WindowsAttributes;
-using VELDEDEX.Data.Test.Page;
 using System.Net.Mail;
-using VELDEDEX.Data.Test.ShapedGlasses.Glasses.BusinessObjects;
-using VELDEDEX.Data.Test.BusinessObjects;
 
 namespace VELDEDEX.Data.Test.Presentation
 {

@@ -153,6 +153,10 @@ namespace VELDEDEX.Data.Test.Bussiness.Export
 
                 temp++;
             }
+
+            // The last group, of fewer than five doors, gets its line too.
+            if (result != "")
+                VELDEDEX.Core.Base.Warning(result);
         }
     }
 }
