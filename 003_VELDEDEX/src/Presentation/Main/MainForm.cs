@@ -943,6 +943,7 @@ namespace VELDEDEX.Presentation.Main
 		{
 			int index = Convert.ToInt32(((TabControl)sender).SelectedIndex);
 			TabPage tabPage = ((TabControl)sender).SelectedTab;
+			if (tabPage == null) return; // mono raises the event while removeOldStuff empties the control
 			// The same list control moves between pages, so the page is emptied and the control
 			// re-added on each switch. Column widths: product is 95, category takes the rest minus
 			// 22 (a 300-wide list gives 183), and price is hidden at width 0. The three columns

@@ -25,7 +25,7 @@ namespace VELDEDEX.Presentation.Main
 			if (logo != null && File.Exists(applicationFolder + "images/" + logo))
 				this.pictureLogo.Image = Image.FromFile(applicationFolder + "images/" + logo);
 
-			this.labelName.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.labelName.Dock = (this.pictureLogo.Image != null) ? System.Windows.Forms.DockStyle.Bottom : System.Windows.Forms.DockStyle.Fill;
 			this.labelName.Height = 60;
 			this.labelName.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Bold);
 			this.labelName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -34,7 +34,8 @@ namespace VELDEDEX.Presentation.Main
 
 			this.BackColor = System.Drawing.Color.White;
 			this.ClientSize = new System.Drawing.Size(420, 220);
-			this.Controls.Add(this.pictureLogo);
+			if (this.pictureLogo.Image != null)
+				this.Controls.Add(this.pictureLogo);
 			this.Controls.Add(this.labelName);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
 			this.Name = "SplashScreen";
@@ -43,12 +44,12 @@ namespace VELDEDEX.Presentation.Main
 			this.Text = this.labelName.Text;
 		}
 
-		protected override void OnVisibleChanged(EventArgs e)
+		protected override void SetVisibleCore(bool value)
 		{
-			base.OnVisibleChanged(e);
+			base.SetVisibleCore(value);
 			// The data loads on this thread with no message loop running, so paint now.
-			if (this.Visible)
-				this.Refresh();
+			if (value)
+				Application.DoEvents();
 		}
 	}
 }

@@ -1,0 +1,151 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using VELDEDEX.Core;
+using VELDEDEX.Data;
+using VELDEDEX.Data.Editor.Bussiness;
+using VELDEDEX.Data.Editor.Presentation;
+using Xunit;
+
+namespace VELDEDEX.Tests.Editor
+{
+	/// <summary>
+	/// The data editor as "fill=" opens it, on a copy of the shipped data in a temp folder:
+	/// buttons are clicked through their designer hooks, results are read back from data.xml.
+	/// </summary>
+	[Collection("Base")]
+	public class FillFormTests : IDisposable
+	{
+		private readonly string folder;
+		private readonly FillForm form;
+
+		public FillFormTests()
+		{
+			string root = AppDomain.CurrentDomain.BaseDirectory;
+			while (!Directory.Exists(Path.Combine(root, "003_VELDEDEX", "data")))
+				root = Path.GetDirectoryName(root.TrimEnd('/', '\\'));
+			folder = Path.Combine(Path.GetTempPath(), "fillform-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(Path.Combine(folder, "data"));
+			foreach (string f in Directory.GetFiles(Path.Combine(root, "003_VELDEDEX", "data")))
+				File.Copy(f, Path.Combine(folder, "data", Path.GetFileName(f)));
+
+			Base.ApplicationFolder = folder + "/";
+			Base.Initialize();
+			form = new FillForm();
+		}
+
+		public void Dispose()
+		{
+			form.Dispose();
+			Directory.Delete(folder, true);
+		}
+
+		private T Control<T>(string name)
+		{
+			return (T)typeof(FillForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		private void Click(string button)
+		{
+			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(Control<Button>(button), new object[] { EventArgs.Empty });
+		}
+
+		private void Select(string list, Predicate<object> which)
+		{
+			ListBox box = Control<ListBox>(list);
+			for (int i = 0; i < box.Items.Count; i++)
+				if (which(box.Items[i]))
+				{
+					box.SetSelected(i, true);
+					return;
+				}
+			throw new Exception("nothing to select in " + list);
+		}
+
+		private static Predicate<object> Door(int id)
+		{
+			return o => ((ProductItem)o).Door.DoorID == id;
+		}
+
+		private DataScheme Saved()
+		{
+			DataScheme saved = new DataScheme();
+			saved.ReadXml(Path.Combine(folder, "data", "data.xml"));
+			return saved;
+		}
+
+		[Fact]
+		public void ApplyingValuesAndAnOptionToADoorAddsItsRowAndSaves()
+		{
+			// door 2 has no interior Ornament glass (10) in the shipped data
+			Assert.Empty(Base.Data.DoorsGlassesInt.Select("DoorID=2 AND GlassID=10"));
+
+			Select("giGlassesList", o => ((GlassItem)o).Glass.GlassID == 10);
+			Control<TextBox>("giPrice").Text = "12";
+			Control<CheckBox>("giDef").Checked = true;
+			Click("giGlasses");
+			Select("giDoorsList", Door(2));
+			Select("giGlassesList1", o => ((GlassItem)o).Glass.GlassID == 10);
+			Click("giGlassesDoors");
+
+			DataScheme.DoorsGlassesIntRow[] rows = (DataScheme.DoorsGlassesIntRow[])Saved().DoorsGlassesInt.Select("DoorID=2 AND GlassID=10");
+			Assert.Single(rows);
+			Assert.Equal(12m, rows[0].Price);
+			Assert.True(rows[0].Default);
+		}
+
+		[Fact]
+		public void PerDoorUpdateDataReplacesTheDoorsRowsAndSaves()
+		{
+			DataScheme.DoorsStructuresRow[] before = (DataScheme.DoorsStructuresRow[])Base.Data.DoorsStructures.Select("DoorID=1");
+			int removed = before[0].StructureID, edited = before[1].StructureID, oldID = before[1].DoorStructureID;
+
+			Select("doorsList5", Door(1));
+			Select("structuresList3", o => ((StructureItem)o).Structure.StructureID == removed);
+			Click("bRemoveStructure");
+			Select("structuresList3", o => ((StructureItem)o).Structure.StructureID == edited);
+			Control<TextBox>("price3").Text = "7";
+			Control<TextBox>("priceSolid").Text = "8";
+			Control<CheckBox>("def3").Checked = true;
+			Click("bStructure");
+			Click("bStructureData");
+
+			DataScheme saved = Saved();
+			Assert.Equal(before.Length - 1, saved.DoorsStructures.Select("DoorID=1").Length);
+			Assert.Empty(saved.DoorsStructures.Select("DoorID=1 AND StructureID=" + removed));
+			DataScheme.DoorsStructuresRow row = ((DataScheme.DoorsStructuresRow[])saved.DoorsStructures.Select("DoorID=1 AND StructureID=" + edited))[0];
+			Assert.NotEqual(oldID, row.DoorStructureID);
+			Assert.Equal(7m, row.Price);
+			Assert.Equal(8m, row.PriceSolid);
+			Assert.True(row.Default);
+		}
+
+		[Fact]
+		public void OnOffPanelAddsTheMissingRowAndThePerDoorPanelReplacesIt()
+		{
+			Base.Data.DoorsDesignPlus.Select("DoorID=3")[0].Delete();
+
+			Select("dplDoorsList", Door(3));
+			Select("dplDoorsList", Door(1));
+			Control<TextBox>("dplPrice").Text = "300";
+			Control<CheckBox>("dplEnabled").Checked = true;
+			Click("dpl");
+			DataScheme.DoorsDesignPlusRow[] rows = (DataScheme.DoorsDesignPlusRow[])Saved().DoorsDesignPlus.Select("DoorID=3");
+			Assert.Single(rows);
+			Assert.Equal(300m, rows[0].Price);
+			Assert.Equal(1200m, ((DataScheme.DoorsDesignPlusRow)Saved().DoorsDesignPlus.Select("DoorID=1")[0]).Price);
+
+			Select("dplDoorsList1", Door(3));
+			Assert.Equal("300", Control<TextBox>("dplPrice1").Text);
+			Control<TextBox>("dplPrice1").Text = "450";
+			Control<CheckBox>("dplEnabled1").Checked = false;
+			Click("dpl1");
+			rows = (DataScheme.DoorsDesignPlusRow[])Saved().DoorsDesignPlus.Select("DoorID=3");
+			Assert.Single(rows);
+			Assert.Equal(450m, rows[0].Price);
+			Assert.False(rows[0].Enabled);
+		}
+	}
+}
