@@ -233,7 +233,7 @@ namespace VELDEDEX.Core
 
 		public static DataScheme Data { get { return data; } }
 		public static Settings Settings { get { return settings; } }
-		public static MainForm MainForm { get { return mainForm; } }
+		public static MainForm MainForm { get { return mainForm; } set { mainForm = value; } }
 
 
         /// <summary>

@@ -356,6 +356,7 @@ namespace VELDEDEX.Presentation.Main
 
 		private void Initialize()
 		{
+			Base.MainForm = this; // the first product is shown inside the constructor, and its tabs reach the form through Base
 			InitializeComponent();
 
 			string logo = (string)Base.Settings.Configs["MAINFORM_LOGO"];

@@ -1836,7 +1836,7 @@ namespace VELDEDEX.Presentation.Tab
                 // the new rules. The preview and the price listeners are updated last.
                 order.InitializeGlass();
 				UpdateProperties();
-				Core.Base.MainForm?.DoorControl.DoorPreview.UpdateControls();
+				Core.Base.MainForm.DoorControl.DoorPreview.UpdateControls();
                 le();
 			}
         }
@@ -1872,7 +1872,7 @@ namespace VELDEDEX.Presentation.Tab
 
                 order.InitializeGlass();
                 UpdateProperties();
-                Core.Base.MainForm?.DoorControl.DoorPreview.UpdateControls();
+                Core.Base.MainForm.DoorControl.DoorPreview.UpdateControls();
                 le();
             }
         }
@@ -1906,7 +1906,7 @@ namespace VELDEDEX.Presentation.Tab
                 
                 order.InitializeGlass();
 				UpdateProperties();
-				Core.Base.MainForm?.DoorControl.DoorPreview.UpdateControls();
+				Core.Base.MainForm.DoorControl.DoorPreview.UpdateControls();
 				le();
 			}
         }
@@ -1926,7 +1926,7 @@ namespace VELDEDEX.Presentation.Tab
                 order.InitializeGlass();
 				UpdateProperties();
 				le();
-				Core.Base.MainForm?.DoorControl.DoorPreview.UpdateControls();
+				Core.Base.MainForm.DoorControl.DoorPreview.UpdateControls();
 			}
         }
 
@@ -1943,7 +1943,7 @@ namespace VELDEDEX.Presentation.Tab
 
 				order.GlassSand.Value = index;
 				le();
-				Core.Base.MainForm?.DoorControl.DoorPreview.UpdateControls();
+				Core.Base.MainForm.DoorControl.DoorPreview.UpdateControls();
 			}
         }
 
