@@ -160,20 +160,4 @@ namespace VELDEDEX.Tests.Bussiness
 			}
 		}
 	}
-
-	static class ShippedData
-	{
-		/// <summary>Copies 003_VELDEDEX/data into a new temporary folder and returns that folder.</summary>
-		public static string Copy()
-		{
-			string dir = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(dir, "003_VELDEDEX/data/data.xml")))
-				dir = Path.GetDirectoryName(dir);
-			string work = Path.Combine(Path.GetTempPath(), "veldedex-bussiness-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(Path.Combine(work, "data"));
-			foreach (string file in Directory.GetFiles(Path.Combine(dir, "003_VELDEDEX/data")))
-				File.Copy(file, Path.Combine(work, "data", Path.GetFileName(file)));
-			return work;
-		}
-	}
 }

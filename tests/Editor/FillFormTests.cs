@@ -22,14 +22,7 @@ namespace VELDEDEX.Tests.Editor
 
 		public FillFormTests()
 		{
-			string root = AppDomain.CurrentDomain.BaseDirectory;
-			while (!Directory.Exists(Path.Combine(root, "003_VELDEDEX", "data")))
-				root = Path.GetDirectoryName(root.TrimEnd('/', '\\'));
-			folder = Path.Combine(Path.GetTempPath(), "fillform-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(Path.Combine(folder, "data"));
-			foreach (string f in Directory.GetFiles(Path.Combine(root, "003_VELDEDEX", "data")))
-				File.Copy(f, Path.Combine(folder, "data", Path.GetFileName(f)));
-
+			folder = ShippedData.Copy();
 			Base.ApplicationFolder = folder + "/";
 			Base.Initialize();
 			form = new FillForm();

@@ -21,13 +21,7 @@ namespace VELDEDEX.Tests.Tools
 
 		void StartOnCopyOfShippedData()
 		{
-			string dir = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(dir, "003_VELDEDEX/data/data.xml")))
-				dir = Path.GetDirectoryName(dir);
-			work = Path.Combine(Path.GetTempPath(), "veldedex-tools-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(Path.Combine(work, "data"));
-			foreach (string file in Directory.GetFiles(Path.Combine(dir, "003_VELDEDEX/data")))
-				File.Copy(file, Path.Combine(work, "data", Path.GetFileName(file)));
+			work = ShippedData.Copy();
 			Environment.CurrentDirectory = work;
 			Base.ApplicationFolder = "./";
 			Base.Initialize();

@@ -1,0 +1,24 @@
+using System;
+using System.IO;
+
+namespace VELDEDEX.Tests
+{
+	static class ShippedData
+	{
+		/// <summary>Copies 003_VELDEDEX/data and images into a new temporary folder and returns that folder.</summary>
+		public static string Copy()
+		{
+			string dir = AppDomain.CurrentDomain.BaseDirectory;
+			while (!File.Exists(Path.Combine(dir, "003_VELDEDEX/data/data.xml")))
+				dir = Path.GetDirectoryName(dir);
+			string work = Path.Combine(Path.GetTempPath(), "veldedex-" + Guid.NewGuid().ToString("N"));
+			foreach (string folder in new string[] { "data", "images", "images/2014" })
+			{
+				Directory.CreateDirectory(Path.Combine(work, folder));
+				foreach (string file in Directory.GetFiles(Path.Combine(dir, "003_VELDEDEX", folder)))
+					File.Copy(file, Path.Combine(work, folder, Path.GetFileName(file)));
+			}
+			return work;
+		}
+	}
+}
