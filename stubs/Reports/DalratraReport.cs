@@ -37,7 +37,12 @@ namespace DevExpress.DalratraReports.UI {
 		public void ShowPreviewDialog() {
 			PrintingSystem.PreviewForm.ShowDialog();
 		}
+		// With no printer installed there is nothing to choose: it says so instead of printing.
 		public void PrintDialog() {
+			if(PrinterSettings.InstalledPrinters.Count == 0) {
+				MessageBox.Show("No printers are installed.", "Print", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				return;
+			}
 			using(PrintDocument document = new PrintDocument())
 			using(System.Windows.Forms.PrintDialog dialog = new System.Windows.Forms.PrintDialog()) {
 				document.PrintPage += delegate(object sender, PrintPageEventArgs e) {

@@ -418,9 +418,8 @@ namespace VELDEDEX.Presentation.Main
 				}								
 				this.order.Save(tempFilename);
                 string tempPath = this.saveToFileDialog.FileName;
-                // Remembers the folder of the chosen file, cut at the last backslash, for the next
-                // save.
-                RuntimeSettings.Set(RuntimeSettings.SettingType.LAST_OUTPUT_OFFER_FOLDER, tempPath.Substring(0, tempPath.LastIndexOf("\\")));
+                // Remembers the folder of the chosen file for the next save.
+                RuntimeSettings.Set(RuntimeSettings.SettingType.LAST_OUTPUT_OFFER_FOLDER, Path.GetDirectoryName(tempPath));
 			}
 			Directory.SetCurrentDirectory(currentDirectory);
 		}
@@ -459,8 +458,8 @@ namespace VELDEDEX.Presentation.Main
             Directory.SetCurrentDirectory(exportFolder);
             this.exportDialog.InitialDirectory = exportFolder;
             // Unlike GetDateString, this name depends on the current culture's short date format,
-            // with dots and spaces removed.
-            this.exportDialog.FileName = "P_" + this.order.Date.ToShortDateString().Replace(".", "").Replace(" ", "") + "_" + order.Name.Replace(" ", "");
+            // with dots, slashes and spaces removed.
+            this.exportDialog.FileName = "P_" + this.order.Date.ToShortDateString().Replace(".", "").Replace("/", "").Replace(" ", "") + "_" + order.Name.Replace(" ", "");
             DialogResult result = this.exportDialog.ShowDialog();
 			if(result.Equals(DialogResult.OK))
 			{
@@ -484,7 +483,7 @@ namespace VELDEDEX.Presentation.Main
 					report.CreateHtmlDocument(tempFilename);
 				}
                 string tempPath = this.exportDialog.FileName;
-                RuntimeSettings.Set(RuntimeSettings.SettingType.LAST_EXPORT_OFFER_FOLDER, tempPath.Substring(0, tempPath.LastIndexOf("\\")));
+                RuntimeSettings.Set(RuntimeSettings.SettingType.LAST_EXPORT_OFFER_FOLDER, Path.GetDirectoryName(tempPath));
 			}
 			Directory.SetCurrentDirectory(currentDirectory);
 		}

@@ -414,10 +414,9 @@ namespace VELDEDEX.Presentation.Main
                 this.order.Save(fileName);
 
                 string selectedFile = this.saveToFileDialog.FileName;
-                // The remembered folder is everything before the last backslash of the chosen
-                // name. The next save starts there instead of in OutputFolderOffer.
-                RuntimeSettings.Set(RuntimeSettings.SettingType.LAST_OUTPUT_OFFER_FOLDER, selectedFile.Substring(0, 
-                    selectedFile.LastIndexOf("\\")));
+                // The remembered folder is the folder of the chosen name. The next save starts
+                // there instead of in OutputFolderOffer.
+                RuntimeSettings.Set(RuntimeSettings.SettingType.LAST_OUTPUT_OFFER_FOLDER, Path.GetDirectoryName(selectedFile));
             }
             Directory.SetCurrentDirectory(curDir);
         }
@@ -459,9 +458,9 @@ namespace VELDEDEX.Presentation.Main
             }
             Directory.SetCurrentDirectory(expDir);
             exportDialog.InitialDirectory = expDir;
-            // This name depends on the current culture's short date pattern. Only dots and spaces
-            // are removed from it, unlike the fixed year-month-day form used by SaveOrder.
-            this.exportDialog.FileName = "P_" + order.Date.ToShortDateString().Replace(".", "").Replace(" ", "") + "_" + order.Name.Replace(" ", "");
+            // This name depends on the current culture's short date pattern. Only dots, slashes and
+            // spaces are removed from it, unlike the fixed year-month-day form used by SaveOrder.
+            this.exportDialog.FileName = "P_" + order.Date.ToShortDateString().Replace(".", "").Replace("/", "").Replace(" ", "") + "_" + order.Name.Replace(" ", "");
 
             DialogResult result = exportDialog.ShowDialog();
             if (result.Equals(DialogResult.OK))
@@ -490,8 +489,7 @@ namespace VELDEDEX.Presentation.Main
                 }
                 
                 string selectedFile = this.exportDialog.FileName;
-                RuntimeSettings.Set(RuntimeSettings.SettingType.LAST_EXPORT_OFFER_FOLDER, selectedFile.Substring(0, 
-                    selectedFile.LastIndexOf("\\")));
+                RuntimeSettings.Set(RuntimeSettings.SettingType.LAST_EXPORT_OFFER_FOLDER, Path.GetDirectoryName(selectedFile));
             }
             Directory.SetCurrentDirectory(curDir);
         }

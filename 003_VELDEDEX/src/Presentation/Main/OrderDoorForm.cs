@@ -1531,7 +1531,7 @@ namespace VELDEDEX.Presentation.Main
 				if (path.IndexOf(".") == -1) path += ".kn";
 				order.Save(path);
 				String parent = saveToFileDialog.FileName;
-				RuntimeSettings.Set(VELDEDEX.Core.RuntimeSettings.SettingType.LAST_OUTPUT_FOLDER, parent.Substring(0, parent.LastIndexOf("\\")));
+				RuntimeSettings.Set(VELDEDEX.Core.RuntimeSettings.SettingType.LAST_OUTPUT_FOLDER, Path.GetDirectoryName(parent));
 			}
 			System.IO.Directory.SetCurrentDirectory(pathOriginal);
 			this.orderAction = true;
@@ -1572,9 +1572,9 @@ namespace VELDEDEX.Presentation.Main
 
 			System.IO.Directory.SetCurrentDirectory(pathNew);
 			exportDialog.InitialDirectory = pathNew;
-			// The date part comes from the culture's short date pattern with dots and spaces
-			// removed, so it depends on the locale. SaveOrder uses GetDateString instead.
-			exportDialog.FileName = "O_" + order.Date.ToShortDateString().Replace(".", "").Replace(" ", "") + "_" + order.Name.Replace(" ", ""); ;
+			// The date part comes from the culture's short date pattern with dots, slashes and
+			// spaces removed, so it depends on the locale. SaveOrder uses GetDateString instead.
+			exportDialog.FileName = "O_" + order.Date.ToShortDateString().Replace(".", "").Replace("/", "").Replace(" ", "") + "_" + order.Name.Replace(" ", ""); ;
 			DialogResult result = exportDialog.ShowDialog();
 			if (result.Equals(DialogResult.OK))
 			{
@@ -1587,7 +1587,7 @@ namespace VELDEDEX.Presentation.Main
 				if (path.EndsWith(".htm")) report.CreateHtmlDocument(path);
 							
 				String parentPath = exportDialog.FileName;
-				VELDEDEX.Core.RuntimeSettings.Set(VELDEDEX.Core.RuntimeSettings.SettingType.LAST_EXPORT_FOLDER, parentPath.Substring(0, parentPath.LastIndexOf("\\")));
+				VELDEDEX.Core.RuntimeSettings.Set(VELDEDEX.Core.RuntimeSettings.SettingType.LAST_EXPORT_FOLDER, Path.GetDirectoryName(parentPath));
 
 			} 
 			System.IO.Directory.SetCurrentDirectory(original);    
