@@ -258,10 +258,7 @@ namespace VELDEDEX.Presentation.Main
 			this.tabPage1.Controls.Add(this.groupBox1);
 			this.tabPage1.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tabPage1.Dock")));
 			this.tabPage1.Enabled = ((bool)(resources.GetObject("tabPage1.Enabled")));
-			this.epFolders.SetError(this.tabPage1, resources.GetString("tabPage1.Error"));
 			this.tabPage1.Font = ((System.Drawing.Font)(resources.GetObject("tabPage1.Font")));
-			this.epFolders.SetIconAlignment(this.tabPage1, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPage1.IconAlignment"))));
-			this.epFolders.SetIconPadding(this.tabPage1, ((int)(resources.GetObject("tabPage1.IconPadding"))));
 			this.tabPage1.ImageIndex = ((int)(resources.GetObject("tabPage1.ImageIndex")));
 			this.tabPage1.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("tabPage1.ImeMode")));
 			this.tabPage1.Location = ((System.Drawing.Point)(resources.GetObject("tabPage1.Location")));

@@ -316,10 +316,7 @@ namespace VELDEDEX.Presentation.Main
 																		 this.tpfgDiscount});
 			this.tpFinance.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tpFinance.Dock")));
 			this.tpFinance.Enabled = ((bool)(resources.GetObject("tpFinance.Enabled")));
-			this.epFolders.SetError(this.tpFinance, resources.GetString("tpFinance.Error"));
 			this.tpFinance.Font = ((System.Drawing.Font)(resources.GetObject("tpFinance.Font")));
-			this.epFolders.SetIconAlignment(this.tpFinance, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tpFinance.IconAlignment"))));
-			this.epFolders.SetIconPadding(this.tpFinance, ((int)(resources.GetObject("tpFinance.IconPadding"))));
 			this.tpFinance.ImageIndex = ((int)(resources.GetObject("tpFinance.ImageIndex")));
 			this.tpFinance.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("tpFinance.ImeMode")));
 			this.tpFinance.Location = ((System.Drawing.Point)(resources.GetObject("tpFinance.Location")));

@@ -502,10 +502,7 @@ namespace VELDEDEX.Presentation.Main
 			this.tpDealer.Controls.Add(this.tpdgFirm);
 			this.tpDealer.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tpDealer.Dock")));
 			this.tpDealer.Enabled = ((bool)(resources.GetObject("tpDealer.Enabled")));
-			this.epFolders.SetError(this.tpDealer, resources.GetString("tpDealer.Error"));
 			this.tpDealer.Font = ((System.Drawing.Font)(resources.GetObject("tpDealer.Font")));
-			this.epFolders.SetIconAlignment(this.tpDealer, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tpDealer.IconAlignment"))));
-			this.epFolders.SetIconPadding(this.tpDealer, ((int)(resources.GetObject("tpDealer.IconPadding"))));
 			this.tpDealer.ImageIndex = ((int)(resources.GetObject("tpDealer.ImageIndex")));
 			this.tpDealer.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("tpDealer.ImeMode")));
 			this.tpDealer.Location = ((System.Drawing.Point)(resources.GetObject("tpDealer.Location")));

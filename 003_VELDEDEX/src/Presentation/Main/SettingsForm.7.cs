@@ -122,10 +122,7 @@ namespace VELDEDEX.Presentation.Main
 			this.tpFolders.Controls.Add(this.tpzgOutputOffer);
 			this.tpFolders.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tpFolders.Dock")));
 			this.tpFolders.Enabled = ((bool)(resources.GetObject("tpFolders.Enabled")));
-			this.epFolders.SetError(this.tpFolders, resources.GetString("tpFolders.Error"));
 			this.tpFolders.Font = ((System.Drawing.Font)(resources.GetObject("tpFolders.Font")));
-			this.epFolders.SetIconAlignment(this.tpFolders, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tpFolders.IconAlignment"))));
-			this.epFolders.SetIconPadding(this.tpFolders, ((int)(resources.GetObject("tpFolders.IconPadding"))));
 			this.tpFolders.ImageIndex = ((int)(resources.GetObject("tpFolders.ImageIndex")));
 			this.tpFolders.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("tpFolders.ImeMode")));
 			this.tpFolders.Location = ((System.Drawing.Point)(resources.GetObject("tpFolders.Location")));
@@ -471,10 +468,7 @@ namespace VELDEDEX.Presentation.Main
 			this.tpOrder.Controls.Add(this.tpogAddress);
 			this.tpOrder.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tpOrder.Dock")));
 			this.tpOrder.Enabled = ((bool)(resources.GetObject("tpOrder.Enabled")));
-			this.epFolders.SetError(this.tpOrder, resources.GetString("tpOrder.Error"));
 			this.tpOrder.Font = ((System.Drawing.Font)(resources.GetObject("tpOrder.Font")));
-			this.epFolders.SetIconAlignment(this.tpOrder, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tpOrder.IconAlignment"))));
-			this.epFolders.SetIconPadding(this.tpOrder, ((int)(resources.GetObject("tpOrder.IconPadding"))));
 			this.tpOrder.ImageIndex = ((int)(resources.GetObject("tpOrder.ImageIndex")));
 			this.tpOrder.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("tpOrder.ImeMode")));
 			this.tpOrder.Location = ((System.Drawing.Point)(resources.GetObject("tpOrder.Location")));

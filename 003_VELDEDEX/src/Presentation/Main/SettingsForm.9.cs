@@ -448,12 +448,7 @@ namespace VELDEDEX.Presentation.Main
 			this.tpLanguage.Controls.Add(this.tplgLanguage);
 			this.tpLanguage.Dock = ((DockStyle) (resources.GetObject("tpLanguage.Dock")));
 			this.tpLanguage.Enabled = ((bool) (resources.GetObject("tpLanguage.Enabled")));
-			this.epFolders.SetError(this.tpLanguage, resources.GetString("tpLanguage.Error"));
 			this.tpLanguage.Font = ((Font) (resources.GetObject("tpLanguage.Font")));
-			this.epFolders.SetIconAlignment(this.tpLanguage,
-											((ErrorIconAlignment)
-											 (resources.GetObject("tpLanguage.IconAlignment"))));
-			this.epFolders.SetIconPadding(this.tpLanguage, ((int) (resources.GetObject("tpLanguage.IconPadding"))));
 			this.tpLanguage.ImageIndex = ((int) (resources.GetObject("tpLanguage.ImageIndex")));
 			this.tpLanguage.ImeMode = ((ImeMode) (resources.GetObject("tpLanguage.ImeMode")));
 			this.tpLanguage.Location = ((Point) (resources.GetObject("tpLanguage.Location")));

@@ -395,6 +395,8 @@ namespace VELDEDEX.Presentation.Main
 			// one, and if several are checked, the last one wins.
 			selectedRate = 0;
 
+			tplLanguage.Items.Clear();
+
 			for(int i=0;i<settings.Lokalization.Languages.Count;i++)
 			{
 				ListItem item = new ListItem();

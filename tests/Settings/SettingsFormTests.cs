@@ -1,0 +1,178 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using VELDEDEX.Bussiness;
+using VELDEDEX.Bussiness.Settings;
+using VELDEDEX.Core;
+using VELDEDEX.Presentation.Main;
+using VELDEDEX.Presentation.Tab;
+using Xunit;
+using SettingsData = VELDEDEX.Bussiness.Settings.Settings;
+
+namespace VELDEDEX.Tests.SettingsDialogs
+{
+	/// <summary>
+	/// The settings dialog (menu Settings), the discount and the calculator dialogs (price tab buttons)
+	/// as the main window opens them, on a copy of the shipped data; what they keep is read back from
+	/// data/settings.xml.
+	/// </summary>
+	[Collection("Base")]
+	public class SettingsFormTests : IDisposable
+	{
+		readonly string work;
+		readonly MainForm main;
+
+		public SettingsFormTests()
+		{
+			work = ShippedData.Copy();
+			Environment.CurrentDirectory = work;
+			Base.ApplicationFolder = work + "/";
+			Base.Initialize();
+			main = new MainForm(work + "/");
+		}
+
+		public void Dispose()
+		{
+			main.Dispose();
+			Environment.CurrentDirectory = Path.GetTempPath();
+			Directory.Delete(work, true);
+		}
+
+		static T Field<T>(object owner, string name)
+		{
+			return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+		}
+
+		static void Invoke(object owner, string handler)
+		{
+			owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, EventArgs.Empty });
+		}
+
+		/// <summary>
+		/// Calls the handler; the dialog it opens is handed to use (which must not assert: it runs in
+		/// the dialog's message loop), then closed if use leaves it open.
+		/// </summary>
+		static void Open<T>(object owner, string handler, Action<T> use) where T : Form
+		{
+			Form shown = null;
+			Timer timer = new Timer { Interval = 300 };
+			timer.Tick += (s, e) =>
+			{
+				shown = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+				if (shown == null)
+					return;
+				timer.Stop();
+				if (shown is T)
+					use((T)shown);
+				if (shown.Visible)
+					shown.Close();
+			};
+			timer.Start();
+			try { Invoke(owner, handler); }
+			finally { timer.Dispose(); }
+			Assert.IsType<T>(shown);
+		}
+
+		static SettingsData Reloaded()
+		{
+			SettingsData settings = new SettingsData();
+			settings.Load();
+			return settings;
+		}
+
+		TabPriceDoor PriceTab()
+		{
+			return Field<TabPriceDoor>(Field<DoorControl>(main, "control"), "tabPriceControl");
+		}
+
+		[Fact]
+		public void OkKeepsTheEditedRateOrderNumberAndLanguage()
+		{
+			Open<SettingsForm>(main, "labelSettings_Click", form =>
+			{
+				Field<ComboBox>(form, "tpfName").SelectedIndex = 1;
+				Field<NumericUpDown>(form, "tpfRate").Value = 0.05m;
+				Field<TabControl>(form, "tabControl").SelectedTab = Field<TabPage>(form, "tpOrder");
+				Field<Button>(form, "tpoONIncrement").PerformClick();
+				Field<Button>(form, "tpoONIncrement").PerformClick();
+				Field<Button>(form, "tpoONDecrement").PerformClick();
+				Field<ComboBox>(form, "tplLanguage").SelectedIndex = 1;
+				Field<Button>(form, "bOK").PerformClick();
+			});
+
+			foreach (SettingsData settings in new[] { Base.Settings, Reloaded() })
+			{
+				Currency czk = (Currency)settings.Finance.Currencies[1];
+				Assert.Equal(0.05m, czk.Rate);
+				Assert.Same(czk, settings.Finance.GetActualCurrency());
+				Assert.Equal(2, settings.Order.OrderNumber.Value);
+				Assert.Equal("sk-SK", settings.Lokalization.getCulture().Name);
+			}
+			// prices, in the price tab too, now show in the chosen currency with the chosen language's separator
+			Assert.Equal("20,00 Kc", Base.Settings.FormatPrice(1));
+			Assert.Equal(Base.Settings.FormatPrice(Field<DoorOrder>(PriceTab(), "order").GetBasicPrice()), Field<Label>(PriceTab(), "valueBasic").Text);
+
+			// Defaults fill the shipped values back in, and any listed language can then be chosen
+			int languages = 0;
+			Open<SettingsForm>(main, "labelSettings_Click", form =>
+			{
+				Field<Button>(form, "bDefaults").PerformClick();
+				languages = Field<ComboBox>(form, "tplLanguage").Items.Count;
+				Field<ComboBox>(form, "tplLanguage").SelectedIndex = 1;
+				Field<Button>(form, "bApply").PerformClick();
+				Field<Button>(form, "bStorno").PerformClick();
+			});
+			Assert.Equal(2, languages);
+			Assert.Equal("EUR", Reloaded().Finance.GetActualCurrency().Name);
+			Assert.Equal(0.04m, ((Currency)Reloaded().Finance.Currencies[1]).Rate);
+			Assert.Equal("sk-SK", Reloaded().Lokalization.getCulture().Name);
+		}
+
+		[Fact]
+		public void DiscountsLowerThePriceShownInThePriceTab()
+		{
+			TabPriceDoor tab = PriceTab();
+			DoorOrder order = Field<DoorOrder>(tab, "order");
+			decimal before = order.GetTotalPrice();
+			decimal basic = order.BasicDiscount, economy = order.EconomyDiscount;
+
+			Open<DiscountForm>(tab, "buttonDiscount_Click", form =>
+			{
+				Field<NumericUpDown>(form, "udBasicDiscount").Value = basic + 10;
+				Field<NumericUpDown>(form, "udEconomyDiscount").Value = economy + 5;
+				Field<Button>(form, "bOk").PerformClick();
+			});
+
+			// basic: percent of basic and design-plus price; economy: percent of the basic price
+			decimal expected = before - 10 * (order.GetBasicPrice() + order.GetDesignPlusPrice()) / 100 - 5 * order.GetBasicPrice() / 100;
+			Assert.Equal(expected, order.GetTotalPrice());
+			Assert.Equal(Base.Settings.FormatPrice(expected), Field<Label>(tab, "valueTotal").Text);
+		}
+
+		[Fact]
+		public void CalculatorConvertsWithTheRateAndKeepsIt()
+		{
+			TabPriceDoor tab = PriceTab();
+			decimal price = Field<DoorOrder>(tab, "order").GetTotalPrice() * Base.Settings.Finance.GetDPH();
+
+			decimal opened = 0, reopened = 0;
+			string atShipped = null, atEdited = null;
+			Open<CalcForm>(tab, "runCalc_Click", form =>
+			{
+				opened = Field<NumericUpDown>(form, "rate").Value;
+				atShipped = Field<Label>(form, "eurSum").Text;
+				Field<NumericUpDown>(form, "rate").Value = 30;
+				atEdited = Field<Label>(form, "eurSum").Text;
+			});
+			Open<CalcForm>(tab, "runCalc_Click", form => reopened = Field<NumericUpDown>(form, "rate").Value);
+
+			Assert.Equal(25m, opened);
+			Assert.Equal("EUR " + Math.Round(price / 25, 2) + ",-", atShipped);
+			Assert.Equal("EUR " + Math.Round(price / 30, 2) + ",-", atEdited);
+			Assert.Equal(30m, Convert.ToDecimal(Reloaded().Configs["EUR_CALC_RATE"]));
+			Assert.Equal(30m, reopened);
+		}
+	}
+}
