@@ -111,7 +111,8 @@ namespace VELDEDEX.Presentation.Tab
                         if (!order.GlassPane.isUndefined(id))
                         {
                             // The pane id goes to the pane or VELDEDEX slot depending on which
-                            // pane box is ticked when Initialize runs.
+                            // pane box is ticked when Initialize runs; with neither ticked both
+                            // slots start at it, so either box can be ticked first.
                             if (checkPane.Checked)
                             {
                                 this.lastSelectedPane = id;
@@ -120,6 +121,8 @@ namespace VELDEDEX.Presentation.Tab
                             else
                             {
                                 this.lastSelectedPaneKN = id;
+                                if (!checkPaneKN.Checked)
+                                    this.lastSelectedPane = id;
                                 break;
                             }
                         }
