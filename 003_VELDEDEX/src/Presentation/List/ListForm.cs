@@ -19,7 +19,6 @@ namespace VELDEDEX.Presentation.List
 		private ListItem[] items;
 		private bool pictures;
 		private Size pictureSize = new Size(64, 64);
-		private bool selected = false;
 		private int id;
 
 		public ListForm(ListItem[] items) : this(items, true)
@@ -46,7 +45,7 @@ namespace VELDEDEX.Presentation.List
 		/// </summary>
 		public bool Selected
 		{
-			get { return selected; }
+			get { return this.DialogResult == System.Windows.Forms.DialogResult.OK; }
 		}
 
 		/// <summary>
@@ -124,7 +123,6 @@ namespace VELDEDEX.Presentation.List
 				return;
 
 			id = (int)listView.SelectedItems[0].Tag;
-			selected = true;
 			this.DialogResult = System.Windows.Forms.DialogResult.OK;
 		}
 	}

@@ -20,7 +20,7 @@ namespace VELDEDEX.Presentation.Main
 
 			this.labelAbout.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.labelAbout.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.labelAbout.Text = "VELDEDEX 6.10\n\n" + Constants.KN_ADDRESS_1 + "\n" + Constants.KN_ADDRESS_2 + "\n" +
+			this.labelAbout.Text = "VELDEDEX " + Constants.SW_VERSION + "\n\n" + Constants.KN_ADDRESS_1 + "\n" + Constants.KN_ADDRESS_2 + "\n" +
 				Constants.KN_ADDRESS_3 + "\n" + Constants.KN_ADDRESS_4 + "\n\n" + Constants.KN_PHONE + "\n" +
 				Constants.KN_MAIL + "\n" + Constants.KN_WWW;
 

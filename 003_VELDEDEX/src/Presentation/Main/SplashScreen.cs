@@ -1,13 +1,12 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 
 namespace VELDEDEX.Presentation.Main
 {
 	/// <summary>
 	/// Borderless window in the middle of the screen, shown while the data file loads. It shows
-	/// the program name and the MAINFORM_LOGO picture when that file exists.
+	/// the program name and the MAINFORM_LOGO picture when one is set.
 	/// </summary>
 	public class SplashScreen : System.Windows.Forms.Form
 	{
@@ -22,7 +21,7 @@ namespace VELDEDEX.Presentation.Main
 			this.pictureLogo.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.pictureLogo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			string logo = (string)VELDEDEX.Core.Base.Settings.Configs["MAINFORM_LOGO"];
-			if (logo != null && File.Exists(applicationFolder + "images/" + logo))
+			if (logo != null && !"".Equals(logo))
 				this.pictureLogo.Image = Image.FromFile(applicationFolder + "images/" + logo);
 
 			this.labelName.Dock = (this.pictureLogo.Image != null) ? System.Windows.Forms.DockStyle.Bottom : System.Windows.Forms.DockStyle.Fill;

@@ -56,10 +56,6 @@ namespace VELDEDEX.Data.Test.Facades {
 			return id + 1;
 		}
 
-		internal int getNextId(string tableName) {
-			return getNextId(Base.Data.Tables[tableName]);
-		}
-
 		/// <summary>
 		/// Adds a copy of every row the filter selects, with the column set to value and a new key.
 		/// </summary>

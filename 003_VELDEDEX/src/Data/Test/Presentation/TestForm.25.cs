@@ -471,14 +471,7 @@ namespace VELDEDEX.Data.Test.Presentation
 				trow.DoorID = newID;
 				trow.GlassID = xrow.GlassID;
 				trow.Price = xrow.Price;
-				try 
-				{
-					trow.Rank = xrow.Rank;
-				} 
-				catch 
-				{
-					trow.Rank = -1;
-				}
+				trow.Rank = xrow.IsRankNull() ? -1 : xrow.Rank;
 
 				idkeyx++;
 
