@@ -5,12 +5,19 @@ namespace VELDEDEX.Tests
 {
 	static class ShippedData
 	{
-		/// <summary>Copies 003_VELDEDEX/data and images into a new temporary folder and returns that folder.</summary>
-		public static string Copy()
+		/// <summary>The repository's folder, the one that holds 003_VELDEDEX.</summary>
+		public static string Repository()
 		{
 			string dir = AppDomain.CurrentDomain.BaseDirectory;
 			while (!File.Exists(Path.Combine(dir, "003_VELDEDEX/data/data.xml")))
 				dir = Path.GetDirectoryName(dir);
+			return dir;
+		}
+
+		/// <summary>Copies 003_VELDEDEX/data and images into a new temporary folder and returns that folder.</summary>
+		public static string Copy()
+		{
+			string dir = Repository();
 			string work = Path.Combine(Path.GetTempPath(), "veldedex-" + Guid.NewGuid().ToString("N"));
 			foreach (string folder in new string[] { "data", "images", "images/2014" })
 			{

@@ -11,6 +11,7 @@ using DevExpress.DalratraEditors;
 using DevExpress.DalratraEditors.Controls;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
 using DevExpress.Utils.Menu;
 using DevExpress.Utils.Serializing;
 using DevExpress.Utils.Serializing.Helpers;
@@ -90,12 +91,9 @@ namespace LibraryExample {
 			AddStep(buttons, "Styles to XML and back", StylesRoundTrip);
 			AddStep(buttons, "Object to tree and back", PropertyTree);
 			AddStep(buttons, "Look-and-feel", InheritLookAndFeel);
-			AddStep(buttons, "Standard menu", delegate { ShowMenu(MenuManagerHelper.Standard); });
-			AddStep(buttons, "StandardEx menu", delegate { ShowMenu(MenuManagerHelper.StandardEx); });
-			AddStep(buttons, "Office2003 menu", delegate { ShowMenu(MenuManagerHelper.Office2003); });
+			AddStep(buttons, "Menus", ShowMenus);
 			AddStep(buttons, "Move scroll bars", MoveScrollBars);
-			AddStep(buttons, "DataView: sort, filter, edit", EditDataView);
-			AddStep(buttons, "List: sort, filter, edit", EditList);
+			AddStep(buttons, "DataView and list: sort, filter, edit", delegate { EditRows(viewController, "Age > 20"); EditRows(listController, "a"); });
 			hints.SetToolTip(hintButton, "A hint for the button");
 
 			paintPanel.SetBounds(8, 80, 380, 200);
@@ -201,14 +199,17 @@ namespace LibraryExample {
 			parentLookAndFeel.Style = parentLookAndFeel.Style == LookAndFeelStyle.Office2003 ? LookAndFeelStyle.Style3D : LookAndFeelStyle.Office2003;
 			Print("look-and-feel: the child's own style " + lookAndFeel.Style + ", inherited " + lookAndFeel.ActiveStyle);
 		}
-		// Job 22
-		void ShowMenu(IDXMenuManager manager) {
+		// Job 22: each manager shows the menu in turn; the last one stays open.
+		void ShowMenus() {
 			DXPopupMenu menu = new DXPopupMenu();
 			foreach(string caption in new string[] { "Open", "Save", "Close" })
 				menu.Items.Add(new DXMenuItem(caption, delegate(object sender, EventArgs e) { Print("menu: clicked " + ((DXMenuItem)sender).Caption); }));
 			((DXMenuItem)menu.Items[2]).Enabled = false;
-			manager.ShowPopupMenu(menu, paintPanel, new Point(20, 20));
-			Print("menu: " + manager.GetType().Name + " shows " + menu.Shown.Items.Count + " items, visible " + menu.Shown.Visible);
+			foreach(IDXMenuManager manager in new IDXMenuManager[] { MenuManagerHelper.Standard, MenuManagerHelper.StandardEx, MenuManagerHelper.Office2003 }) {
+				if(menu.Shown != null) menu.Shown.Close();
+				manager.ShowPopupMenu(menu, paintPanel, new Point(20, 20));
+				Print("menu: " + manager.GetType().Name + " shows " + menu.Shown.Items.Count + " items, visible " + menu.Shown.Visible);
+			}
 		}
 		// Job 23
 		void MoveScrollBars() {
@@ -221,7 +222,6 @@ namespace LibraryExample {
 			args.AssignTo(vScroll);
 			Print("scroll: assigned Value 95 of 0..100 with page 10 gives " + hScroll.Value);
 			hScroll.PerformScroll(ScrollEventType.LargeDecrement);
-			vScroll.PerformScroll(ScrollEventType.First);
 			vScroll.PerformScroll(ScrollEventType.SmallIncrement);
 		}
 		void OnScroll(object sender, ScrollEventArgs e) {
@@ -234,34 +234,31 @@ namespace LibraryExample {
 		void OnPaintPanel(object sender, PaintEventArgs e) {
 			Graphics g = e.Graphics;
 			g.DrawString("NativeControlPaint", Font, Brushes.Black, 8, 4);
-			NativeControlPaint.DrawControl(new NativeControlPaintArgs(g, new Rectangle(8, 24, 80, 26), ButtonPredefines.Glyph, ButtonStates.None, SystemBrushes.Control, true));
-			NativeControlPaint.DrawControl(new NativeControlPaintArgs(g, new Rectangle(96, 24, 26, 26), ButtonPredefines.Ellipsis, ButtonStates.Pressed, SystemBrushes.Control, true));
-			NativeControlPaint.DrawControl(new NativeControlPaintArgs(g, new Rectangle(128, 24, 20, 26), ButtonPredefines.Combo, ButtonStates.None, null, true));
-			NativeControlPaint.DrawControlEdges(new NativeControlPaintArgs(g, new Rectangle(156, 24, 100, 26), ButtonPredefines.Glyph, ButtonStates.None, null, true));
-			NativeControlPaint.DrawHeader(new NativeControlPaintArgs(g, new Rectangle(8, 58, 120, 22), ButtonPredefines.Glyph, ButtonStates.None, null, true));
-			NativeControlPaint.DrawOpenCloseButton(new NativeControlPaintArgs(g, new Rectangle(136, 61, 13, 13), ButtonPredefines.Glyph, ButtonStates.None, null, true), true);
-			NativeControlPaint.DrawOpenCloseButton(new NativeControlPaintArgs(g, new Rectangle(156, 61, 13, 13), ButtonPredefines.Glyph, ButtonStates.None, null, true), false);
+			NativeControlPaint.DrawControl(new NativeControlPaintArgs(g, new Rectangle(8, 24, 26, 26), ButtonPredefines.Ellipsis, ButtonStates.Pressed, SystemBrushes.Control, true));
+			NativeControlPaint.DrawControlEdges(new NativeControlPaintArgs(g, new Rectangle(42, 24, 100, 26), ButtonPredefines.Glyph, ButtonStates.None, null, true));
+			NativeControlPaint.DrawHeader(new NativeControlPaintArgs(g, new Rectangle(150, 24, 120, 26), ButtonPredefines.Glyph, ButtonStates.None, null, true));
+			foreach(bool open in new bool[] { true, false })
+				NativeControlPaint.DrawOpenCloseButton(new NativeControlPaintArgs(g, new Rectangle(open ? 278 : 298, 30, 13, 13), ButtonPredefines.Glyph, ButtonStates.None, null, true), open);
 			BaseLookAndFeelPainters painters = lookAndFeel.Painter;
 			g.DrawString("Look-and-feel painters: " + lookAndFeel.ActiveStyle, Font, Brushes.Black, 8, 96);
-			painters.Button.DrawObject(g, new Rectangle(8, 116, 80, 24));
-			painters.Header.DrawObject(g, new Rectangle(96, 116, 100, 24));
-			painters.Border.DrawObject(g, new Rectangle(204, 116, 80, 24));
-			painters.OpenCloseButton.DrawObject(g, new Rectangle(292, 118, 18, 18));
-			painters.SizeGrip.DrawObject(g, new Rectangle(318, 116, 24, 24));
+			int x = 8;
+			foreach(ObjectPainter painter in new ObjectPainter[] { painters.Button, painters.Header, painters.Border, painters.OpenCloseButton, painters.SizeGrip }) {
+				painter.DrawObject(g, new Rectangle(x, 116, 60, 24));
+				x += 68;
+			}
 		}
-		// Job 25
-		void EditDataView() { EditRows(viewController, "Name", "Age", "Age > 20"); }
-		void EditList() { EditRows(listController, "Name", "Age", "a"); }
-		void EditRows(CustomDataController c, string nameColumn, string ageColumn, string filter) {
-			c.SetColumnSortOrder(ageColumn, ColumnSortOrder.Descending);
+		// Job 25: the same steps over the DataView and over the list.
+		void EditRows(CustomDataController c, string filter) {
+			Print(c.DataAdapter.GetType().Name + ":");
+			c.SetColumnSortOrder("Age", ColumnSortOrder.Descending);
 			Print("rows by age, descending: " + Rows(c));
 			c.RowFilter = filter;
 			Print("rows filtered by '" + filter + "': " + Rows(c));
 			c.BeginRowEdit(0);
-			c.SetRowValue(0, nameColumn, "Zed");
+			c.SetRowValue(0, "Name", "Zed");
 			c.CancelRowEdit();
 			Print("first row's name edited, the edit cancelled: " + Rows(c));
-			c.SetRowValue(0, ageColumn, 21);
+			c.SetRowValue(0, "Age", 21);
 			Print("first row's age set to 21, it moves to its place: " + Rows(c));
 			bool modified = c.IsRowModified(c.RowCount - 1);
 			c.CancelUpdateRow(c.RowCount - 1);
@@ -271,13 +268,13 @@ namespace LibraryExample {
 			Print("last row deleted, filter cleared: " + Rows(c));
 		}
 		static string Rows(CustomDataController c) {
-			StringBuilder sb = new StringBuilder();
-			for(int i = 0; i < c.RowCount; i++) sb.Append(i == 0 ? "" : "; ").Append(c.GetRowValue(i, 0)).Append(' ').Append(c.GetRowValue(i, 1));
-			return sb.ToString();
+			string[] rows = new string[c.RowCount];
+			for(int i = 0; i < rows.Length; i++) rows[i] = c.GetRowValue(i, 0) + " " + c.GetRowValue(i, 1);
+			return string.Join("; ", rows);
 		}
 		static void FillRows(ListBox box, CustomDataController c) {
 			box.Items.Clear();
-			for(int i = 0; i < c.RowCount; i++) box.Items.Add(c.GetRowValue(i, 0) + "  " + c.GetRowValue(i, 1));
+			box.Items.AddRange(Rows(c).Split(new string[] { "; " }, StringSplitOptions.RemoveEmptyEntries));
 		}
 		/// <summary>
 		/// Runs every step in turn, delay milliseconds apart, then closes the window.

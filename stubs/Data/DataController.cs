@@ -26,7 +26,6 @@ namespace DevExpress.Data {
 		public bool ReadOnly { get { return PropertyDescriptor.IsReadOnly; } }
 		public int Handle { get { return handle; } }
 		public ColumnSortOrder SortOrder { get { return sortOrder; } set { sortOrder = value; } }
-		public override string ToString() { return Name; }
 	}
 	public class DataColumnInfoCollection : ReadOnlyCollectionBase {
 		internal void Set(PropertyDescriptorCollection props) {
@@ -64,10 +63,7 @@ namespace DevExpress.Data {
 		/// <summary>
 		/// Tells every listener that the rows changed as a whole.
 		/// </summary>
-		public void ForceRefresh() {
-			controller.RaiseListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
-			controller.RaiseVisibleListChanged();
-		}
+		public void ForceRefresh() { controller.RaiseListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1)); }
 		/// <summary>
 		/// Called with a row about to be removed: true when that removal moves the current row. Called again with
 		/// -888888 after the removal, it moves the current row up as needed and keeps it inside the rows.
@@ -95,7 +91,7 @@ namespace DevExpress.Data {
 			return string.Compare(x.ToString(), y.ToString(), StringComparison.CurrentCulture);
 		}
 	}
-	public class CustomDataController : IDisposable {
+	public class CustomDataController {
 		public const int NewItemRowHandle = -2147483647;
 		public static IComparer comparer = new ValueComparer();
 		CustomDataAdapter dataAdapter;
@@ -104,10 +100,9 @@ namespace DevExpress.Data {
 		ArrayList sortColumns = new ArrayList();
 		DataControllerManager dataManager;
 		int lockUpdate = 0;
-		bool resetPending = false, inAddNewRow = false;
+		bool resetPending = false;
 		public CustomDataController() { dataManager = new DataControllerManager(this); }
 		public event ListChangedEventHandler ListChanged;
-		public event EventHandler VisibleListChanged;
 		public CustomDataAdapter DataAdapter { get { return dataAdapter; } }
 		public DataControllerManager DataManager { get { return dataManager; } }
 		public DataColumnInfoCollection Columns { get { return columns; } }
@@ -115,7 +110,10 @@ namespace DevExpress.Data {
 		/// The sort columns in order; each holds its SortOrder.
 		/// </summary>
 		public ArrayList SortColumns { get { return sortColumns; } }
-		public bool InAddNewRow { get { return inAddNewRow; } }
+		/// <summary>
+		/// Rows are added to the source itself here, never through the controller's new-row position.
+		/// </summary>
+		public bool InAddNewRow { get { return false; } }
 		/// <summary>
 		/// A DataTable is shown through its DefaultView; a DataView gets a DataViewDataAdapter, any other list a ListDataAdapter.
 		/// </summary>
@@ -137,63 +135,39 @@ namespace DevExpress.Data {
 				dataAdapter.Reset();
 			}
 		}
-		public bool IsReady { get { return DataAdapter != null && DataAdapter.IsReady; } }
-		public int RowCount { get { return IsReady ? DataAdapter.RowCount : 0; } }
-		public bool AllowNew { get { return IsReady && DataAdapter.AllowNew; } }
+		public int RowCount { get { return DataAdapter != null ? DataAdapter.RowCount : 0; } }
+		public bool AllowNew { get { return DataAdapter != null && DataAdapter.AllowNew; } }
 		public bool IsNewRow(int rowHandle) { return rowHandle == NewItemRowHandle; }
 		/// <summary>
-		/// Looks the column up by name: gives its name, or its display name when toDisplayName is set; an unknown
-		/// name comes back as given, or throws when throwIfMissing is set.
+		/// The column's name, or its display name when toDisplayName is set; an unknown name comes back as given,
+		/// or throws when throwIfMissing is set.
 		/// </summary>
 		public string ConvertColumnName(string columnName, bool toDisplayName, bool throwIfMissing) {
+			DataColumnInfo column = throwIfMissing ? Column(columnName) : Columns[columnName];
+			return column != null && toDisplayName ? column.PropertyDescriptor.DisplayName : columnName;
+		}
+		DataColumnInfo Column(string columnName) {
 			DataColumnInfo column = Columns[columnName];
-			if(column == null) {
-				if(throwIfMissing) throw new ArgumentException("No column " + columnName);
-				return columnName;
-			}
-			return toDisplayName ? column.PropertyDescriptor.DisplayName : column.Name;
+			if(column == null) throw new ArgumentException("No column " + columnName);
+			return column;
 		}
 		#region Rows and cells
-		public object GetRow(int rowHandle) { return IsReady ? DataAdapter.GetRow(rowHandle) : null; }
 		public object GetRowValue(int rowHandle, int columnHandle) { return DataAdapter.GetRowValue(rowHandle, columnHandle); }
-		public object GetRowValue(int rowHandle, string columnName) { return GetRowValue(rowHandle, ColumnHandle(columnName)); }
+		public object GetRowValue(int rowHandle, string columnName) { return GetRowValue(rowHandle, Column(columnName).Handle); }
 		public void SetRowValue(int rowHandle, int columnHandle, object value) {
 			DataAdapter.SetRowValue(rowHandle, columnHandle, value);
 			if(!DataManager.IsEditingMode) DataAdapter.UpdateRowSorting(rowHandle);
 		}
-		public void SetRowValue(int rowHandle, string columnName, object value) { SetRowValue(rowHandle, ColumnHandle(columnName), value); }
-		int ColumnHandle(string columnName) {
-			DataColumnInfo column = Columns[columnName];
-			if(column == null) throw new ArgumentException("No column " + columnName);
-			return column.Handle;
-		}
+		public void SetRowValue(int rowHandle, string columnName, object value) { SetRowValue(rowHandle, Column(columnName).Handle, value); }
 		public void DeleteRow(int rowHandle) { DataAdapter.DeleteRow(rowHandle); }
-		/// <summary>
-		/// Adds a row through the source's IBindingList.AddNew, when the source allows new rows.
-		/// </summary>
-		public object AddNewRow() {
-			IBindingList list = DataSource as IBindingList;
-			if(!AllowNew || list == null) return null;
-			inAddNewRow = true;
-			try {
-				object row = list.AddNew();
-				IEditableObject edit = row as IEditableObject;
-				if(edit != null) edit.EndEdit();
-				return row;
-			}
-			finally {
-				inAddNewRow = false;
-			}
-		}
 		#endregion
 		#region Editing
 		public void BeginRowEdit(int rowHandle) {
-			EndRowEdit();
+			FinishRowEdit(EditingModeEnum.EndEdit);
 			DataManager.CurrentRow = rowHandle;
 			DataManager.SetEditingMode(true);
 			DataAdapter.SetRowEditing(rowHandle, EditingModeEnum.BeginEdit);
 		}
-		public void EndRowEdit() { FinishRowEdit(EditingModeEnum.EndEdit); }
 		public void CancelRowEdit() { FinishRowEdit(EditingModeEnum.CancelEdit); }
 		void FinishRowEdit(EditingModeEnum mode) {
 			if(!DataManager.IsEditingMode) return;
@@ -201,7 +175,6 @@ namespace DevExpress.Data {
 			DataAdapter.SetRowEditing(DataManager.CurrentRow, mode);
 			DataAdapter.UpdateRowSorting(DataManager.CurrentRow);
 		}
-		public bool IsRowEditing(int rowHandle) { return DataAdapter.GetRowEditing(rowHandle); }
 		public bool IsRowModified(int rowHandle) { return DataAdapter.GetRowModified(rowHandle); }
 		/// <summary>
 		/// Accepts the row's changes in the source.
@@ -217,21 +190,14 @@ namespace DevExpress.Data {
 		/// Puts the column into the sort (after those already there) in order, or takes it out with None, and sorts.
 		/// </summary>
 		public void SetColumnSortOrder(string columnName, ColumnSortOrder order) {
-			DataColumnInfo column = Columns[columnName];
-			if(column == null) throw new ArgumentException("No column " + columnName);
+			DataColumnInfo column = Column(columnName);
 			column.SortOrder = order;
 			if(order == ColumnSortOrder.None) SortColumns.Remove(column);
 			else if(!SortColumns.Contains(column)) SortColumns.Add(column);
 			DataAdapter.DoSort(SortColumns);
 		}
-		public void ClearSorting() {
-			foreach(DataColumnInfo column in SortColumns) column.SortOrder = ColumnSortOrder.None;
-			SortColumns.Clear();
-			DataAdapter.InternalClearSorting();
-			DataAdapter.DoSort(SortColumns);
-		}
 		public string RowFilter {
-			get { return IsReady ? DataAdapter.RowFilter : ""; }
+			get { return DataAdapter != null ? DataAdapter.RowFilter : ""; }
 			set { DataAdapter.RowFilter = value; }
 		}
 		#endregion
@@ -252,10 +218,11 @@ namespace DevExpress.Data {
 			}
 			if(ListChanged != null) ListChanged(this, e);
 		}
-		public void RaiseVisibleListChanged() {
-			if(VisibleListChanged != null) VisibleListChanged(this, EventArgs.Empty);
-		}
-		protected internal virtual void OnDataAdapterListChanged(ListChangedEventArgs e) {
+		/// <summary>
+		/// Nothing here keeps a view of the visible rows apart from the ListChanged listeners.
+		/// </summary>
+		public void RaiseVisibleListChanged() {}
+		internal void OnDataAdapterListChanged(ListChangedEventArgs e) {
 			if(e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
 				PopulateColumns();
 			RaiseListChanged(e);
@@ -263,7 +230,7 @@ namespace DevExpress.Data {
 		/// <summary>
 		/// A new source brings new columns and no sort.
 		/// </summary>
-		protected internal virtual void OnDataAdapterSourceChanged() {
+		internal void OnDataAdapterSourceChanged() {
 			SortColumns.Clear();
 			PopulateColumns();
 			DataManager.CurrentRow = 0;
@@ -273,10 +240,6 @@ namespace DevExpress.Data {
 			Columns.Set(DataSource == null ? null : ListBindingHelper.GetListItemProperties(DataSource));
 		}
 		#endregion
-		public virtual void Dispose() {
-			if(dataAdapter != null) dataAdapter.Dispose();
-			dataAdapter = null;
-		}
 	}
 	/// <summary>
 	/// Adapts one kind of source to the controller. Row handles are visible positions.

@@ -49,6 +49,5 @@ namespace DevExpress.Data {
 		public SortColumnInfoCollection(ArrayList sortColumns) {
 			if(sortColumns != null) InnerList.AddRange(sortColumns);
 		}
-		public DataColumnInfo this[int index] { get { return (DataColumnInfo)InnerList[index]; } }
 	}
 }

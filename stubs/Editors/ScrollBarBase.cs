@@ -1,8 +1,7 @@
 // Stands in for the vendor's DevExpress.DalratraEditors.ScrollBarBase and ScrollBarType: a painted scroll bar control
-// that keeps its range (Minimum <= Value <= Maximum - LargeChange), moves by small and large steps from its arrows,
-// track and thumb, and raises Scroll and ValueChanged.
+// that keeps its range (Minimum <= Value <= Maximum - LargeChange), moves by a small step from its arrows and a large
+// one from its track, and raises Scroll and ValueChanged.
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -13,16 +12,8 @@ namespace DevExpress.DalratraEditors {
 	/// </summary>
 	public abstract class ScrollBarBase : Control {
 		int lockUpdate = 0, valueBeforeUpdate;
-		Timer repeatTimer;
-		ScrollEventType repeatType;
-		int dragOffset = -1;
 		protected ScrollBarBase() {
-			SetStyle(ControlStyles.Selectable, false);
 			SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
-			TabStop = false;
-			repeatTimer = new Timer();
-			repeatTimer.Interval = 50;
-			repeatTimer.Tick += new EventHandler(OnRepeatTimerTick);
 		}
 		public abstract ScrollBarType ScrollBarType { get; }
 		protected abstract int LargeChangeCore { get; set; }
@@ -30,9 +21,6 @@ namespace DevExpress.DalratraEditors {
 		protected abstract int MinimumCore { get; set; }
 		protected abstract int SmallChangeCore { get; set; }
 		protected abstract int ValueCore { get; set; }
-		protected override Size DefaultSize {
-			get { return ScrollBarType == ScrollBarType.Horizontal ? new Size(80, SystemInformation.HorizontalScrollBarHeight) : new Size(SystemInformation.VerticalScrollBarWidth, 80); }
-		}
 		public event EventHandler ValueChanged;
 		public event ScrollEventHandler Scroll;
 		public int Minimum {
@@ -92,17 +80,16 @@ namespace DevExpress.DalratraEditors {
 			Invalidate();
 			if(valueBeforeUpdate != ValueCore && ValueChanged != null) ValueChanged(this, EventArgs.Empty);
 		}
-		protected bool IsLockUpdate { get { return lockUpdate != 0; } }
 		void OnRangeChanged() {
 			int value = Math.Max(MinimumCore, Math.Min(MaxValue, ValueCore));
 			if(value != ValueCore) {
 				ValueCore = value;
 				OnValueChanged();
 			}
-			else if(!IsLockUpdate) Invalidate();
+			else if(lockUpdate == 0) Invalidate();
 		}
 		protected virtual void OnValueChanged() {
-			if(IsLockUpdate) return;
+			if(lockUpdate != 0) return;
 			Invalidate();
 			if(ValueChanged != null) ValueChanged(this, EventArgs.Empty);
 		}
@@ -119,11 +106,9 @@ namespace DevExpress.DalratraEditors {
 				case ScrollEventType.SmallIncrement: value += SmallChange; break;
 				case ScrollEventType.LargeDecrement: value -= LargeChange; break;
 				case ScrollEventType.LargeIncrement: value += LargeChange; break;
-				case ScrollEventType.First: value = Minimum; break;
-				case ScrollEventType.Last: value = MaxValue; break;
 			}
 			Value = value;
-			OnScroll(new ScrollEventArgs(type, old, Value, ScrollBarType == ScrollBarType.Horizontal ? ScrollOrientation.HorizontalScroll : ScrollOrientation.VerticalScroll));
+			OnScroll(new ScrollEventArgs(type, old, Value, IsHorz ? ScrollOrientation.HorizontalScroll : ScrollOrientation.VerticalScroll));
 		}
 		#region Layout and paint
 		bool IsHorz { get { return ScrollBarType == ScrollBarType.Horizontal; } }
@@ -157,48 +142,17 @@ namespace DevExpress.DalratraEditors {
 				ControlPaint.DrawButton(e.Graphics, Part(ThumbPos, ThumbLength), ButtonState.Normal);
 		}
 		#endregion
-		#region Mouse
+		/// <summary>
+		/// A click on an arrow moves a small step, on the track beside the thumb a large one.
+		/// </summary>
 		protected override void OnMouseDown(MouseEventArgs e) {
 			base.OnMouseDown(e);
 			if(e.Button != MouseButtons.Left || !Enabled) return;
 			int pos = IsHorz ? e.X : e.Y;
-			if(pos < ArrowLength) repeatType = ScrollEventType.SmallDecrement;
-			else if(pos >= Length - ArrowLength) repeatType = ScrollEventType.SmallIncrement;
-			else if(pos < ThumbPos) repeatType = ScrollEventType.LargeDecrement;
-			else if(pos >= ThumbPos + ThumbLength) repeatType = ScrollEventType.LargeIncrement;
-			else {
-				dragOffset = pos - ThumbPos;
-				return;
-			}
-			PerformScroll(repeatType);
-			repeatTimer.Start();
+			if(pos < ArrowLength) PerformScroll(ScrollEventType.SmallDecrement);
+			else if(pos >= Length - ArrowLength) PerformScroll(ScrollEventType.SmallIncrement);
+			else if(pos < ThumbPos) PerformScroll(ScrollEventType.LargeDecrement);
+			else if(pos >= ThumbPos + ThumbLength) PerformScroll(ScrollEventType.LargeIncrement);
 		}
-		protected override void OnMouseMove(MouseEventArgs e) {
-			base.OnMouseMove(e);
-			if(dragOffset < 0) return;
-			int free = TrackLength - ThumbLength;
-			if(free <= 0) return;
-			int old = Value;
-			int pos = (IsHorz ? e.X : e.Y) - dragOffset - ArrowLength;
-			Value = Minimum + (int)((long)(MaxValue - Minimum) * Math.Max(0, Math.Min(free, pos)) / free);
-			OnScroll(new ScrollEventArgs(ScrollEventType.ThumbTrack, old, Value, IsHorz ? ScrollOrientation.HorizontalScroll : ScrollOrientation.VerticalScroll));
-		}
-		protected override void OnMouseUp(MouseEventArgs e) {
-			base.OnMouseUp(e);
-			repeatTimer.Stop();
-			if(dragOffset >= 0) {
-				dragOffset = -1;
-				OnScroll(new ScrollEventArgs(ScrollEventType.ThumbPosition, Value, Value, IsHorz ? ScrollOrientation.HorizontalScroll : ScrollOrientation.VerticalScroll));
-			}
-			OnScroll(new ScrollEventArgs(ScrollEventType.EndScroll, Value, Value, IsHorz ? ScrollOrientation.HorizontalScroll : ScrollOrientation.VerticalScroll));
-		}
-		void OnRepeatTimerTick(object sender, EventArgs e) {
-			PerformScroll(repeatType);
-		}
-		protected override void Dispose(bool disposing) {
-			if(disposing) repeatTimer.Dispose();
-			base.Dispose(disposing);
-		}
-		#endregion
 	}
 }

@@ -29,13 +29,9 @@ namespace DevExpress.DalratraReports.UI {
 		}
 		public void BeginInit() { }
 		public void EndInit() { }
-		protected override void Dispose(bool disposing) {
-			if(disposing && printingSystem != null) printingSystem.Dispose();
-			base.Dispose(disposing);
-		}
 
 		public void ShowPreviewDialog() {
-			PrintingSystem.PreviewForm.ShowDialog();
+			using(PreviewForm form = PrintingSystem.PreviewForm) form.ShowDialog();
 		}
 		// With no printer installed there is nothing to choose: it says so instead of printing.
 		public void PrintDialog() {
@@ -177,7 +173,7 @@ namespace DevExpress.DalratraReports.UI {
 }
 
 namespace DevExpress.DalratraPrinting {
-	public class PrintingSystem : IDisposable {
+	public class PrintingSystem {
 		readonly DalratraReports.UI.DalratraReport report;
 		PreviewForm previewForm;
 		public PrintingSystem(DalratraReports.UI.DalratraReport report) { this.report = report; }
@@ -186,9 +182,6 @@ namespace DevExpress.DalratraPrinting {
 				if(previewForm == null || previewForm.IsDisposed) previewForm = new PreviewForm(report);
 				return previewForm;
 			}
-		}
-		public void Dispose() {
-			if(previewForm != null) previewForm.Dispose();
 		}
 	}
 
@@ -201,7 +194,8 @@ namespace DevExpress.DalratraPrinting {
 		}
 	}
 
-	// The preview: the report's page as drawn when the window opens, with a menu and a bar to print or export it.
+	// The preview: the report's page as drawn when the window opens, with a bar to print it. The program hides the
+	// bar's export and send buttons (it exports and mails from its own dialogs); they do nothing here.
 	public class PreviewForm : Form {
 		readonly DalratraReports.UI.DalratraReport report;
 		readonly PictureBox page = new PictureBox();
@@ -222,27 +216,10 @@ namespace DevExpress.DalratraPrinting {
 			Controls.Add(panel);
 			Controls.Add(printPreviewBar);
 			printPreviewBar.ButtonPrint.Click += delegate { report.PrintDialog(); };
-			printPreviewBar.ButtonExportDocument.Click += delegate { Export(); };
-			printPreviewBar.ButtonSendDocument.Click += delegate { Export(); };
-			MenuItem file = new MenuItem("File");
-			file.MenuItems.Add("Print...", delegate { report.PrintDialog(); });
-			file.MenuItems.Add("Export...", delegate { Export(); });
-			file.MenuItems.Add("Close", delegate { Close(); });
-			Menu = new MainMenu(new MenuItem[] { file });
 		}
 		protected override void OnLoad(EventArgs e) {
-			if(page.Image != null) page.Image.Dispose();
 			page.Image = report.PageImage();
 			base.OnLoad(e);
-		}
-		void Export() {
-			using(SaveFileDialog dialog = new SaveFileDialog()) {
-				dialog.Filter = "PDF (*.pdf)|*.pdf|RTF (*.rtf)|*.rtf|HTML (*.htm)|*.htm";
-				if(dialog.ShowDialog(this) != DialogResult.OK) return;
-				if(dialog.FilterIndex == 2) report.CreateRtfDocument(dialog.FileName);
-				else if(dialog.FilterIndex == 3) report.CreateHtmlDocument(dialog.FileName);
-				else report.CreatePdfDocument(dialog.FileName);
-			}
 		}
 	}
 }

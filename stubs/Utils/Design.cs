@@ -1,8 +1,7 @@
 // Stands in for the vendor's ViewStyleEx (a style with a gradient) and its design-time pieces in DevExpress.Utils.Design:
-// UniversalTypeConverter (an expandable object the designer writes as a constructor call), AttributesEditor (edits the
-// StyleOptions flags) and ViewStyleParentNameConverter (offers the other style names).
+// UniversalTypeConverter (an expandable object the designer writes as a constructor call), AttributesEditor and
+// ViewStyleParentNameConverter.
 using System;
-using System.Collections;
 using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.Globalization;
@@ -10,12 +9,10 @@ using System.Reflection;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Drawing.Drawing2D;
-using System.Windows.Forms;
-using System.Windows.Forms.Design;
 
 namespace DevExpress.Utils {
 	/// <summary>
-	/// A style whose background runs from BackColor to BackColor2.
+	/// A style with a second background colour and a gradient mode, which StyleLayout saves and loads.
 	/// </summary>
 	public class ViewStyleEx : ViewStyle {
 		Color backColor2 = Color.Empty;
@@ -44,10 +41,6 @@ namespace DevExpress.Utils {
 				vsEx.gradientMode = GradientMode;
 			}
 			base.AssignTo(vs);
-		}
-		public override Brush GetBackBrush(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle rect) {
-			if(BackColor2 == Color.Empty || rect.Width < 1 || rect.Height < 1) return base.GetBackBrush(cache, rect);
-			return new LinearGradientBrush(rect, BackColor, BackColor2, GradientMode);
 		}
 	}
 }
@@ -84,43 +77,8 @@ namespace DevExpress.Utils.Design {
 			return new InstanceDescriptor(best, bestArgs, true);
 		}
 	}
-	/// <summary>
-	/// Edits a [Flags] enum value as a checked list of its flags.
-	/// </summary>
-	public class AttributesEditor : UITypeEditor {
-		public override UITypeEditorEditStyle GetEditStyle(ITypeDescriptorContext context) { return UITypeEditorEditStyle.DropDown; }
-		public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value) {
-			IWindowsFormsEditorService service = provider == null ? null : provider.GetService(typeof(IWindowsFormsEditorService)) as IWindowsFormsEditorService;
-			if(service == null || value == null) return value;
-			Type type = value.GetType();
-			CheckedListBox list = new CheckedListBox();
-			list.CheckOnClick = true;
-			foreach(object flag in Enum.GetValues(type)) {
-				int v = Convert.ToInt32(flag);
-				if(v == 0) continue;
-				list.Items.Add(flag, (Convert.ToInt32(value) & v) == v);
-			}
-			service.DropDownControl(list);
-			int result = 0;
-			foreach(object flag in list.CheckedItems) result |= Convert.ToInt32(flag);
-			return Enum.ToObject(type, result);
-		}
-	}
-	/// <summary>
-	/// Lists the names of the other styles of the edited style's collection as parent names.
-	/// </summary>
-	public class ViewStyleParentNameConverter : StringConverter {
-		public override bool GetStandardValuesSupported(ITypeDescriptorContext context) { return true; }
-		public override StandardValuesCollection GetStandardValues(ITypeDescriptorContext context) {
-			ArrayList names = new ArrayList();
-			names.Add("");
-			ViewStyle style = context == null ? null : context.Instance as ViewStyle;
-			if(style != null && style.Collection != null) {
-				foreach(string name in style.Collection.Keys)
-					if(name != style.StyleName) names.Add(name);
-			}
-			names.Sort();
-			return new StandardValuesCollection(names);
-		}
-	}
+	// Named by ViewStyle's attributes for a designer's property grid, which nothing here opens: the base editor and
+	// converter serve.
+	public class AttributesEditor : UITypeEditor {}
+	public class ViewStyleParentNameConverter : StringConverter {}
 }

@@ -19,7 +19,7 @@ namespace DevExpress.Utils.Menu {
 			this.caption = caption;
 			if(click != null) Click += click;
 		}
-		public string Caption { get { return caption; } set { caption = value; } }
+		public string Caption { get { return caption; } }
 		public bool Enabled { get { return enabled; } set { enabled = value; } }
 		public event EventHandler Click;
 		public void OnClick() {
@@ -42,15 +42,13 @@ namespace DevExpress.Utils.Menu {
 	public class DXPopupStandardMenu {
 		DXPopupMenu menu;
 		public DXPopupStandardMenu(DXPopupMenu menu) { this.menu = menu; }
-		public DXPopupMenu Menu { get { return menu; } }
 		protected virtual ContextMenuStrip CreatePopup() {
 			ContextMenuStrip popup = new ContextMenuStrip();
-			foreach(DXMenuItem item in Menu.Items) {
+			foreach(DXMenuItem item in menu.Items) {
 				ToolStripMenuItem tsItem = new ToolStripMenuItem(item.Caption);
 				tsItem.Enabled = item.Enabled;
 				tsItem.Tag = item;
-				DXMenuItem dxItem = item;
-				tsItem.Click += delegate { dxItem.OnClick(); };
+				tsItem.Click += delegate { item.OnClick(); };
 				popup.Items.Add(tsItem);
 			}
 			popup.Closed += delegate { popup.BeginInvoke(new MethodInvoker(popup.Dispose)); };
@@ -58,7 +56,7 @@ namespace DevExpress.Utils.Menu {
 		}
 		public void Show(Control control, Point pos) {
 			ContextMenuStrip popup = CreatePopup();
-			Menu.SetShown(popup);
+			menu.SetShown(popup);
 			popup.Show(control, pos);
 		}
 	}
@@ -68,10 +66,9 @@ namespace DevExpress.Utils.Menu {
 	public class DXPopupStandardOwnerDrawMenu : DXPopupStandardMenu {
 		DXMenuItemPainter painter;
 		public DXPopupStandardOwnerDrawMenu(DXMenuItemPainter painter, DXPopupMenu menu) : base(menu) { this.painter = painter; }
-		public DXMenuItemPainter Painter { get { return painter; } }
 		protected override ContextMenuStrip CreatePopup() {
 			ContextMenuStrip popup = base.CreatePopup();
-			popup.Renderer = new PainterRenderer(Painter);
+			popup.Renderer = new PainterRenderer(painter);
 			popup.ShowImageMargin = false;
 			return popup;
 		}

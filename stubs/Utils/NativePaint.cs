@@ -7,8 +7,8 @@ using DevExpress.DalratraEditors.Controls;
 using DevExpress.Utils.Win;
 
 namespace DevExpress.DalratraEditors.Controls {
-	public enum ButtonPredefines { Glyph, Ellipsis, Close, Combo, Up, Down, Left, Right, Plus, Minus }
-	public enum ButtonStates { None, Hottrack, Pressed, Disabled }
+	public enum ButtonPredefines { Glyph, Ellipsis }
+	public enum ButtonStates { None, Pressed }
 }
 
 namespace DevExpress.Utils.Win {
@@ -59,45 +59,24 @@ namespace DevExpress.Utils.WXPaint {
 	/// </summary>
 	public class Painter {
 		public static bool ThemesEnabled { get { return WXPPainter.Default.ThemesEnabled; } }
-		static ButtonState GetButtonState(NativeControlPaintArgs e) {
-			if(!e.Enabled || e.State == ButtonStates.Disabled) return ButtonState.Inactive;
-			if(e.State == ButtonStates.Pressed) return ButtonState.Pushed;
-			return ButtonState.Normal;
-		}
 		public static void DrawBorder(NativeControlPaintArgs e) {
 			ControlPaint.DrawBorder3D(e.Graphics, e.Bounds, Border3DStyle.Sunken);
 		}
 		public static Size CalcBorderSize(NativeControlPaintArgs e) {
 			return SystemInformation.Border3DSize;
 		}
+		/// <summary>
+		/// A push button in its state; an Ellipsis button carries "...".
+		/// </summary>
 		public static void DrawButton(NativeControlPaintArgs e) {
 			if(e.BackBrush != null) e.Graphics.FillRectangle(e.BackBrush, e.Bounds);
-			ButtonState state = GetButtonState(e);
-			switch(e.Kind) {
-				case ButtonPredefines.Up: ControlPaint.DrawScrollButton(e.Graphics, e.Bounds, ScrollButton.Up, state); return;
-				case ButtonPredefines.Down: ControlPaint.DrawScrollButton(e.Graphics, e.Bounds, ScrollButton.Down, state); return;
-				case ButtonPredefines.Left: ControlPaint.DrawScrollButton(e.Graphics, e.Bounds, ScrollButton.Left, state); return;
-				case ButtonPredefines.Right: ControlPaint.DrawScrollButton(e.Graphics, e.Bounds, ScrollButton.Right, state); return;
-				case ButtonPredefines.Combo: ControlPaint.DrawComboButton(e.Graphics, e.Bounds, state); return;
-				case ButtonPredefines.Close: ControlPaint.DrawCaptionButton(e.Graphics, e.Bounds, CaptionButton.Close, state); return;
-			}
-			ControlPaint.DrawButton(e.Graphics, e.Bounds, state);
-			Rectangle r = Rectangle.Inflate(e.Bounds, -e.Bounds.Width / 4, -e.Bounds.Height / 4);
-			Color color = e.Enabled ? SystemColors.ControlText : SystemColors.GrayText;
-			switch(e.Kind) {
-				case ButtonPredefines.Ellipsis:
-					using(Font font = new Font(Control.DefaultFont, FontStyle.Bold))
-						TextRenderer.DrawText(e.Graphics, "...", font, e.Bounds, color, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
-					break;
-				case ButtonPredefines.Plus:
-				case ButtonPredefines.Minus:
-					DrawSign(e.Graphics, r, e.Kind == ButtonPredefines.Plus, color);
-					break;
-			}
+			ControlPaint.DrawButton(e.Graphics, e.Bounds, !e.Enabled ? ButtonState.Inactive : e.State == ButtonStates.Pressed ? ButtonState.Pushed : ButtonState.Normal);
+			if(e.Kind == ButtonPredefines.Ellipsis)
+				using(Font font = new Font(Control.DefaultFont, FontStyle.Bold))
+					TextRenderer.DrawText(e.Graphics, "...", font, e.Bounds, e.Enabled ? SystemColors.ControlText : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
 		}
 		public static void DrawHeader(NativeControlPaintArgs e) {
-			if(e.BackBrush != null) e.Graphics.FillRectangle(e.BackBrush, e.Bounds);
-			else e.Graphics.FillRectangle(SystemBrushes.Control, e.Bounds);
+			e.Graphics.FillRectangle(e.BackBrush != null ? e.BackBrush : SystemBrushes.Control, e.Bounds);
 			ControlPaint.DrawBorder3D(e.Graphics, e.Bounds, e.State == ButtonStates.Pressed ? Border3DStyle.Sunken : Border3DStyle.Raised);
 		}
 		/// <summary>
@@ -106,13 +85,11 @@ namespace DevExpress.Utils.WXPaint {
 		public static void DrawOpenCloseButton(NativeControlPaintArgs e, bool open) {
 			e.Graphics.FillRectangle(e.BackBrush != null ? e.BackBrush : SystemBrushes.Window, e.Bounds);
 			ControlPaint.DrawBorder(e.Graphics, e.Bounds, SystemColors.ControlDark, ButtonBorderStyle.Solid);
-			DrawSign(e.Graphics, Rectangle.Inflate(e.Bounds, -2, -2), !open, e.Enabled ? SystemColors.ControlText : SystemColors.GrayText);
-		}
-		static void DrawSign(Graphics g, Rectangle r, bool plus, Color color) {
-			using(Pen pen = new Pen(color)) {
-				int cx = r.X + r.Width / 2, cy = r.Y + r.Height / 2;
-				g.DrawLine(pen, r.Left, cy, r.Right - 1, cy);
-				if(plus) g.DrawLine(pen, cx, r.Top, cx, r.Bottom - 1);
+			Rectangle r = Rectangle.Inflate(e.Bounds, -2, -2);
+			int cx = r.X + r.Width / 2, cy = r.Y + r.Height / 2;
+			using(Pen pen = new Pen(e.Enabled ? SystemColors.ControlText : SystemColors.GrayText)) {
+				e.Graphics.DrawLine(pen, r.Left, cy, r.Right - 1, cy);
+				if(!open) e.Graphics.DrawLine(pen, cx, r.Top, cx, r.Bottom - 1);
 			}
 		}
 	}

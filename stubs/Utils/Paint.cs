@@ -1,6 +1,5 @@
 // Stands in for the vendor's drawing helpers: DevExpress.Utils.Paint.XPaint (text measuring and plain drawing into a
 // Graphics), DevExpress.Utils.Drawing.GraphicsCache (a Graphics with shared brushes and pens) and Office2003Colors.
-using System;
 using System.Collections;
 using System.Drawing;
 
@@ -32,9 +31,9 @@ namespace DevExpress.Utils.Paint {
 
 namespace DevExpress.Utils.Drawing {
 	/// <summary>
-	/// A Graphics with one brush and one pen per colour, kept until Dispose.
+	/// A Graphics with one brush and one pen per colour.
 	/// </summary>
-	public class GraphicsCache : IDisposable {
+	public class GraphicsCache {
 		Graphics graphics;
 		Hashtable brushes = new Hashtable(), pens = new Hashtable();
 		public GraphicsCache(Graphics graphics) { this.graphics = graphics; }
@@ -49,12 +48,6 @@ namespace DevExpress.Utils.Drawing {
 			Pen pen = pens[color] as Pen;
 			if(pen == null) pens[color] = pen = new Pen(color);
 			return pen;
-		}
-		public void Dispose() {
-			foreach(IDisposable d in brushes.Values) d.Dispose();
-			foreach(IDisposable d in pens.Values) d.Dispose();
-			brushes.Clear();
-			pens.Clear();
 		}
 	}
 	/// <summary>

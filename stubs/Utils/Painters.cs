@@ -58,7 +58,6 @@ namespace DevExpress.Utils.Drawing {
 	public class OpenCloseButtonObjectPainter : ObjectPainter {
 		ObjectPainter buttonPainter;
 		public OpenCloseButtonObjectPainter(ObjectPainter buttonPainter) { this.buttonPainter = buttonPainter; }
-		public ObjectPainter ButtonPainter { get { return buttonPainter; } }
 		public override void DrawObject(Graphics g, Rectangle bounds) {
 			buttonPainter.DrawObject(g, bounds);
 			int cx = bounds.X + bounds.Width / 2, cy = bounds.Y + bounds.Height / 2, d = bounds.Width / 4;
@@ -78,7 +77,6 @@ namespace DevExpress.Utils.Drawing {
 	public class HeaderObjectPainter : ObjectPainter {
 		ObjectPainter buttonPainter;
 		public HeaderObjectPainter(ObjectPainter buttonPainter) { this.buttonPainter = buttonPainter; }
-		public ObjectPainter ButtonPainter { get { return buttonPainter; } }
 		public override void DrawObject(Graphics g, Rectangle bounds) {
 			buttonPainter.DrawObject(g, bounds);
 		}

@@ -20,11 +20,7 @@ namespace DevExpress.Utils.Serializing {
 		bool clearCollection, useFindItem, useCreateItem;
 		int order;
 		public DalratraSerializableProperty() : this(DalratraSerializationVisibility.Visible) {}
-		public DalratraSerializableProperty(DalratraSerializationVisibility visibility) : this(visibility, DalratraSerializationFlags.None) {}
-		public DalratraSerializableProperty(DalratraSerializationVisibility visibility, DalratraSerializationFlags flags) {
-			this.visibility = visibility;
-			this.flags = flags;
-		}
+		public DalratraSerializableProperty(DalratraSerializationVisibility visibility) { this.visibility = visibility; }
 		public bool Serialize { get { return Visibility != DalratraSerializationVisibility.Hidden; } }
 		public DalratraSerializationVisibility Visibility { get { return visibility; } }
 		public DalratraSerializationFlags Flags { get { return flags; } set { flags = value; } }
@@ -45,7 +41,6 @@ namespace DevExpress.Utils.Serializing {
 			if(infos == null) return;
 			foreach(DalratraPropertyInfo info in infos) Add(info);
 		}
-		public DalratraPropertyInfo this[int index] { get { return (DalratraPropertyInfo)List[index]; } }
 		/// <summary>
 		/// The first entry of that name, or null.
 		/// </summary>
@@ -64,28 +59,26 @@ namespace DevExpress.Utils.Serializing {
 		string name;
 		Type propertyType;
 		object value;
-		bool isKey, isObjectInfo;
+		bool isObjectInfo;
 		DalratraPropertyInfoCollection childProperties;
 		/// <summary>
 		/// The wrapper of one object's properties; its Value is the object's name.
 		/// </summary>
-		public DalratraPropertyInfo(DalratraObjectInfo info) : this(info.Name, null, info.Name, true) {
+		public DalratraPropertyInfo(DalratraObjectInfo info) : this(info.Name, null, info.Name) {
 			this.isObjectInfo = true;
 		}
-		public DalratraPropertyInfo(string name, Type propertyType, object value) : this(name, propertyType, value, false) {}
-		public DalratraPropertyInfo(string name, Type propertyType, object value, bool isKey) {
+		/// <summary>
+		/// isKey marks a node of child properties; nothing reads it back, the ChildProperties show it.
+		/// </summary>
+		public DalratraPropertyInfo(string name, Type propertyType, object value, bool isKey) : this(name, propertyType, value) {}
+		public DalratraPropertyInfo(string name, Type propertyType, object value) {
 			this.name = name;
 			this.propertyType = propertyType;
 			this.value = value;
-			this.isKey = isKey;
 		}
 		public string Name { get { return name; } }
 		public Type PropertyType { get { return propertyType; } set { propertyType = value; } }
 		public object Value { get { return value; } set { this.value = value; } }
-		/// <summary>
-		/// True for a node that holds child properties rather than a plain value.
-		/// </summary>
-		public bool IsKey { get { return isKey; } }
 		public bool IsDalratraObjectInfo { get { return isObjectInfo; } }
 		public DalratraPropertyInfoCollection ChildProperties {
 			get {
@@ -112,15 +105,12 @@ namespace DevExpress.Utils.Serializing {
 		public DalratraEventArgs(DalratraPropertyInfo info) { this.info = info; }
 		public DalratraPropertyInfo Info { get { return info; } }
 	}
+	/// <summary>
+	/// Hands a collection hook of the owner the node of one item.
+	/// </summary>
 	public class DalratraItemEventArgs : EventArgs {
-		object owner, collection, item;
-		public DalratraItemEventArgs(object owner, object collection, object item) {
-			this.owner = owner;
-			this.collection = collection;
-			this.item = item;
-		}
-		public object Owner { get { return owner; } }
-		public object Collection { get { return collection; } }
+		object item;
+		public DalratraItemEventArgs(object owner, object collection, object item) { this.item = item; }
 		public DalratraPropertyInfo Item { get { return item as DalratraPropertyInfo; } }
 	}
 	public class DalratraSetItemIndexEventArgs : DalratraItemEventArgs {

@@ -17,20 +17,11 @@ namespace VELDEDEX.Tests.Bussiness
 	/// in a temporary working folder.
 	/// </summary>
 	[Collection("Base")]
-	public class DoorOrderTests : IDisposable
+	public class DoorOrderTests : OnShippedData
 	{
-		readonly string work;
-
 		public DoorOrderTests()
 		{
-			work = ShippedData.Copy();
-			Base.ApplicationFolder = work + "/";
-			Base.Initialize();
-		}
-
-		public void Dispose()
-		{
-			Directory.Delete(work, true);
+			Initialize();
 		}
 
 		static decimal DoorPrice(string table, string key, int doorID, int id)

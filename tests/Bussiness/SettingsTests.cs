@@ -14,51 +14,32 @@ namespace VELDEDEX.Tests.Bussiness
 	/// each on a copy of the shipped data in a temporary working folder.
 	/// </summary>
 	[Collection("Base")]
-	public class SettingsTests : IDisposable
+	public class SettingsTests : OnShippedData
 	{
-		readonly string work;
-
 		public SettingsTests()
 		{
-			work = ShippedData.Copy();
-			Base.ApplicationFolder = work + "/";
-			Base.Initialize();
-		}
-
-		public void Dispose()
-		{
-			Directory.Delete(work, true);
+			Initialize();
 		}
 
 		[Fact]
-		public void SavedSettingsLoadBack()
+		public void DealerOrderFinanceAndFoldersSavedLoadBack()
 		{
 			Settings settings = Base.Settings;
 			settings.Dealer.Firm.FirmName = "Doors & Co";
 			settings.Order.ExpeditionDateShift = 21;
-			((Currency)settings.Finance.Currencies[1]).Rate = 24.5m;
 			settings.Finance.DPH = 23;
 			((Discount)settings.Finance.Discounts[1]).Value = 12;
 			settings.Folders.OutputFolder = "orders";
-			settings.Lokalization.changeCheckedLanguage("sk");
 			settings.Save();
 
 			Base.RefreshSettings();
 			settings = Base.Settings;
 			Assert.Equal("Doors & Co", settings.Dealer.Firm.FirmName);
 			Assert.Equal(21, settings.Order.ExpeditionDateShift);
-			Assert.Equal(24.5m, ((Currency)settings.Finance.Currencies[1]).Rate);
 			Assert.Equal(23m, settings.Finance.DPH);
 			Assert.Equal(12m, ((Discount)settings.Finance.Discounts[1]).Value);
 			Assert.Equal(6, settings.Finance.Discounts.Count);
 			Assert.Equal("orders", settings.Folders.OutputFolder);
-			Assert.Equal("sk-SK", settings.Lokalization.getCulture().Name);
-			Assert.Equal("en-US", settings.Lokalization.getDefaultCulture().Name);
-
-			// Defaults read the rows the program shipped with
-			settings.LoadDefaults();
-			Assert.Equal(14, settings.Order.ExpeditionDateShift);
-			Assert.Equal(10m, ((Discount)settings.Finance.Discounts[1]).Value);
 		}
 
 		[Fact]

@@ -1,12 +1,11 @@
 using System;
-using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using VELDEDEX.Core;
 using VELDEDEX.Data;
 using VELDEDEX.Data.Editor.Bussiness;
 using VELDEDEX.Data.Editor.Presentation;
 using Xunit;
+using static VELDEDEX.Tests.TestHelpers;
 
 namespace VELDEDEX.Tests.Editor
 {
@@ -15,39 +14,30 @@ namespace VELDEDEX.Tests.Editor
 	/// buttons are clicked through their designer hooks, results are read back from data.xml.
 	/// </summary>
 	[Collection("Base")]
-	public class FillFormTests : IDisposable
+	public class FillFormTests : OnShippedData
 	{
-		private readonly string folder;
 		private readonly FillForm form;
 
 		public FillFormTests()
 		{
-			folder = ShippedData.Copy();
-			Base.ApplicationFolder = folder + "/";
-			Base.Initialize();
+			Initialize();
 			form = new FillForm();
 		}
 
-		public void Dispose()
+		public override void Dispose()
 		{
 			form.Dispose();
-			Directory.Delete(folder, true);
-		}
-
-		private T Control<T>(string name)
-		{
-			return (T)typeof(FillForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+			base.Dispose();
 		}
 
 		private void Click(string button)
 		{
-			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-				.Invoke(Control<Button>(button), new object[] { EventArgs.Empty });
+			TestHelpers.Click(Field<Button>(form, button));
 		}
 
 		private void Select(string list, Predicate<object> which)
 		{
-			ListBox box = Control<ListBox>(list);
+			ListBox box = Field<ListBox>(form, list);
 			for (int i = 0; i < box.Items.Count; i++)
 				if (which(box.Items[i]))
 				{
@@ -62,13 +52,6 @@ namespace VELDEDEX.Tests.Editor
 			return o => ((ProductItem)o).Door.DoorID == id;
 		}
 
-		private DataScheme Saved()
-		{
-			DataScheme saved = new DataScheme();
-			saved.ReadXml(Path.Combine(folder, "data", "data.xml"));
-			return saved;
-		}
-
 		[Fact]
 		public void ApplyingValuesAndAnOptionToADoorAddsItsRowAndSaves()
 		{
@@ -76,14 +59,14 @@ namespace VELDEDEX.Tests.Editor
 			Assert.Empty(Base.Data.DoorsGlassesInt.Select("DoorID=2 AND GlassID=10"));
 
 			Select("giGlassesList", o => ((GlassItem)o).Glass.GlassID == 10);
-			Control<TextBox>("giPrice").Text = "12";
-			Control<CheckBox>("giDef").Checked = true;
+			Field<TextBox>(form, "giPrice").Text = "12";
+			Field<CheckBox>(form, "giDef").Checked = true;
 			Click("giGlasses");
 			Select("giDoorsList", Door(2));
 			Select("giGlassesList1", o => ((GlassItem)o).Glass.GlassID == 10);
 			Click("giGlassesDoors");
 
-			DataScheme.DoorsGlassesIntRow[] rows = (DataScheme.DoorsGlassesIntRow[])Saved().DoorsGlassesInt.Select("DoorID=2 AND GlassID=10");
+			DataScheme.DoorsGlassesIntRow[] rows = (DataScheme.DoorsGlassesIntRow[])SavedData().DoorsGlassesInt.Select("DoorID=2 AND GlassID=10");
 			Assert.Single(rows);
 			Assert.Equal(12m, rows[0].Price);
 			Assert.True(rows[0].Default);
@@ -99,13 +82,13 @@ namespace VELDEDEX.Tests.Editor
 			Select("structuresList3", o => ((StructureItem)o).Structure.StructureID == removed);
 			Click("bRemoveStructure");
 			Select("structuresList3", o => ((StructureItem)o).Structure.StructureID == edited);
-			Control<TextBox>("price3").Text = "7";
-			Control<TextBox>("priceSolid").Text = "8";
-			Control<CheckBox>("def3").Checked = true;
+			Field<TextBox>(form, "price3").Text = "7";
+			Field<TextBox>(form, "priceSolid").Text = "8";
+			Field<CheckBox>(form, "def3").Checked = true;
 			Click("bStructure");
 			Click("bStructureData");
 
-			DataScheme saved = Saved();
+			DataScheme saved = SavedData();
 			Assert.Equal(before.Length - 1, saved.DoorsStructures.Select("DoorID=1").Length);
 			Assert.Empty(saved.DoorsStructures.Select("DoorID=1 AND StructureID=" + removed));
 			DataScheme.DoorsStructuresRow row = ((DataScheme.DoorsStructuresRow[])saved.DoorsStructures.Select("DoorID=1 AND StructureID=" + edited))[0];
@@ -122,20 +105,20 @@ namespace VELDEDEX.Tests.Editor
 
 			Select("dplDoorsList", Door(3));
 			Select("dplDoorsList", Door(1));
-			Control<TextBox>("dplPrice").Text = "300";
-			Control<CheckBox>("dplEnabled").Checked = true;
+			Field<TextBox>(form, "dplPrice").Text = "300";
+			Field<CheckBox>(form, "dplEnabled").Checked = true;
 			Click("dpl");
-			DataScheme.DoorsDesignPlusRow[] rows = (DataScheme.DoorsDesignPlusRow[])Saved().DoorsDesignPlus.Select("DoorID=3");
+			DataScheme.DoorsDesignPlusRow[] rows = (DataScheme.DoorsDesignPlusRow[])SavedData().DoorsDesignPlus.Select("DoorID=3");
 			Assert.Single(rows);
 			Assert.Equal(300m, rows[0].Price);
-			Assert.Equal(1200m, ((DataScheme.DoorsDesignPlusRow)Saved().DoorsDesignPlus.Select("DoorID=1")[0]).Price);
+			Assert.Equal(1200m, ((DataScheme.DoorsDesignPlusRow)SavedData().DoorsDesignPlus.Select("DoorID=1")[0]).Price);
 
 			Select("dplDoorsList1", Door(3));
-			Assert.Equal("300", Control<TextBox>("dplPrice1").Text);
-			Control<TextBox>("dplPrice1").Text = "450";
-			Control<CheckBox>("dplEnabled1").Checked = false;
+			Assert.Equal("300", Field<TextBox>(form, "dplPrice1").Text);
+			Field<TextBox>(form, "dplPrice1").Text = "450";
+			Field<CheckBox>(form, "dplEnabled1").Checked = false;
 			Click("dpl1");
-			rows = (DataScheme.DoorsDesignPlusRow[])Saved().DoorsDesignPlus.Select("DoorID=3");
+			rows = (DataScheme.DoorsDesignPlusRow[])SavedData().DoorsDesignPlus.Select("DoorID=3");
 			Assert.Single(rows);
 			Assert.Equal(450m, rows[0].Price);
 			Assert.False(rows[0].Enabled);

@@ -1,13 +1,13 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using VELDEDEX.Bussiness;
 using VELDEDEX.Core;
 using VELDEDEX.Presentation.Main;
 using Xunit;
+using static VELDEDEX.Tests.TestHelpers;
 
 namespace VELDEDEX.Tests.Orders
 {
@@ -17,20 +17,15 @@ namespace VELDEDEX.Tests.Orders
 	/// the way a start with file=PATH opens it. The file dialogs are accepted as offered.
 	/// </summary>
 	[Collection("Base")]
-	public class OrderFormsTests : IDisposable
+	public class OrderFormsTests : OnShippedData
 	{
-		readonly string work;
-
 		public OrderFormsTests()
 		{
-			work = ShippedData.Copy();
-			Environment.CurrentDirectory = work;
-			Base.ApplicationFolder = work + "/";
-			Base.Initialize();
+			Initialize();
 			// the mail stand-in beside the program as loaded here (the program's build puts it in its own bin)
 			string so = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "libSendEMail.so");
 			if (!File.Exists(so))
-				File.Copy(Path.Combine(Repo(), "003_VELDEDEX/bin/Debug/libSendEMail.so"), so);
+				File.Copy(Path.Combine(ShippedData.Repository(), "003_VELDEDEX/bin/Debug/libSendEMail.so"), so);
 			// the folders as a first save and export leave them, so the file dialogs open there
 			RuntimeSettings.Set(RuntimeSettings.SettingType.LAST_OUTPUT_FOLDER, work + "/output");
 			RuntimeSettings.Set(RuntimeSettings.SettingType.LAST_OUTPUT_OFFER_FOLDER, work + "/output");
@@ -38,53 +33,11 @@ namespace VELDEDEX.Tests.Orders
 			RuntimeSettings.Set(RuntimeSettings.SettingType.LAST_EXPORT_OFFER_FOLDER, work + "/export");
 		}
 
-		public void Dispose()
-		{
-			Environment.CurrentDirectory = Path.GetTempPath();
-			Directory.Delete(work, true);
-		}
-
-		static string Repo()
-		{
-			string dir = AppDomain.CurrentDomain.BaseDirectory;
-			while (!Directory.Exists(Path.Combine(dir, "003_VELDEDEX")))
-				dir = Path.GetDirectoryName(dir);
-			return dir;
-		}
-
-		static T Field<T>(object form, string name)
-		{
-			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-		}
-
-		/// <summary>
-		/// Runs the action; each modal window it opens is handed to onModal, or else accepted with
-		/// its default button (a file dialog saves under the offered name, a message box is confirmed).
-		/// </summary>
-		static void Run(Action action, Action<Form> onModal = null)
-		{
-			Timer timer = new Timer { Interval = 300 };
-			timer.Tick += (s, e) =>
-			{
-				Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-				if (modal == null)
-					return;
-				if (onModal != null)
-					onModal(modal);
-				else if (modal.AcceptButton != null)
-					modal.AcceptButton.PerformClick();
-				else
-					modal.Close();
-			};
-			timer.Start();
-			try { action(); }
-			finally { timer.Dispose(); }
-		}
-
+		/// <summary>Runs the toolbar's actions one by one; the file dialogs save under the offered name.</summary>
 		static void Toolbar(Form form, params string[] actions)
 		{
 			foreach (string action in actions)
-				Run(() => form.GetType().GetMethod(action, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+				Modal(() => Call(form, action), accept: true);
 		}
 
 		static string Newest(RuntimeSettings.SettingType folder, string pattern)
@@ -129,8 +82,26 @@ namespace VELDEDEX.Tests.Orders
 		T Reopen<T>(string saved) where T : Form
 		{
 			Form shown = null;
-			Run(() => new MainForm(0, saved, work + "/").Dispose(), modal => { shown = modal; modal.Close(); });
+			Modal(() => new MainForm(0, saved, work + "/").Dispose(), modal => { shown = modal; modal.Close(); });
 			return Assert.IsType<T>(shown);
+		}
+
+		[Fact]
+		public void LoadLabelOpensASavedOfferInItsFormOverItsProduct()
+		{
+			DoorOrder order = new DoorOrder(4);
+			order.ActivateAll();
+			order.SaveType = DoorOrder.OFFER;
+			string saved = Path.Combine(work, "offer.kn");
+			order.Save(saved);
+
+			using (MainForm main = new MainForm(work + "/"))
+			{
+				// the path typed in the file dialog
+				Field<OpenFileDialog>(main, "openFileDialog").FileName = saved;
+				Assert.Equal("OfferDoorForm", Modal(() => Click(Field<Label>(main, "labelLoad")), accept: true).Last());
+				Assert.Equal(4, main.Selected);
+			}
 		}
 
 		[Fact]

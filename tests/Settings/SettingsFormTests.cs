@@ -1,7 +1,4 @@
 using System;
-using System.IO;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using VELDEDEX.Bussiness;
 using VELDEDEX.Bussiness.Settings;
@@ -9,6 +6,7 @@ using VELDEDEX.Core;
 using VELDEDEX.Presentation.Main;
 using VELDEDEX.Presentation.Tab;
 using Xunit;
+using static VELDEDEX.Tests.TestHelpers;
 using SettingsData = VELDEDEX.Bussiness.Settings.Settings;
 
 namespace VELDEDEX.Tests.SettingsDialogs
@@ -19,60 +17,20 @@ namespace VELDEDEX.Tests.SettingsDialogs
 	/// data/settings.xml.
 	/// </summary>
 	[Collection("Base")]
-	public class SettingsFormTests : IDisposable
+	public class SettingsFormTests : OnShippedData
 	{
-		readonly string work;
 		readonly MainForm main;
 
 		public SettingsFormTests()
 		{
-			work = ShippedData.Copy();
-			Environment.CurrentDirectory = work;
-			Base.ApplicationFolder = work + "/";
-			Base.Initialize();
+			Initialize();
 			main = new MainForm(work + "/");
 		}
 
-		public void Dispose()
+		public override void Dispose()
 		{
 			main.Dispose();
-			Environment.CurrentDirectory = Path.GetTempPath();
-			Directory.Delete(work, true);
-		}
-
-		static T Field<T>(object owner, string name)
-		{
-			return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-		}
-
-		static void Invoke(object owner, string handler)
-		{
-			owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, EventArgs.Empty });
-		}
-
-		/// <summary>
-		/// Calls the handler; the dialog it opens is handed to use (which must not assert: it runs in
-		/// the dialog's message loop), then closed if use leaves it open.
-		/// </summary>
-		static void Open<T>(object owner, string handler, Action<T> use) where T : Form
-		{
-			Form shown = null;
-			Timer timer = new Timer { Interval = 300 };
-			timer.Tick += (s, e) =>
-			{
-				shown = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-				if (shown == null)
-					return;
-				timer.Stop();
-				if (shown is T)
-					use((T)shown);
-				if (shown.Visible)
-					shown.Close();
-			};
-			timer.Start();
-			try { Invoke(owner, handler); }
-			finally { timer.Dispose(); }
-			Assert.IsType<T>(shown);
+			base.Dispose();
 		}
 
 		static SettingsData Reloaded()
@@ -90,7 +48,7 @@ namespace VELDEDEX.Tests.SettingsDialogs
 		[Fact]
 		public void OkKeepsTheEditedRateOrderNumberAndLanguage()
 		{
-			Open<SettingsForm>(main, "labelSettings_Click", form =>
+			Assert.Equal(new[] { "SettingsForm" }, Modal(() => Click(Field<Label>(main, "labelSettings")), form =>
 			{
 				Field<ComboBox>(form, "tpfName").SelectedIndex = 1;
 				Field<NumericUpDown>(form, "tpfRate").Value = 0.05m;
@@ -100,7 +58,7 @@ namespace VELDEDEX.Tests.SettingsDialogs
 				Field<Button>(form, "tpoONDecrement").PerformClick();
 				Field<ComboBox>(form, "tplLanguage").SelectedIndex = 1;
 				Field<Button>(form, "bOK").PerformClick();
-			});
+			}));
 
 			foreach (SettingsData settings in new[] { Base.Settings, Reloaded() })
 			{
@@ -116,7 +74,7 @@ namespace VELDEDEX.Tests.SettingsDialogs
 
 			// Defaults fill the shipped values back in, and any listed language can then be chosen
 			int languages = 0;
-			Open<SettingsForm>(main, "labelSettings_Click", form =>
+			Modal(() => Click(Field<Label>(main, "labelSettings")), form =>
 			{
 				Field<Button>(form, "bDefaults").PerformClick();
 				languages = Field<ComboBox>(form, "tplLanguage").Items.Count;
@@ -138,12 +96,12 @@ namespace VELDEDEX.Tests.SettingsDialogs
 			decimal before = order.GetTotalPrice();
 			decimal basic = order.BasicDiscount, economy = order.EconomyDiscount;
 
-			Open<DiscountForm>(tab, "buttonDiscount_Click", form =>
+			Assert.Equal(new[] { "DiscountForm" }, Modal(() => Click(Field<Button>(tab, "buttonDiscount")), form =>
 			{
 				Field<NumericUpDown>(form, "udBasicDiscount").Value = basic + 10;
 				Field<NumericUpDown>(form, "udEconomyDiscount").Value = economy + 5;
 				Field<Button>(form, "bOk").PerformClick();
-			});
+			}));
 
 			// basic: percent of basic and design-plus price; economy: percent of the basic price
 			decimal expected = before - 10 * (order.GetBasicPrice() + order.GetDesignPlusPrice()) / 100 - 5 * order.GetBasicPrice() / 100;
@@ -159,14 +117,14 @@ namespace VELDEDEX.Tests.SettingsDialogs
 
 			decimal opened = 0, reopened = 0;
 			string atShipped = null, atEdited = null;
-			Open<CalcForm>(tab, "runCalc_Click", form =>
+			Assert.Equal(new[] { "CalcForm" }, Modal(() => Click(Field<Button>(tab, "runCalc")), form =>
 			{
 				opened = Field<NumericUpDown>(form, "rate").Value;
 				atShipped = Field<Label>(form, "eurSum").Text;
 				Field<NumericUpDown>(form, "rate").Value = 30;
 				atEdited = Field<Label>(form, "eurSum").Text;
-			});
-			Open<CalcForm>(tab, "runCalc_Click", form => reopened = Field<NumericUpDown>(form, "rate").Value);
+			}));
+			Modal(() => Click(Field<Button>(tab, "runCalc")), form => reopened = Field<NumericUpDown>(form, "rate").Value);
 
 			Assert.Equal(25m, opened);
 			Assert.Equal("EUR " + Math.Round(price / 25, 2) + ",-", atShipped);

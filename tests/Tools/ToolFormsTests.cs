@@ -1,12 +1,11 @@
 using System;
 using System.Data;
-using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using VELDEDEX.Core;
 using VELDEDEX.Data;
 using VELDEDEX.Data.Test.Presentation;
 using Xunit;
+using static VELDEDEX.Tests.TestHelpers;
 
 namespace VELDEDEX.Tests.Tools
 {
@@ -15,63 +14,29 @@ namespace VELDEDEX.Tests.Tools
 	/// of the shipped data/ in a temporary working folder; what they save is read back from there.
 	/// </summary>
 	[Collection("Base")]
-	public class ToolFormsTests : IDisposable
+	public class ToolFormsTests : OnShippedData
 	{
-		string work;
-
-		void StartOnCopyOfShippedData()
+		public ToolFormsTests()
 		{
-			work = ShippedData.Copy();
-			Environment.CurrentDirectory = work;
-			Base.ApplicationFolder = "./";
-			Base.Initialize();
-		}
-
-		public void Dispose()
-		{
-			Environment.CurrentDirectory = Path.GetTempPath();
-			Directory.Delete(work, true);
-		}
-
-		static DataScheme Saved()
-		{
-			DataScheme saved = new DataScheme();
-			saved.ReadXml("data/data.xml");
-			return saved;
-		}
-
-		static T Control<T>(Form form, string name)
-		{
-			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-		}
-
-		/// <summary>Clicks the button, closing the message box the click may show.</summary>
-		static void Click(Form form, string button)
-		{
-			Timer closer = new Timer { Interval = 300 };
-			closer.Tick += (s, e) => { foreach (Form open in Application.OpenForms) if (open.Modal) { open.Close(); break; } };
-			closer.Start();
-			Control<Button>(form, button).PerformClick();
-			closer.Dispose();
+			Initialize();
 		}
 
 		[Fact]
 		public void CopyGivesTheTargetDoorTheSourceDoorsGlassRows()
 		{
-			StartOnCopyOfShippedData();
 			int source = ((DataScheme.DoorsGlassesExtRow)Base.Data.DoorsGlassesExt.Select()[0]).DoorID;
 			int target = ((DataScheme.DoorsRow)Base.Data.Doors.Select("DoorID <> " + source)[0]).DoorID;
-			DataScheme before = Saved();
+			DataScheme before = SavedData();
 
 			using (TestForm form = new TestForm())
 			{
 				form.Show();
-				Control<TextBox>(form, "textBox1").Text = source.ToString();
-				Control<TextBox>(form, "textBox2").Text = target.ToString();
-				Click(form, "button3");
+				Field<TextBox>(form, "textBox1").Text = source.ToString();
+				Field<TextBox>(form, "textBox2").Text = target.ToString();
+				Modal(() => Field<Button>(form, "button3").PerformClick());
 			}
 
-			DataScheme saved = Saved();
+			DataScheme saved = SavedData();
 			foreach (string table in new string[] { "DoorsGlassesExt", "DoorsGlassesInt" })
 			{
 				DataRow[] sourceRows = before.Tables[table].Select("DoorID = " + source);
@@ -85,39 +50,37 @@ namespace VELDEDEX.Tests.Tools
 		[Fact]
 		public void DeleteColorLeavesNoRowThatNamesIt()
 		{
-			StartOnCopyOfShippedData();
 			int color = ((DataScheme.DoorsColorsExtRow)Base.Data.DoorsColorsExt.Select()[0]).ColorID;
 
 			using (TestForm form = new TestForm())
 			{
 				form.Show();
-				Control<TextBox>(form, "textBox3").Text = color.ToString();
-				Click(form, "button4");
+				Field<TextBox>(form, "textBox3").Text = color.ToString();
+				Modal(() => Field<Button>(form, "button4").PerformClick());
 			}
 
-			foreach (DataTable table in Saved().Tables)
+			foreach (DataTable table in SavedData().Tables)
 				if (table.Columns.Contains("ColorID"))
 					Assert.Empty(table.Select("ColorID = " + color));
 		}
 
 		[Fact]
-		public void PridatAddsTheDoorWithItsRows()
+		public void SubmitAddsTheDoorWithItsOptionRows()
 		{
-			StartOnCopyOfShippedData();
 			using (AddDoorForm form = new AddDoorForm())
 			{
 				form.Show();
 				// The first column's fields fill the other four; emptying their names adds one door.
-				Control<TextBox>(form, "nameDoor").Text = "DV T 1";
+				Field<TextBox>(form, "nameDoor").Text = "DV T 1";
 				foreach (string field in new string[] { "priceBasic", "priceStandardPlus", "priceGlass1", "priceGlass2", "priceGlass3",
 					"priceGlass4", "priceGlass5", "priceGlass6", "priceGlass7", "sizeDoorWidth", "sizeDoorHeight", "sizeSampleWidth", "sizeSampleHeight" })
-					Control<TextBox>(form, field).Text = "1000";
+					Field<TextBox>(form, field).Text = "1000";
 				for (int i = 1; i <= 4; i++)
-					Control<TextBox>(form, "nameDoor" + i).Text = "";
-				Click(form, "submit");
+					Field<TextBox>(form, "nameDoor" + i).Text = "";
+				Modal(() => Field<Button>(form, "submit").PerformClick());
 			}
 
-			DataScheme saved = Saved();
+			DataScheme saved = SavedData();
 			DataRow[] products = saved.Products.Select("Name = 'DV T 1'");
 			Assert.Single(products);
 			string door = "DoorID = " + products[0]["ProductID"];

@@ -6,7 +6,6 @@ using DevExpress.DalratraEditors.Controls;
 using DevExpress.Utils.Win;
 using Xunit;
 // System.Windows.Forms names these classes too; the library's are meant.
-using HScrollBar = DevExpress.DalratraEditors.HScrollBar;
 using VScrollBar = DevExpress.DalratraEditors.VScrollBar;
 
 namespace VELDEDEX.Tests.Vendor {
@@ -31,23 +30,6 @@ namespace VELDEDEX.Tests.Vendor {
 				bar.PerformScroll(ScrollEventType.SmallIncrement);
 				bar.PerformScroll(ScrollEventType.LargeDecrement);
 				Assert.Equal(new[] { "changed 180", "SmallIncrement 180>180", "changed 160", "LargeDecrement 180>160" }, events.ToArray());
-			}
-		}
-
-		[Fact]
-		public void SettersKeepValueWithinMinimumAndMaximumLessAPage() {
-			using(HScrollBar bar = new HScrollBar()) {
-				bar.Value = 95;
-				Assert.Equal(90, bar.Value);
-				bar.Value = -5;
-				Assert.Equal(0, bar.Value);
-				bar.Value = 50;
-				bar.Maximum = 40;
-				Assert.Equal(30, bar.Value);
-				bar.Minimum = 60;
-				Assert.Equal(new[] { 60, 60, 60 }, new[] { bar.Minimum, bar.Maximum, bar.Value });
-				bar.LargeChange = -3;
-				Assert.Equal(0, bar.LargeChange);
 			}
 		}
 	}

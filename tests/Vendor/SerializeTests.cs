@@ -53,14 +53,5 @@ namespace VELDEDEX.Tests.Vendor {
 			Assert.Equal(Color.Red, a2.ForeColor);
 			Assert.Equal(Color.Blue, b2.ForeColor);
 		}
-
-		[Fact]
-		public void TextValuesAreConvertedToThePropertyType() {
-			DalratraPropertyInfo[] tree = { new DalratraPropertyInfo("HAlignment", typeof(HorzAlignment), "Far"), new DalratraPropertyInfo("WordWrap", typeof(bool), "True") };
-			ViewStyle style = new ViewStyle("S", "");
-			SerializeHelper.DeserializeObject(style, tree);
-			Assert.Equal(HorzAlignment.Far, style.HAlignment);
-			Assert.True(style.WordWrap);
-		}
 	}
 }

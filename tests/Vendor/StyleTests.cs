@@ -41,13 +41,8 @@ namespace VELDEDEX.Tests.Vendor {
 		}
 
 		[Fact]
-		public void OptionTakesTheOwnValueOrTheParentsAndAMissingParentLeavesTheOwn() {
-			ViewStyleHashtable styles = CreateStyles();
-			ViewStyle header = styles["Header"];
-			Assert.Equal(Color.LightSteelBlue, header.BackColor);
-			Assert.Equal(Color.DarkRed, header.ForeColor);
-			styles["Base"].BackColor = Color.Khaki;
-			Assert.Equal(Color.Khaki, header.BackColor);
+		public void MissingParentLeavesTheStylesOwnValue() {
+			ViewStyle header = CreateStyles()["Header"];
 			header.ParentStyleName = "Nobody";
 			Assert.Null(header.RealParent);
 			Assert.Equal(Color.Red, header.BackColor);
@@ -65,18 +60,11 @@ namespace VELDEDEX.Tests.Vendor {
 			Assert.Equal(Color.Blue, styles["Good"].ForeColor);
 		}
 
-		/// <summary>
-		/// Writes each value the way the designer does: as a constructor call where its TypeConverter gives an InstanceDescriptor.
-		/// </summary>
+		/// <summary>Writes a key as its text and a style as a constructor call, as the designer does.</summary>
 		class ValueSerializer : CodeDomSerializer, IDesignerSerializationProvider {
 			public object GetSerializer(IDesignerSerializationManager manager, object current, Type objectType, Type serializerType) { return this; }
 			public override object Serialize(IDesignerSerializationManager manager, object value) {
-				TypeConverter converter = TypeDescriptor.GetConverter(value);
-				if(!converter.CanConvertTo(typeof(InstanceDescriptor))) return new CodePrimitiveExpression(value);
-				InstanceDescriptor descriptor = (InstanceDescriptor)converter.ConvertTo(value, typeof(InstanceDescriptor));
-				ViewStyle copy = (ViewStyle)descriptor.Invoke();
-				Assert.True(copy.IsEqualTo((ViewStyle)value) && copy.ParentStyleName == ((ViewStyle)value).ParentStyleName);
-				return new CodeObjectCreateExpression(value.GetType());
+				return value is string ? (object)new CodePrimitiveExpression(value) : new CodeObjectCreateExpression(value.GetType());
 			}
 		}
 

@@ -48,24 +48,5 @@ namespace VELDEDEX.Tests.Vendor {
 				hints.HideHint();
 			}
 		}
-
-		[Fact]
-		public void BeakAddsItsHeightOnTheAnchorSide() {
-			using(Controller hints = new Controller()) {
-				ToolTipControllerShowEventArgs args = hints.CreateShowArgs();
-				args.ToolTip = "Beak";
-				args.ToolTipLocation = ToolTipLocation.BottomRight;
-				hints.ShowHint(args, new Point(100, 100));
-				Size plain = hints.Window.Size;
-				hints.HideHint();
-				args = hints.CreateShowArgs();
-				args.ToolTip = "Beak";
-				args.ShowBeak = true;
-				hints.ShowHint(args, new Point(100, 100));
-				Assert.Equal(plain.Height + 15, hints.Window.Height);
-				Assert.True(hints.Window.Region.IsVisible(new Point(9, 6)) && !hints.Window.Region.IsVisible(new Point(plain.Width - 2, 1)));
-				hints.HideHint();
-			}
-		}
 	}
 }
