@@ -6,6 +6,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using VELDEDEX.Core;
 using VELDEDEX.Data;
+using Xunit;
+
+// One test at a time: mono's GDI+ and Windows Forms crash or hang when windows are made and drawn on several threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace VELDEDEX.Tests
 {
