@@ -136,7 +136,7 @@ namespace VELDEDEX.Tests.Presentation
 			}));
 		}
 
-		/// <summary>Base.Main with the arguments; returns the product shown and the language once the window is up.</summary>
+		/// <summary>Base.Main with the arguments; returns the product shown, the language, a view text and a label once the window is up.</summary>
 		string RunMain(params string[] args)
 		{
 			Environment.CurrentDirectory = work;
@@ -144,7 +144,8 @@ namespace VELDEDEX.Tests.Presentation
 			Timer timer = new Timer { Interval = 200 };
 			timer.Tick += (s, e) => {
 				if (Base.MainForm == null || !Base.MainForm.Visible) return;
-				shown = Base.MainForm.Selected + " " + Base.Settings.Lokalization.getCulture().Name;
+				shown = Base.MainForm.Selected + " " + Base.Settings.Lokalization.getCulture().Name + " "
+					+ Field<Label>(Base.MainForm, "labelSettings").Text + " " + Labels.GetLabel("Code.Search.DontExist");
 				Base.MainForm.Close();
 			};
 			timer.Start();
@@ -154,12 +155,12 @@ namespace VELDEDEX.Tests.Presentation
 		}
 
 		[Fact]
-		public void IdAndLangArgumentsInEitherOrder()
+		public void IdAndLangArgumentsInEitherOrderAndLangSwitchesTheTexts()
 		{
-			Assert.Equal("4 en-US", RunMain("id=AV802"));
-			Assert.Equal("1 sk-SK", RunMain("lang=sk"));
-			Assert.Equal("3 sk-SK", RunMain("id=DV 801", "lang=sk"));
-			Assert.Equal("6 sk-SK", RunMain("lang=sk", "id=DVF701"));
+			Assert.Equal("4 en-US Settings does not exist.", RunMain("id=AV802"));
+			Assert.Equal("1 sk-SK Nastavenia neexistuje.", RunMain("lang=sk"));
+			Assert.Equal("3 sk-SK Nastavenia neexistuje.", RunMain("id=DV 801", "lang=sk"));
+			Assert.Equal("6 sk-SK Nastavenia neexistuje.", RunMain("lang=sk", "id=DVF701"));
 		}
 
 		[Fact]
