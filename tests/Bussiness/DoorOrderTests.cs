@@ -55,6 +55,17 @@ namespace VELDEDEX.Tests.Bussiness
 		}
 
 		[Fact]
+		public void DesignPlusAddsItsPercentageOfTheBasicPrice()
+		{
+			DoorOrder order = new DoorOrder(1);
+			order.ActivateAll();
+			decimal total = order.GetTotalPrice();
+			order.DesignPlus.Value = true;
+			// DV 701's row holds 12 (%): 12 % of 9800.00, less the 10 % basic discount
+			Assert.Equal(total + 1058.40m, order.GetTotalPrice());
+		}
+
+		[Fact]
 		public void BonusPricesApplyToTheirProductsAndValues()
 		{
 			BonusPrice perc = new BonusPrice();

@@ -111,7 +111,7 @@ namespace VELDEDEX.Tests.Editor
 			DataScheme.DoorsDesignPlusRow[] rows = (DataScheme.DoorsDesignPlusRow[])SavedData().DoorsDesignPlus.Select("DoorID=3");
 			Assert.Single(rows);
 			Assert.Equal(300m, rows[0].Price);
-			Assert.Equal(1200m, ((DataScheme.DoorsDesignPlusRow)SavedData().DoorsDesignPlus.Select("DoorID=1")[0]).Price);
+			Assert.Equal(12m, ((DataScheme.DoorsDesignPlusRow)SavedData().DoorsDesignPlus.Select("DoorID=1")[0]).Price);
 
 			Select("dplDoorsList1", Door(3));
 			Assert.Equal("300", Field<TextBox>(form, "dplPrice1").Text);
