@@ -36,8 +36,8 @@ namespace VELDEDEX.Tests.Presentation
 			MainForm form = Start();
 			ListView list = Field<ListView>(form, "list");
 
-			Assert.Equal(7, list.Items.Count);
-			Assert.Equal(7, list.LargeImageList.Images.Count);
+			Assert.Equal(8, list.Items.Count);
+			Assert.Equal(8, list.LargeImageList.Images.Count);
 			Assert.Equal(1, form.Selected);
 			Assert.Equal("DV 701", Field<Label>(form.DoorControl.DoorPreview, "labelName").Text);
 			Assert.Equal("9190.00 EUR", Total(form));
