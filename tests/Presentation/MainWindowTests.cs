@@ -117,6 +117,22 @@ namespace VELDEDEX.Tests.Presentation
 		}
 
 		[Fact]
+		public void AdminCasePriceTabShowsWhatItsCaseOfferHoldsForOnePiece()
+		{
+			MainForm form = Start();
+			object doorCase = Field<object>(form.DoorControl, "tabPriceCaseControl");
+			Field<TabControl>(form.DoorControl, "tabsPrice").SelectedIndex = 1;
+			Field<TextBox>(doorCase, "textCase").Text = "350";
+
+			string offer = null;
+			Modal(() => Field<Button>(doorCase, "buttonOffer").PerformClick(), o =>
+				offer = Field<Label>(o, "labelTotalPriceValue").Text + " / " + Field<Label>(o, "labelTotalPriceValueDPH").Text);
+			// 9190.00 with the 20 % margin, and the case
+			Assert.Equal("11378.00 EUR / 13653.60 EUR", offer);
+			Assert.Equal(offer, Field<Label>(doorCase, "valueTotal").Text + " / " + Field<Label>(doorCase, "valueTotalTax").Text);
+		}
+
+		[Fact]
 		public void DealerVersionShowsTheCasePriceTabWithMarginAndItsDialogs()
 		{
 			string settings = Path.Combine(work, "data/settings.xml");

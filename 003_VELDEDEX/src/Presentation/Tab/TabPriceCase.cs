@@ -8,8 +8,8 @@ namespace VELDEDEX.Presentation.Tab
 {
 	/// <summary>
 	/// Case-price tab of the admin version: the door price, the door-case price entered by the
-	/// user, the totals with it, and the case offer. Unlike TabPriceCaseHandl (dealer version)
-	/// it has no margin and no discounts.
+	/// user, the totals with it and the order's margin (one piece of the case offer), and the case
+	/// offer. Unlike TabPriceCaseHandl (dealer version) it has no margin box and no discounts.
 	/// </summary>
 	public class TabPriceCase : System.Windows.Forms.UserControl
 	{
@@ -98,7 +98,7 @@ namespace VELDEDEX.Presentation.Tab
 				return;
 
 			decimal price = order.GetTotalPrice();
-			decimal total = price + order.DoorCasePrice;
+			decimal total = price + price * order.Margin / 100 + order.DoorCasePrice;
 			valueDoor.Text = VELDEDEX.Core.Base.Settings.FormatPrice(price);
 			// DoorCasePrice is stored multiplied by the currency Rate and shown divided by it, as
 			// in TabPriceCaseHandl.
