@@ -136,6 +136,19 @@ namespace VELDEDEX.Tests.Orders
 		}
 
 		[Fact]
+		public void SavedOrderOpensWithItsOwnDeliveryDate()
+		{
+			DoorOrder order = NewOrder();
+			order.SaveType = 1;
+			order.Date = new DateTime(2025, 2, 10);
+			order.DeliveryDate = new DateTime(2025, 2, 24);
+			string saved = Path.Combine(work, "order.kn");
+			order.Save(saved);
+
+			Assert.Equal(order.DeliveryDate, Field<DateTimePicker>(Reopen<OrderDoorForm>(saved), "dateExpedition").Value.Date);
+		}
+
+		[Fact]
 		public void OfferExportsSavesMailsPrintsAndOpensAgain()
 		{
 			DoorOrder order = NewOrder();

@@ -1369,8 +1369,11 @@ namespace VELDEDEX.Presentation.Main
 			} catch (Exception e) {
 			}
 			// Assigning a control value here can raise its change handler, which writes the value
-			// back into order. The creation-date handler also recomputes DeliveryDate.
+			// back into order. The creation-date handler also recomputes DeliveryDate, so the
+			// order's own delivery date is put back after it.
+			DateTime deliveryDate = order.DeliveryDate;
 			dateCreated.Value = order.Date;
+			order.DeliveryDate = deliveryDate;
 			try {
 				dateExpedition.CustomFormat = Base.Settings.Lokalization.getCulture().DateTimeFormat.LongDatePattern;
 			} catch (Exception e) {
