@@ -468,7 +468,7 @@ namespace DevExpress.Utils {
 			if(eShow.Show) {
 				eSize.Size = CalcToolTipSize(eShow);
 				oldCursorPosition = cursorPosition;
-				Size cursorSize = Cursor.Current != null ? Cursor.Current.Size : Size.Empty;
+				Size cursorSize = Cursor.Current != null && !Cursor.Current.Size.IsEmpty ? Cursor.Current.Size : SystemInformation.CursorSize;
 				// GetToolTipLocation may rewrite eShow.ToolTipLocation and ShowBeak to fit the
 				// screen. The args compared and stored afterwards hold the adjusted values.
 				eSize.Position = GetToolTipLocation(eShow, cursorPosition, cursorSize, eSize.Size);
@@ -525,7 +525,7 @@ namespace DevExpress.Utils {
 		public void ShowHint(ToolTipControllerShowEventArgs eShow, Control control) {
 			ToolTipLocation toolTipLocation = eShow.ToolTipLocation;
 			Size windowSize = CalcToolTipSize(eShow);
-			Size cursorSize = Cursor.Current != null ? Cursor.Current.Size : Size.Empty;
+			Size cursorSize = Cursor.Current != null && !Cursor.Current.Size.IsEmpty ? Cursor.Current.Size : SystemInformation.CursorSize;
 			Point p = GetCursorPositionByControl(control, eShow.ToolTipLocation, cursorSize);
 			Rectangle r = GetToolTipRectangle(eShow.ToolTipLocation, eShow.ShowBeak, p, cursorSize, windowSize);
 			// Only the primary screen's working area is checked here, unlike the monitor-aware
