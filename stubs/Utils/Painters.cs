@@ -60,7 +60,7 @@ namespace DevExpress.Utils.Drawing {
 		public OpenCloseButtonObjectPainter(ObjectPainter buttonPainter) { this.buttonPainter = buttonPainter; }
 		public override void DrawObject(Graphics g, Rectangle bounds) {
 			buttonPainter.DrawObject(g, bounds);
-			int cx = bounds.X + bounds.Width / 2, cy = bounds.Y + bounds.Height / 2, d = bounds.Width / 4;
+			int cx = bounds.X + bounds.Width / 2, cy = bounds.Y + bounds.Height / 2, d = System.Math.Min(bounds.Width, bounds.Height) / 4;
 			g.DrawLine(SystemPens.ControlText, cx - d, cy, cx + d, cy);
 			g.DrawLine(SystemPens.ControlText, cx, cy - d, cx, cy + d);
 		}
