@@ -36,8 +36,8 @@ namespace VELDEDEX.Tests.Presentation
 			MainForm form = Start();
 			ListView list = Field<ListView>(form, "list");
 
-			Assert.Equal(7, list.Items.Count);
-			Assert.Equal(7, list.LargeImageList.Images.Count);
+			Assert.Equal(8, list.Items.Count);
+			Assert.Equal(8, list.LargeImageList.Images.Count);
 			Assert.Equal(1, form.Selected);
 			Assert.Equal("DV 701", Field<Label>(form.DoorControl.DoorPreview, "labelName").Text);
 			Assert.Equal("9190.00 EUR", Total(form));
@@ -114,6 +114,22 @@ namespace VELDEDEX.Tests.Presentation
 				Field<TabControl>(form.DoorControl, "tabsPrice").SelectedIndex = 1;
 				Field<Button>(doorCase, "buttonOffer").PerformClick();
 			}));
+		}
+
+		[Fact]
+		public void AdminCasePriceTabShowsWhatItsCaseOfferHoldsForOnePiece()
+		{
+			MainForm form = Start();
+			object doorCase = Field<object>(form.DoorControl, "tabPriceCaseControl");
+			Field<TabControl>(form.DoorControl, "tabsPrice").SelectedIndex = 1;
+			Field<TextBox>(doorCase, "textCase").Text = "350";
+
+			string offer = null;
+			Modal(() => Field<Button>(doorCase, "buttonOffer").PerformClick(), o =>
+				offer = Field<Label>(o, "labelTotalPriceValue").Text + " / " + Field<Label>(o, "labelTotalPriceValueDPH").Text);
+			// 9190.00 with the 20 % margin, and the case
+			Assert.Equal("11378.00 EUR / 13653.60 EUR", offer);
+			Assert.Equal(offer, Field<Label>(doorCase, "valueTotal").Text + " / " + Field<Label>(doorCase, "valueTotalTax").Text);
 		}
 
 		[Fact]
