@@ -30,6 +30,10 @@ namespace VELDEDEX.Tests.Vendor {
 				bar.PerformScroll(ScrollEventType.SmallIncrement);
 				bar.PerformScroll(ScrollEventType.LargeDecrement);
 				Assert.Equal(new[] { "changed 180", "SmallIncrement 180>180", "changed 160", "LargeDecrement 180>160" }, events.ToArray());
+				// a page larger than the range keeps the value at the minimum
+				args.LargeChange = 300;
+				args.Check();
+				Assert.Equal(10, args.Value);
 			}
 		}
 	}

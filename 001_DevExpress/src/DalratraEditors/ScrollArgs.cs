@@ -68,6 +68,7 @@ namespace DevExpress.DalratraEditors {
 			// Keeps a full page inside the range. For example, Max 100, LargeChange 10, Value 95
 			// becomes 90.
 			if(Value + LargeChange > Maximum) Value = Maximum - LargeChange;
+			if(Value < Minimum) Value = Minimum;
 		}
 		public virtual void AssignTo(ScrollBarBase scroll) {
 			// The finally block ensures EndUpdate runs even if a setter throws.
