@@ -73,9 +73,13 @@ namespace DevExpress.LookAndFeel {
 			// Skipping equal sources avoids a needless painter rebuild and StyleChanged event.
 			if(this.IsEquals(source)) return;
 			this.fUseDefaultLookAndFeel = source.UseDefaultLookAndFeel;
-			// Copies the field directly, so this object does not subscribe to the new parent's
-			// StyleChanged.
+			// Copies the field directly, moving the StyleChanged subscription from the old parent
+			// to the new one.
+			if(this.fParentLookAndFeel != null)
+				this.fParentLookAndFeel.StyleChanged -= new EventHandler(OnParentStyleChanged);
 			this.fParentLookAndFeel = source.ParentLookAndFeel;
+			if(this.fParentLookAndFeel != null)
+				this.fParentLookAndFeel.StyleChanged += new EventHandler(OnParentStyleChanged);
 			this.fUseWindowsXPTheme = source.UseWindowsXPTheme;
 			this.fStyle = source.Style;
 			this.OnStyleChanged();
