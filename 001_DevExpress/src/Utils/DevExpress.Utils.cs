@@ -183,9 +183,11 @@ namespace DevExpress.Utils {
 				ImageList.Draw(graphics, x, y, ShowArgs.ImageIndex);
 			}
 			else {
+				Icon icon = GetIcon();
+				if(icon == null) return;
 				// The system icon is scaled into a square of ImageSize placed at x, y.
 				Rectangle rect = new Rectangle(new Point(x, y), ImageSize);
-				graphics.DrawIcon(GetIcon(), rect);
+				graphics.DrawIcon(icon, rect);
 			}
 		}
 		ImageList ImageList {
