@@ -246,7 +246,7 @@ namespace DevExpress.Utils.Serializing.Helpers {
 					res = mi.Invoke(owner, new object[] { new DalratraItemEventArgs(owner, collection, (object)item) });
 				}
 			}
-			item.Value = res;
+			if(attr.Visibility != DalratraSerializationVisibility.SimpleCollection) item.Value = res;
 			mi = GetMethod(owner, GetMethodNameItem(root.Name, "SetIndex")); // optional
 			DalratraSetItemIndexEventArgs e = new DalratraSetItemIndexEventArgs(owner, collection, item, index);
 			if(res != null) { 
