@@ -243,7 +243,10 @@ namespace DevExpress.Utils {
 			ShowHint();
 		}
 		protected virtual void OnAutoPopTimerTick(object sender, EventArgs e) {
-			// Only the window is hidden here. CurrentShowArgs stays set until HideHint runs.
+			// The window is hidden and this timer stopped. CurrentShowArgs is cleared so the same
+			// hint can be shown again; a pending initial delay is left running.
+			AutoPopTimer.Stop();
+			currentShowArgs = null;
 			if(toolWindow.Visible)
 				toolWindow.Visible = false;
 		}
