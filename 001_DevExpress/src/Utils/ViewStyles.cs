@@ -86,7 +86,10 @@ namespace DevExpress.Utils {
 			try {
 				foreach(DictionaryEntry entry in styles) {
 					ViewStyle ns = this[entry.Key.ToString()];
-					if(ns == null) ns = CreateStyle(entry.Key.ToString(), "");
+					if(ns == null) {
+						ns = CreateStyle(entry.Key.ToString(), "");
+						Add(entry.Key.ToString(), ns);
+					}
 					// BeginUpdate is always paired with CancelUpdate, even if Assign throws.
 					ns.BeginUpdate();
 					try {
