@@ -191,7 +191,7 @@ namespace DevExpress.Data {
 						}
 						// Downstream receives sorted positions, not list indexes; index2 is -1
 						// when the row is not in the sort order.
-						e = new ListChangedEventArgs(e.ListChangedType, index2, index2);
+						e = new ListChangedEventArgs(ListChangedType.ItemChanged, index2, index2);
 						break;
 					case ListChangedType.ItemAdded :
 						rowCountChanged = true;
