@@ -36,11 +36,11 @@ namespace VELDEDEX.Bussiness
 			FileInfo[] fileInfos = dirnfo.GetFiles ();
 			for (int i = 0; i < fileInfos.GetLength(0); i++){
 				string fileName = fileInfos[i].Name;
-				if (fileName.IndexOf ("_") >= 0 && fileName.Substring (0, fileName.IndexOf ("_")).ToLower ().Equals (order.Name.Replace (" ", "").ToLower ())) {
+				if (fileName.IndexOf ("_") >= 0 && fileName.ToLower ().IndexOf (".jpg") > fileName.IndexOf ("_") && fileName.Substring (0, fileName.IndexOf ("_")).ToLower ().Equals (order.Name.Replace (" ", "").ToLower ())) {
 					// Takes the text between the first "_" and ".jpg" as the key. For example
-					// "door1_010_x.jpg" gives "010_x". A matching file without ".jpg" makes the
-					// length negative and Substring throws.
-					string key = fileName.Substring (fileName.IndexOf("_")+1,fileName.IndexOf(".jpg")-fileName.IndexOf("_")-1);
+					// "door1_010_x.jpg" gives "010_x". Files without ".jpg" after the "_" are
+					// skipped.
+					string key = fileName.Substring (fileName.IndexOf("_")+1,fileName.ToLower().IndexOf(".jpg")-fileName.IndexOf("_")-1);
 					Bitmap img = new Bitmap (VELDEDEX.Core.Base.ApplicationFolder + "images//2014/" +fileName);
 					images.Add (key, img);
 				}
