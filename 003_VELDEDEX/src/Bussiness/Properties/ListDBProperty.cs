@@ -601,10 +601,12 @@ namespace VELDEDEX.Bussiness.Properties
             }
             catch
             {
-                // Execution continues after the warning with parenet null, so the next line throws
-                // on a missing relation.
+                // Execution continues after the warning with parenet null, and a missing relation
+                // then gives null.
                 ReportDBProblem(Warning.RELATION_MISSING, id.ToString(), parentTable + childTable, childTable);
             }
+            if (parenet == null)
+                return null;
 
             // test if column exists
             if (!parenet.Table.Columns.Contains(column))
@@ -880,7 +882,7 @@ namespace VELDEDEX.Bussiness.Properties
         {
             // The name comes from the child table if it has a Name column, otherwise from the
             // parent table.
-            String result = (String)GetSpecific(DB_COLUMN_NAME_NAME);
+            String result = GetSpecific(DB_COLUMN_NAME_NAME) as String;
             if (result != null)
                 return result;
             return "";
