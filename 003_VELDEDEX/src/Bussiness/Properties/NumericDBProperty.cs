@@ -45,7 +45,7 @@ namespace VELDEDEX.Bussiness.Properties
             this.numOfValues = numOfValues;
             // A numOfValues of 1 keeps Value as a single number in column "Value"; more values are
             // kept as a list filled from "Value1" to "ValueN".
-            UNDEFINED_VALUE = numOfValues > 1 ? new ArrayList() : (Object)0;
+            UNDEFINED_VALUE = numOfValues > 1 ? new ArrayList() : (Object)0m;
 
             GetDBRows();
             SetDefaults();
@@ -139,10 +139,12 @@ namespace VELDEDEX.Bussiness.Properties
             {
                 try
                 {
-                    // For a single value only a null column sets Value to 0; a column that is not
-                    // null leaves Value null, and no DB number is copied into it.
+                    // For a single value a null column sets Value to 0; a column that is not
+                    // null has its DB number copied into Value.
                     if (row.IsNull(DB_COLUMN_NAME_VALUE_PREFIX))
-                        Value = 0;
+                        Value = 0m;
+                    else
+                        Value = Convert.ToDecimal(row[DB_COLUMN_NAME_VALUE_PREFIX]);
                 }
                 catch
                 {
@@ -165,7 +167,7 @@ namespace VELDEDEX.Bussiness.Properties
                     {
                         if (row.IsNull(DB_COLUMN_NAME_VALUE_PREFIX + (i + 1).ToString()))
                         {
-                            (Value as ArrayList).Add(0);
+                            (Value as ArrayList).Add(0m);
                         }
                         else
                         {
