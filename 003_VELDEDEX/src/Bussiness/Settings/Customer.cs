@@ -72,7 +72,7 @@ namespace VELDEDEX.Bussiness.Settings
 		{
 			bool retVal = true;
 
-			if (obj.GetType().ToString().Equals("VELDEDEX.Bussiness.Settings.Customer"))
+			if (obj != null && obj.GetType().ToString().Equals("VELDEDEX.Bussiness.Settings.Customer"))
 			{
 				Customer o = (Customer)obj;
 
