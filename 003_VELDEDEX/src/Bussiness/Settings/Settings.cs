@@ -250,10 +250,8 @@ namespace VELDEDEX.Bussiness.Settings
 
 			if (cnts.GetLength(0) < 1)
 			{
-				// Reaches Order through the property, which still holds the previous object or the
-				// empty one set above. The counter is set there while the local order below has no
-				// counter, so order.OrderNumber is never set on the object kept at the end.
-				this.Order.OrderNumber = new Counter();
+				// Sets an empty counter on the local order, which is the object kept at the end.
+				order.OrderNumber = new Counter();
 				Core.Base.Warning("(3) There is no default value in database !");
 				ok = false;
 			}
@@ -291,7 +289,7 @@ namespace VELDEDEX.Bussiness.Settings
 
 			if (os.GetLength(0) < 1)
 			{
-				this.Order.ExpeditionDateShift = 0;
+				order.ExpeditionDateShift = 0;
 				Core.Base.Warning("(4) There is no default value in database !");
 				ok = false;
 			}
