@@ -275,6 +275,7 @@ namespace VELDEDEX.Data.Editor.Bussiness
             System.Reflection.MethodInfo method = tableType.GetMethod("Select", new Type[] { c.GetType() });
             DataRow[] arr = (DataRow[])method.Invoke(table, new object[] { c });
 
+            decimal newPrice = Price1.Text.Equals("") ? Convert.ToDecimal(0) : Convert.ToDecimal(Price1.Text);
             if (arr.GetLength(0) > 0)
             {
                 arr[0].Delete();
@@ -319,7 +320,7 @@ namespace VELDEDEX.Data.Editor.Bussiness
 
             // The selected item is updated to match what was stored, so it shows the new values
             // without being selected again.
-            pi.Price = Price1.Text.Equals("") ? Convert.ToDecimal(0) : Convert.ToDecimal(Price1.Text);
+            pi.Price = newPrice;
             pi.Enabled = Enabled1.Checked;
             pi.Def = Def1.Checked;
 

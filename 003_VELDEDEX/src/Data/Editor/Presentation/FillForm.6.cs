@@ -200,9 +200,9 @@ namespace VELDEDEX.Data.Editor.Presentation
         {
             ProductItem pi = (ProductItem)sDoorsList1.SelectedItem;
             DataScheme.DoorsSizeRow[] rows = (DataScheme.DoorsSizeRow[])Base.Data.DoorsSize.Select("(DoorID=" + pi.Door.DoorID + ")");
+            AddDoorSize(pi, sPrice1, sEnabled1, sVal11, sVal21, sVal31, sVal41);
             if (rows.GetLength(0) > 0)
                 rows[0].Delete();
-            AddDoorSize(pi, sPrice1, sEnabled1, sVal11, sVal21, sVal31, sVal41);
             Base.SaveData();
         }
 
