@@ -136,9 +136,10 @@ namespace VELDEDEX.Data.Editor.Bussiness
 
         public void SelectItem()
         {
-            // A door must be selected in DoorsList1. Otherwise item is null and reading item.Door
-            // throws.
+            // With no door selected in DoorsList1 there is nothing to show.
             ProductItem item = (ProductItem)DoorsList1.SelectedItem;
+            if (item == null)
+                return;
 
             string c = "(DoorID=" + Convert.ToString(item.Door.DoorID) + ")";
 

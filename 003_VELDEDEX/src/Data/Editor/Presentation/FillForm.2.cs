@@ -64,8 +64,8 @@ namespace VELDEDEX.Data.Editor.Presentation
                     // keys 3, 7 and 5 this gives 8; on an empty table it gives 0.
                     int ID = -1;
                     foreach (DataScheme.DoorsGlassSandsRow di_row in Base.Data.DoorsGlassSands)
-                        if (di_row.DoorGlassSandID > ID)
-                            ID = di_row.DoorGlassSandID;
+                        if ((int)di_row["DoorGlassSandID", di_row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current] > ID)
+                            ID = (int)di_row["DoorGlassSandID", di_row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current];
                     ID++;
 
                     DataScheme.DoorsGlassSandsRow dgsr = (DataScheme.DoorsGlassSandsRow)ienum.Current;
@@ -274,7 +274,8 @@ namespace VELDEDEX.Data.Editor.Presentation
         /// </summary>
         private void dtDoorsList1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            InitializeDesignTypesForDoors(1);
+            if (dtDoorsList1.SelectedItem != null)
+                InitializeDesignTypesForDoors(1);
         }
 
         private void dtDesignTypesList3_SelectedIndexChanged(object sender, EventArgs e)
@@ -367,8 +368,8 @@ namespace VELDEDEX.Data.Editor.Presentation
                     ienum.MoveNext();
                     int ID = -1;
                     foreach (DataScheme.DoorsDesignTypesRow di_row in Base.Data.DoorsDesignTypes)
-                        if (di_row.DoorDesignTypeID > ID)
-                            ID = di_row.DoorDesignTypeID;
+                        if ((int)di_row["DoorDesignTypeID", di_row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current] > ID)
+                            ID = (int)di_row["DoorDesignTypeID", di_row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current];
                     ID++;
 
                     DataScheme.DoorsDesignTypesRow dr = (DataScheme.DoorsDesignTypesRow)ienum.Current;
@@ -558,7 +559,8 @@ namespace VELDEDEX.Data.Editor.Presentation
         /// </summary>
         private void dbDoorsList1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            InitializeDesignBordersForDoors(1);
+            if (dbDoorsList1.SelectedItem != null)
+                InitializeDesignBordersForDoors(1);
         }
 
         private void dbDesignBordersList3_SelectedIndexChanged(object sender, EventArgs e)

@@ -178,7 +178,8 @@ namespace VELDEDEX.Data.Editor.Presentation
         /// </summary>
         private void akDoorsList1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.InitializeAccessoryKnockersForDoors(1);
+            if (this.akDoorsList1.SelectedItem != null)
+                this.InitializeAccessoryKnockersForDoors(1);
         }
 
         private void akRemove_Click(object sender, EventArgs e)
@@ -393,7 +394,8 @@ namespace VELDEDEX.Data.Editor.Presentation
 
         private void gtcDoorsList1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.InitializeGlassTetraColorsForDoors(1);
+            if (this.gtcDoorsList1.SelectedItem != null)
+                this.InitializeGlassTetraColorsForDoors(1);
         }
 
         /// <summary>

@@ -208,6 +208,8 @@ namespace VELDEDEX.Data.Editor.Presentation
 
         private void sDoorsList1_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (sDoorsList1.SelectedItem == null)
+                return;
             ProductItem pi = (ProductItem)sDoorsList1.SelectedItem;
             DataScheme.DoorsSizeRow[] rows = (DataScheme.DoorsSizeRow[])Base.Data.DoorsSize.Select("(DoorID=" + pi.Door.DoorID + ")");
             if (rows.GetLength(0) > 0)
@@ -283,6 +285,8 @@ namespace VELDEDEX.Data.Editor.Presentation
 
         private void lDisDoors2_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (lDisDoors2.SelectedItem == null)
+                return;
             lDiscounts2.Items.Clear();
             lDiscounts3.Items.Clear();
             string filter1 = "(DoorID=" + ((ProductItem)lDisDoors2.SelectedItem).Door.DoorID + ") AND (DiscountID=";

@@ -98,7 +98,8 @@ namespace VELDEDEX.Data.Editor.Presentation
 
         private void doorsList1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            InitializeColorsForDoors(1);
+            if (doorsList1.SelectedItem != null)
+                InitializeColorsForDoors(1);
         }
 
         private void colorsList3_SelectedIndexChanged(object sender, EventArgs e)
@@ -295,7 +296,8 @@ namespace VELDEDEX.Data.Editor.Presentation
 
         private void doorsList5_SelectedIndexChanged(object sender, EventArgs e)
         {
-            InitializeStructuresForDoors(1);
+            if (doorsList5.SelectedItem != null)
+                InitializeStructuresForDoors(1);
         }
 
         private void structuresList3_SelectedIndexChanged(object sender, EventArgs e)
@@ -495,7 +497,8 @@ namespace VELDEDEX.Data.Editor.Presentation
 
         private void geDoorsList1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            InitializeGlassesExtForDoors(1);
+            if (geDoorsList1.SelectedItem != null)
+                InitializeGlassesExtForDoors(1);
         }
 
         private void geGlassesList3_SelectedIndexChanged(object sender, EventArgs e)
@@ -695,7 +698,8 @@ namespace VELDEDEX.Data.Editor.Presentation
 
         private void giDoorsList1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            InitializeGlassesIntForDoors(1);
+            if (giDoorsList1.SelectedItem != null)
+                InitializeGlassesIntForDoors(1);
         }
 
         private void giGlassesList3_SelectedIndexChanged(object sender, EventArgs e)

@@ -166,7 +166,8 @@ namespace VELDEDEX.Data.Editor.Presentation
 
 		private void ggDoorsList1_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			this.InitializeGlassGridsForDoors(1);
+			if (ggDoorsList1.SelectedItem != null)
+				this.InitializeGlassGridsForDoors(1);
 		}
 
 		/// <summary>
@@ -525,7 +526,8 @@ namespace VELDEDEX.Data.Editor.Presentation
 		
 		private void gpDoorsList1_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			this.InitializeGlassPanesForDoors(1);
+			if (gpDoorsList1.SelectedItem != null)
+				this.InitializeGlassPanesForDoors(1);
 		}
 
 		private void gpGlassPanesList3_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -842,7 +844,8 @@ namespace VELDEDEX.Data.Editor.Presentation
 
 		private void gsDoorsList1_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			this.InitializeGlassSandsForDoors(1);
+			if (gsDoorsList1.SelectedItem != null)
+				this.InitializeGlassSandsForDoors(1);
 		}
 
 		private void gsGlassSandsList3_SelectedIndexChanged(object sender, System.EventArgs e)

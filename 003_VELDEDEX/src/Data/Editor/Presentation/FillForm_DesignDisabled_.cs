@@ -258,7 +258,8 @@ namespace VELDEDEX.Data.Editor.Presentation {
       /// price edits not yet saved.
       /// </summary>
       private void ggwDoorsList1_SelectedIndexChanged(object sender, System.EventArgs e) {
-         this.InitializeGlassGridWidthsForDoors(1);
+         if (ggwDoorsList1.SelectedItem != null)
+            this.InitializeGlassGridWidthsForDoors(1);
       }
 
       private void ggwGlassGridWidthsList3_SelectedIndexChanged(object sender, System.EventArgs e) {
@@ -541,7 +542,8 @@ namespace VELDEDEX.Data.Editor.Presentation {
       }
 
       private void ggcDoorsList1_SelectedIndexChanged(object sender, System.EventArgs e) {
-         this.InitializeGlassGridColorsForDoors(1);
+         if (ggcDoorsList1.SelectedItem != null)
+            this.InitializeGlassGridColorsForDoors(1);
       }
 
       private void ggcGlassGridColorsList3_SelectedIndexChanged(object sender, System.EventArgs e) {
