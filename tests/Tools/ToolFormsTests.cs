@@ -88,7 +88,7 @@ namespace VELDEDEX.Tests.Tools
 			Assert.Single(saved.Doors.Select(door));
 			Assert.Equal(5, saved.DoorsStructures.Select(door).Length);
 			Assert.Equal(3, saved.DoorsDiscounts.Select(door).Length);
-			foreach (string table in new string[] { "DoorsDesignPlus", "DoorsDesignSolid", "DoorsDesignTypes", "DoorsStructureU11", "DoorsSize" })
+			foreach (string table in new string[] { "DoorsDesignPlus", "DoorsDesignSolid", "DoorsDesignTypes", "DoorsStructureU11", "DoorsDesignMirrored", "DoorsSize" })
 				Assert.Single(saved.Tables[table].Select(door));
 			foreach (string table in new string[] { "DoorsColorsExt", "DoorsColorsInt", "DoorsColorsStructures", "DoorsGlassesExt", "DoorsGlassesInt" })
 				Assert.Equal(saved.Tables[table].Select("DoorID = 215").Length, saved.Tables[table].Select(door).Length);

@@ -775,6 +775,9 @@ namespace VELDEDEX.Data.Test.Presentation
             createStructureU11Rows(doorId,
                 defStructureU11,enabledStructureU11,
                 priceStructureU11);
+            createDesignMirroredRows(doorId,
+                defDesignMirrored,enabledDesignMirrored,
+                priceDesignMirrored);
             createDiscountsRows(doorId,discountId,discountId2,
                 defDiscount,priceDiscount);
             createSizesRows(doorId,
