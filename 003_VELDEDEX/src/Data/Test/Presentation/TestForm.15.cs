@@ -101,11 +101,14 @@ namespace VELDEDEX.Data.Test.Presentation
             dpg.DoorGlassPaneID = maxID2;
             dpg.DoorID = doorId;
             // The default link points at glass pane 1 with price 0, not at the pane created above.
-            // Every call adds this default row again for the given door. So a door passed in N
-            // calls gets N default rows, all pointing at pane 1.
+            // It is added only when the door has no such default row yet, so a door passed in
+            // several calls keeps one default row pointing at pane 1.
             dpg.GlassPaneID = 1;
             dpg.Price = 0;
-            VELDEDEX.Core.Base.Data.DoorsGlassPanes.AddDoorsGlassPanesRow(dpg);
+            if (VELDEDEX.Core.Base.Data.DoorsGlassPanes.Select("DoorID=" + doorId + " AND GlassPaneID=1 AND [Default]=true").Length == 0)
+            {
+                VELDEDEX.Core.Base.Data.DoorsGlassPanes.AddDoorsGlassPanesRow(dpg);
+            }
             dpg = (DataScheme.DoorsGlassPanesRow)VELDEDEX.Core.Base.Data.DoorsGlassPanes.NewRow();
             dpg.Default = false;
             // The second link takes the ID right after the default link. This is why the caller
