@@ -306,7 +306,7 @@ namespace VELDEDEX.Data.Test.Presentation {
                 foreach (DataScheme.GlassesRow gr in Base.Data.Glasses) {
                     // A row is added for every product and glass pair that passes this condition.
                     // That is up to products × glasses rows.
-                    if ((drp.CategoryID == 7 && drp.CategoryID == 11 && drp.CategoryID == 12) || (gr.GlassID != 2 && gr.GlassID != 3 && gr.GlassID != 4 && gr.GlassID != 5 && gr.GlassID != 6 && gr.GlassID != 17 && gr.GlassID != 18 && gr.GlassID != 19 && gr.GlassID != 21)) {
+                    if ((drp.CategoryID == 7 || drp.CategoryID == 11 || drp.CategoryID == 12) || (gr.GlassID != 2 && gr.GlassID != 3 && gr.GlassID != 4 && gr.GlassID != 5 && gr.GlassID != 6 && gr.GlassID != 17 && gr.GlassID != 18 && gr.GlassID != 19 && gr.GlassID != 21)) {
                         DataScheme.DoorsDesignPlusGlassesRow dr = (DataScheme.DoorsDesignPlusGlassesRow) Base.Data.DoorsDesignPlusGlasses.NewRow();
                         dr.DoorID = drp.ProductID;
                         dr.DoorsDesignPLussGlassID = maxID;
