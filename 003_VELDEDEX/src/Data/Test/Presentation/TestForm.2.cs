@@ -376,7 +376,7 @@ namespace VELDEDEX.Data.Test.Presentation
             doorID = DoorFacade.getInstance().getProductByName("DV F 760").ProductID;
             GlassFacade.getInstance().addGlassPaneToDoor(1, doorID, true, -1, 0M, false);
             GlassFacade.getInstance().addGlassPaneToDoor(glassIDTF, doorID, false, 0, 4073.63772M, false);
-            GlassFacade.getInstance().addGlassPaneToDoor(glassIDKN, doorID, false, 1, 2310.96546M, false);
+            GlassFacade.getInstance().addGlassPaneToDoor(glassIDKN, doorID, false, 1, 2036.81886M, false);
 
             // Sandwich
             ArrayList doorIDs = new ArrayList();
