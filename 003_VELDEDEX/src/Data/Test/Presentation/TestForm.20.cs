@@ -498,7 +498,7 @@ namespace VELDEDEX.Data.Test.Presentation
                 r.DoorID = row.DoorID;
                 // Both prices go up by the same 2000. For example, 15000 becomes 17000.
                 r.Price = row.Price + 2000;
-                r.PriceSolid = row.PriceSolid + 2000;
+                if (!row.IsNull("PriceSolid")) r.PriceSolid = row.PriceSolid + 2000;
                 // The new option is not the default, so each door keeps its current default
                 // structure.
                 r.Default = false;
