@@ -557,9 +557,15 @@ namespace VELDEDEX.Data.Test.Presentation
 				newRow.GlassID = row.GlassID;
 				// Example: a price of 200 becomes 230.00.
 				newRow.Price = (decimal)1.15 * row.Price;
-				// This copy of Rank has no guard, so every glass 57 row needs a non-null Rank, or
-				// the loop throws partway.
-				newRow.Rank = row.Rank;
+				// As in bug120, a null Rank is left unset on the copy instead of aborting the
+				// run.
+				try 
+				{
+					newRow.Rank = row.Rank;
+				}
+				catch (Exception) 
+				{
+				}
 				Core.Base.Data.DoorsGlassesExt.AddDoorsGlassesExtRow(newRow);
 				Core.Base.Info("Adding ... door : "+newRow.DoorID+", glass : "+newRow.GlassID);
 				toDels.Add(row.DoorGlassExtID);
