@@ -648,8 +648,8 @@ namespace VELDEDEX.Data.Test.Presentation
         }
 
         /// <summary>
-        /// Selects this door's tetra colour rows, logs the count, collects their keys, and saves.
-        /// No Delete call is made on these rows.
+        /// Selects this door's tetra colour rows, logs the count, collects their keys, deletes
+        /// each row found again by key, and saves.
         /// </summary>
         private void DeleteDoorsGlassTetraColorsRows(string doorId)
         {
@@ -665,6 +665,19 @@ namespace VELDEDEX.Data.Test.Presentation
                 DataScheme.DoorsGlassTetraColorsRow row = (DataScheme.DoorsGlassTetraColorsRow)
                                                           enumerator.Current;
                 arrayList.Add(row.DoorGlassTetraColorID);
+            }
+            IEnumerator enumerator2 = arrayList.GetEnumerator();
+            while (enumerator2.MoveNext())
+            {
+                string str2 = "DoorGlassTetraColorID = '" + ((int)enumerator2.Current) + "'";
+                DataScheme.DoorsGlassTetraColorsRow[] rowArray2 =
+                    (DataScheme.DoorsGlassTetraColorsRow[])VELDEDEX.Core.Base.Data.DoorsGlassTetraColors.Select(str2);
+                IEnumerator enumerator3 = rowArray2.GetEnumerator();
+                if (enumerator3.MoveNext())
+                {
+                    DataScheme.DoorsGlassTetraColorsRow row2 = (DataScheme.DoorsGlassTetraColorsRow)enumerator3.Current;
+                    row2.Delete();
+                }
             }
             VELDEDEX.Core.Base.SaveData();
             VELDEDEX.Core.Base.Info("DoorsGlassTetraColors ... end");
