@@ -656,6 +656,10 @@ namespace VELDEDEX.Data.Test.Presentation
 					newRow.DoorGlassExtID = maxId;
 					if (aRows.GetLength(0)>0)
 					{
+						if (aRows[0] == rows[0])
+						{
+							rows[0] = newRow;
+						}
 						aRows[0].Delete();
 					}
 					Base.Data.DoorsGlassesExt.AddDoorsGlassesExtRow(newRow);
