@@ -53,12 +53,13 @@ namespace VELDEDEX.Data.Test.Presentation
 				DoorsGlassesExtRow ddrow = (DoorsGlassesExtRow)Base.Data.DoorsGlassesExt.Select(whereExpr)[0];
 
 				// The default flag is set on a new row with a new key rather than on the existing
-				// row. The old row is deleted and the copy keeps its door, glass and price.
+				// row. The old row is deleted and the copy keeps its door, glass, price and rank.
 				DoorsGlassesExtRow sdrow = (DoorsGlassesExtRow)Base.Data.DoorsGlassesExt.NewRow();
 				sdrow.Default = true;
 				sdrow.DoorID = ddrow.DoorID;
 				sdrow.GlassID = ddrow.GlassID;
 				sdrow.Price = ddrow.Price;
+				sdrow[Base.Data.DoorsGlassesExt.RankColumn] = ddrow[Base.Data.DoorsGlassesExt.RankColumn];
 				sdrow.DoorGlassExtID = idkeyx;
 
 				ddrow.Delete();
@@ -98,6 +99,7 @@ namespace VELDEDEX.Data.Test.Presentation
 					trow.DoorID = serow.DoorID;
 					trow.GlassID = serow.GlassID;
 					trow.Price = serow.Price;
+					trow[Base.Data.DoorsGlassesExt.RankColumn] = serow[Base.Data.DoorsGlassesExt.RankColumn];
 					trow.DoorGlassExtID = idkeyx;
 
 					serow.Delete();
@@ -124,6 +126,7 @@ namespace VELDEDEX.Data.Test.Presentation
 				sdrow.DoorID = ddrow.DoorID;
 				sdrow.GlassID = ddrow.GlassID;
 				sdrow.Price = ddrow.Price;
+				sdrow[Base.Data.DoorsGlassesExt.RankColumn] = ddrow[Base.Data.DoorsGlassesExt.RankColumn];
 				sdrow.DoorGlassExtID = idkeyx;
 
 				ddrow.Delete();
@@ -192,6 +195,8 @@ namespace VELDEDEX.Data.Test.Presentation
 				ar.Add(72);
 				ar.Add(73);
 
+				MakeExt(ar, 6, id);
+
 				// 9
 
 				ar = new ArrayList();
@@ -213,6 +218,8 @@ namespace VELDEDEX.Data.Test.Presentation
 				ar.Add(14);
 				ar.Add(71);
 
+				MakeExt(ar, 9, id);
+
 				// 11
 
 				ar = new ArrayList();
@@ -220,6 +227,8 @@ namespace VELDEDEX.Data.Test.Presentation
 				ar.Add(69);
 				ar.Add(70);
 				ar.Add(7);
+
+				MakeExt(ar, 11, id);
 
 				// 12
 
@@ -231,21 +240,29 @@ namespace VELDEDEX.Data.Test.Presentation
 				ar.Add(51);
 				ar.Add(52);
 
+				MakeExt(ar, 12, id);
+
 				// 22
 
 				ar = new ArrayList();
 				ar.Add(55);
 				ar.Add(56);
 
+				MakeExt(ar, 22, id);
+
 				// 24
 
 				ar = new ArrayList();
 				ar.Add(57);
 
+				MakeExt(ar, 24, id);
+
 				// 27
 
 				ar = new ArrayList();
 				ar.Add(58);
+
+				MakeExt(ar, 27, id);
 
 				// 39
 
@@ -259,6 +276,8 @@ namespace VELDEDEX.Data.Test.Presentation
 				ar.Add(46);
 				ar.Add(53);
 				ar.Add(1);
+
+				MakeExt(ar, 39, id);
 			#endregion
 
 				// After the glass lists, only the count of the door's exterior rows is logged.
