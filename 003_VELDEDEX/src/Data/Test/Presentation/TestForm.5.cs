@@ -99,9 +99,9 @@ namespace VELDEDEX.Data.Test.Presentation
       // start index plus 3 throw.
       int substrBegin = doorName[3] >= '0' && doorName[3] <= '9'? 3 : 5;
       string doorCode = doorName.Substring( substrBegin, 3 );
-      // D and F are tested on the whole door name, so the "D" in a "DV" prefix always sets D to
-      // true.
-      bool D = doorName.IndexOf("D") > -1;
+      // D is tested from the door code onward, so the "D" in a "DV" prefix is not counted. F is
+      // tested on the whole door name.
+      bool D = doorName.IndexOf("D", substrBegin) > -1;
       bool F = doorName.IndexOf("F") > -1;
 
       string[] pictures = Directory.GetFiles( path , "*" + doorCode + "*.*");
@@ -504,6 +504,7 @@ namespace VELDEDEX.Data.Test.Presentation
       // DoorsGlassSands while enumerating it would break the foreach.
       foreach( DataScheme.DoorsGlassSandsRow doorsGlassSandsRow2 in Core.Base.Data.DoorsGlassSands)
       {
+        if(doorsGlassSandsRow2.RowState == DataRowState.Deleted) continue;
         Core.Base.Info(doorsGlassSandsRow2.DoorGlassSandID + "");
         // Each non-1 sand row gets five colour copies (Red, Blue, Green, Gray, Yellow with Type 1
         // to 5) and is itself set to Type 0. The two id counters advance once per copy, so 3
