@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
@@ -87,42 +88,70 @@ namespace VELDEDEX.Data.Test.Presentation {
 		}
 
 		private void changes20141008() {
+			Dictionary<int, int[]> variants = new Dictionary<int, int[]>();
 			// Visits door ids 877 to 914 inclusive, 38 doors.
 			for (int i = 877; i < 915; i++) {
 				DataScheme.DoorsGlassSandsRow[] doorsGlassSandsRow = GlassFacade.getInstance().getAllSandsByDoor(i);
+				HashSet<int> linked = new HashSet<int>();
 				foreach (DataScheme.DoorsGlassSandsRow dgs in doorsGlassSandsRow) {
 					DataScheme.GlassSandsRow gsr = dgs.GlassSandsRow;
 					// The name is kept before the rename below, so the new variants are called "X
 					// Red" and not "X Classic Red".
 					String name = gsr.Name;
 					int id = gsr.GlassSandID;
+					if (!linked.Add(id)) {
+						continue;
+					}
 					if (id == 1) {
 
 						// Sand 1 is offered at price 0 for types 2 to 5. Type 1 is not added here.
-						GlassFacade.getInstance().addGlassSandToDoor(id, i, false, (decimal) 0, 2, false);
-						GlassFacade.getInstance().addGlassSandToDoor(id, i, false, (decimal) 0, 3, false);
-						GlassFacade.getInstance().addGlassSandToDoor(id, i, false, (decimal) 0, 4, false);
-						GlassFacade.getInstance().addGlassSandToDoor(id, i, false, (decimal) 0, 5, false);
+						if (!hasSandType(doorsGlassSandsRow, id, 2)) {
+							GlassFacade.getInstance().addGlassSandToDoor(id, i, false, (decimal) 0, 2, false);
+						}
+						if (!hasSandType(doorsGlassSandsRow, id, 3)) {
+							GlassFacade.getInstance().addGlassSandToDoor(id, i, false, (decimal) 0, 3, false);
+						}
+						if (!hasSandType(doorsGlassSandsRow, id, 4)) {
+							GlassFacade.getInstance().addGlassSandToDoor(id, i, false, (decimal) 0, 4, false);
+						}
+						if (!hasSandType(doorsGlassSandsRow, id, 5)) {
+							GlassFacade.getInstance().addGlassSandToDoor(id, i, false, (decimal) 0, 5, false);
+						}
 					} else {
-						// The existing sand is renamed in place, so every door that links to it
-						// sees the new name.
-						gsr.Name = gsr.Name + " Classic";
-						id = GlassFacade.getInstance().addGlassSand(name + " Red", false);
+						int[] variantIds;
+						if (!variants.TryGetValue(id, out variantIds)) {
+							// The existing sand is renamed in place, so every door that links to it
+							// sees the new name.
+							gsr.Name = gsr.Name + " Classic";
+							variantIds = new int[] {
+								GlassFacade.getInstance().addGlassSand(name + " Red", false),
+								GlassFacade.getInstance().addGlassSand(name + " Blue", false),
+								GlassFacade.getInstance().addGlassSand(name + " Green", false),
+								GlassFacade.getInstance().addGlassSand(name + " Gray", false),
+								GlassFacade.getInstance().addGlassSand(name + " Yellow", false)
+							};
+							variants.Add(id, variantIds);
+						}
 						// Each variant costs 20% more than the door's current sand price, for
 						// example 100 becomes 120. The five colours fill types 1 to 5 in order.
-						GlassFacade.getInstance().addGlassSandToDoor(id, i, false, dgs.Price*(decimal)1.2, 1, false);
-						id = GlassFacade.getInstance().addGlassSand(name + " Blue", false);
-						GlassFacade.getInstance().addGlassSandToDoor(id, i, false, dgs.Price*(decimal)1.2, 2, false);
-						id = GlassFacade.getInstance().addGlassSand(name + " Green", false);
-						GlassFacade.getInstance().addGlassSandToDoor(id, i, false, dgs.Price*(decimal)1.2, 3, false);
-						id = GlassFacade.getInstance().addGlassSand(name + " Gray", false);
-						GlassFacade.getInstance().addGlassSandToDoor(id, i, false, dgs.Price*(decimal)1.2, 4, false);
-						id = GlassFacade.getInstance().addGlassSand(name + " Yellow", false);
-						GlassFacade.getInstance().addGlassSandToDoor(id, i, false, dgs.Price*(decimal)1.2, 5, false);
+						GlassFacade.getInstance().addGlassSandToDoor(variantIds[0], i, false, dgs.Price*(decimal)1.2, 1, false);
+						GlassFacade.getInstance().addGlassSandToDoor(variantIds[1], i, false, dgs.Price*(decimal)1.2, 2, false);
+						GlassFacade.getInstance().addGlassSandToDoor(variantIds[2], i, false, dgs.Price*(decimal)1.2, 3, false);
+						GlassFacade.getInstance().addGlassSandToDoor(variantIds[3], i, false, dgs.Price*(decimal)1.2, 4, false);
+						GlassFacade.getInstance().addGlassSandToDoor(variantIds[4], i, false, dgs.Price*(decimal)1.2, 5, false);
 					}
 				}
 			}
 			Base.SaveData();
+		}
+
+		private static bool hasSandType(DataScheme.DoorsGlassSandsRow[] rows, int sandId, int type) {
+			foreach (DataScheme.DoorsGlassSandsRow row in rows) {
+				if (row.GlassSandID == sandId && row.Type == type) {
+					return true;
+				}
+			}
+			return false;
 		}
 
 		private void changes20140929() {
