@@ -436,7 +436,7 @@ namespace VELDEDEX.Presentation.Main
 				}
 				else
 				{
-					 if ((order.CategoryID==7) || (order.CategoryID==12) || isDVFD(order.Name))
+					 if ((order.CategoryID==7) || (order.CategoryID==12) || isAVFD(order.Name))
 					 {
 						 warn.Visible = true;
 						 warn.Text = VELDEDEX.Core.Labels.GetLabel("DoorPreview.SmoothPane");
