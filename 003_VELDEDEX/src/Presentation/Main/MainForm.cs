@@ -418,8 +418,8 @@ namespace VELDEDEX.Presentation.Main
 			}
 
 			// Walks the tree depth first without recursion: first child, else next sibling, else
-			// the parent's next sibling. Needs at least one root node. Category nodes carry -1 and
-			// never match.
+			// the next sibling of the nearest ancestor that has one. Needs at least one root node.
+			// Category nodes carry -1 and never match.
 			TreeNode Node = tree.Nodes[0];
 			while (Node != null)
 			{
@@ -434,7 +434,12 @@ namespace VELDEDEX.Presentation.Main
 				else if (Node.NextNode != null)
 					Node = Node.NextNode;
 				else
-					Node = Node.Parent.NextNode;
+				{
+					while (Node != null && Node.NextNode == null)
+						Node = Node.Parent;
+					if (Node != null)
+						Node = Node.NextNode;
+				}
 			}
 		}
 
@@ -531,15 +536,16 @@ namespace VELDEDEX.Presentation.Main
 				return;
 			}
 
-			// Compares by control type, not instance, and does not update currentControl. Unlike
+			// Compares by control instance and updates currentControl. Unlike
 			// the int overload it always recreates the order and does not touch the order number.
-			if (panelInner.Controls.Count==0 || !panelInner.Controls[0].GetType().Equals(control.GetType()))
+			if (panelInner.Controls.Count==0 || panelInner.Controls[0] != control)
 			{
 				panelInner.Hide();
 				control.Dock = System.Windows.Forms.DockStyle.Fill;
 				panelInner.Controls.Clear();
 				panelInner.Controls.Add(control);
 				panelInner.Show();
+				currentControl = control;
 			}
 
 			control.CreateOrder(order);
