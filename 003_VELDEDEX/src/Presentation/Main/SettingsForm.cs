@@ -593,9 +593,9 @@ namespace VELDEDEX.Presentation.Main
 			string exportFolderOffer = tpzExportOffer.Text;
 
 			// Paths without ":\" are placed on drive C, so "\Out" becomes "C:\Out" and "Out" also
-			// becomes "C:\Out". Each folder box must be non-empty here, because the first
-			// character is read before the try block.
-			if(outputFolder.IndexOf(":\\") == -1)
+			// becomes "C:\Out". An empty folder box is left empty, so creating it fails in the try
+			// block and the box is marked.
+			if(outputFolder.Length > 0 && outputFolder.IndexOf(":\\") == -1)
 			{
 				if(outputFolder[0] == '\\')
 				{
@@ -607,7 +607,7 @@ namespace VELDEDEX.Presentation.Main
 				}
 			}
 
-			if(exportFolder.IndexOf(":\\") == -1)
+			if(exportFolder.Length > 0 && exportFolder.IndexOf(":\\") == -1)
 			{
 				if(exportFolder[0] == '\\')
 				{
@@ -619,7 +619,7 @@ namespace VELDEDEX.Presentation.Main
 				}
 			}
 
-			if(outputFolderOffer.IndexOf(":\\") == -1)
+			if(outputFolderOffer.Length > 0 && outputFolderOffer.IndexOf(":\\") == -1)
 			{
 				if(outputFolderOffer[0] == '\\')
 				{
@@ -631,7 +631,7 @@ namespace VELDEDEX.Presentation.Main
 				}
 			}
 
-			if(exportFolderOffer.IndexOf(":\\") == -1)
+			if(exportFolderOffer.Length > 0 && exportFolderOffer.IndexOf(":\\") == -1)
 			{
 				if(exportFolderOffer[0] == '\\')
 				{
