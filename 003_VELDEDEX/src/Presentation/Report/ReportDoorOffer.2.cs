@@ -65,7 +65,7 @@ namespace VELDEDEX.Presentation.Report
 
       ReportFactory.InsertRow(rows);
       // The glass price is shown once, on the inner glass row, not on each glass line.
-      if (order.GlassExt.Enabled && order.GlassExt.Active && order.GlassExt.Enabled && order.GlassExt.Active)
+      if (order.GlassExt.Enabled && order.GlassExt.Active && order.GlassInt.Enabled && order.GlassInt.Active)
       {
         decimal glassPrice = order.GetOnlyGlassPrice();
         string structValues = Utils.getStrForTwoGlasses(order);
