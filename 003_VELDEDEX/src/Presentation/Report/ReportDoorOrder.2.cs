@@ -71,7 +71,7 @@ namespace VELDEDEX.Presentation.Report {
 
 			// insert glasses hereunder
 			if(order.GlassExt.Enabled && order.GlassExt.Active &&
-					order.GlassExt.Enabled && order.GlassExt.Active) {
+					order.GlassInt.Enabled && order.GlassInt.Active) {
 
 				// The glass price is taken once and shown only on the inner-glass row, so it is
 				// not counted twice across the two glass rows.
