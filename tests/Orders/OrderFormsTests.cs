@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using VELDEDEX.Bussiness;
 using VELDEDEX.Core;
 using VELDEDEX.Presentation.Main;
+using VELDEDEX.Presentation.Report;
+using DevExpress.DalratraReports.UI;
 using Xunit;
 using static VELDEDEX.Tests.TestHelpers;
 
@@ -133,6 +135,20 @@ namespace VELDEDEX.Tests.Orders
 			Assert.Equal(author, Field<ComboBox>(shown, "comboOrderAuthor").Text);
 			Assert.Equal("Trnava", Field<TextBox>(shown, "textBoxTown").Text);
 			Assert.Equal(order.Number, Field<TextBox>(shown, "tbOrderNumber").Text);
+		}
+
+		[Fact]
+		public void DealerOrderReportFillsTheTotalInEuro()
+		{
+			Base.Settings.IsAdminVersion = false;
+			DoorOrder order = NewOrder();
+			using (OrderDoorForm form = new OrderDoorForm(order))
+			{
+				order.Margin = 0;
+				using (ReportDoorOrder report = new ReportDoorOrder(order))
+					Assert.Equal(Base.Settings.FormatPriceEur(order.Amount * order.GetTotalPriceWithoutDiscount() * Base.Settings.Finance.GetDPH()),
+						Field<XRTableCell>(report, "xrCellTotalInEur").Text);
+			}
 		}
 
 		[Fact]

@@ -373,6 +373,7 @@ namespace VELDEDEX.Presentation.Report
 				this.xrCellPriceAmount.Text = Settings.FormatPrice(total * order.Amount);
 				this.xrCellTax.Text = Settings.FormatPrice((Settings.Finance.GetDPH() - 1) * total * (decimal)order.Amount);
 				this.xrCellTotal.Text = Settings.FormatPrice(order.Amount * total * Settings.Finance.GetDPH());
+				this.xrCellTotalInEur.Text = Settings.FormatPriceEur(order.Amount * total * Settings.Finance.GetDPH());
 			}
 
 			string displayPriceEur = (string)Settings.Configs["DISPLAY_EUR"];
