@@ -1185,8 +1185,9 @@ namespace VELDEDEX.Presentation.Tab {
 				// The controls and price are refreshed even if the dialog is closed without a
 				// selection.
 				l.ShowDialog(Core.Base.MainForm);
-				if(l.Selected) {
+				if(l.Selected && l.ID != (int)order.DesignBorder.Value) {
 					order.DesignBorder.Value = l.ID;
+					order.InitializeDesign();
 				}
 				this.UpdateProperties();
 				this.priceChange();
