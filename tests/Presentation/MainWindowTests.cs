@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -145,6 +146,10 @@ namespace VELDEDEX.Tests.Presentation
 			Assert.Equal("11330.00 EUR", Field<Label>(dealer, "valueTotal").Text);
 			Field<NumericUpDown>(dealer, "numMargin").Value = 30;
 			Assert.Equal("12400.00 EUR", Field<Label>(dealer, "valueTotal").Text);
+			// a case price typed up to its decimal separator stays as typed
+			TextBox textCase = Field<TextBox>(dealer, "textCase");
+			textCase.Text = "350" + CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+			Assert.Equal("350" + CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, textCase.Text);
 
 			Assert.Equal(new[] { "OfferCaseForm", "OrderDoorForm", "DiscountForm" }, Modal(() => {
 				foreach (string button in new[] { "buttonOffer", "buttonOrder", "buttonDiscount" })

@@ -26,6 +26,8 @@ namespace VELDEDEX.Presentation.Tab
 
 		private DoorOrder order = null;
 
+		private bool editingCase = false;
+
 		public TabPriceCase()
 		{
 			InitializeComponent();
@@ -102,7 +104,8 @@ namespace VELDEDEX.Presentation.Tab
 			valueDoor.Text = VELDEDEX.Core.Base.Settings.FormatPrice(price);
 			// DoorCasePrice is stored multiplied by the currency Rate and shown divided by it, as
 			// in TabPriceCaseHandl.
-			textCase.Text = (order.DoorCasePrice / VELDEDEX.Core.Base.Settings.Finance.GetActualCurrency().Rate).ToString();
+			if (!editingCase)
+				textCase.Text = (order.DoorCasePrice / VELDEDEX.Core.Base.Settings.Finance.GetActualCurrency().Rate).ToString();
 			valueTotal.Text = VELDEDEX.Core.Base.Settings.FormatPrice(total);
 			valueTotalTax.Text = VELDEDEX.Core.Base.Settings.FormatPrice(total * VELDEDEX.Core.Base.Settings.Finance.GetDPH());
 			labelTotalTax.Text = "Total with VAT " + VELDEDEX.Core.Base.Settings.Finance.DPH + " %:";
@@ -118,7 +121,15 @@ namespace VELDEDEX.Presentation.Tab
 			{
 				order.DoorCasePrice = (decimal.Parse(this.textCase.Text) * VELDEDEX.Core.Base.Settings.Finance.GetActualCurrency().Rate);
 				errorProvider.SetError(textCase, "");
-				this.UpdateProperties();
+				editingCase = true;
+				try
+				{
+					this.UpdateProperties();
+				}
+				finally
+				{
+					editingCase = false;
+				}
 			}
 			catch
 			{

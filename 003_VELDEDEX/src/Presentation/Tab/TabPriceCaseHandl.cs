@@ -49,6 +49,8 @@ namespace VELDEDEX.Presentation.Tab
 
 		private DoorOrder order = null;
 
+		private bool editingCase = false;
+
 		private System.ComponentModel.Container components = null;
 
 		public TabPriceCaseHandl()
@@ -996,7 +998,8 @@ namespace VELDEDEX.Presentation.Tab
 			valueDoor.Text = VELDEDEX.Core.Base.Settings.FormatPrice(doorPriceBeforeMargin + marginValue);
 			// DoorCasePrice is stored multiplied by the currency Rate and shown divided by it. For
 			// example, 2500 at Rate 25 shows 100.
-			textCase.Text = ((decimal)order.DoorCasePrice / VELDEDEX.Core.Base.Settings.Finance.GetActualCurrency().Rate).ToString();
+			if (!editingCase)
+				textCase.Text = ((decimal)order.DoorCasePrice / VELDEDEX.Core.Base.Settings.Finance.GetActualCurrency().Rate).ToString();
 
 			// The discounted price plus the margin taken on the undiscounted price, plus the frame
 			// price.
@@ -1029,7 +1032,15 @@ namespace VELDEDEX.Presentation.Tab
 				// and only the error icon is set.
 				order.DoorCasePrice = (decimal.Parse(this.textCase.Text) * VELDEDEX.Core.Base.Settings.Finance.GetActualCurrency().Rate);
 				errorProvider.SetError(textCase, "");
-				this.UpdateProperties();
+				editingCase = true;
+				try
+				{
+					this.UpdateProperties();
+				}
+				finally
+				{
+					editingCase = false;
+				}
 			}
 			catch
 			{
