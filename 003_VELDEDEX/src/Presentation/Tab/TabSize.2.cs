@@ -93,8 +93,8 @@ namespace VELDEDEX.Presentation.Tab
                 this.textSymetricExtentWidth.Text = extentwidth.ToString("0.0");
                 this.textSymetricExtentHeight.Text = extentheight.ToString("0.0");
 
-                this.labelSizeDoorActual.Text = extentwidth.ToString("0") + CHAR_MULTIPLE + extentheight.ToString("0");
-                this.labelSizeReliefActual.Text = order.SizeOriginal[(int)EnumSize.ReliefWidth] + CHAR_MULTIPLE + order.SizeOriginal[(int)EnumSize.ReliefHeight];
+                this.labelSizeDoorActual.Text = (extentwidth + widthIncreaseOvl).ToString("0") + CHAR_MULTIPLE + (extentheight + heightIncreaseOvl).ToString("0");
+                this.labelSizeReliefActual.Text = (order.SizeOriginal[(int)EnumSize.ReliefWidth] + widthIncreaseOvl) + CHAR_MULTIPLE + (order.SizeOriginal[(int)EnumSize.ReliefHeight] + heightIncreaseOvl);
 
                 // The colour is chosen by comparing the label text, so it changes only when the
                 // size differs after rounding to whole numbers.
@@ -138,8 +138,8 @@ namespace VELDEDEX.Presentation.Tab
                 this.textAsymetricExtentWidth.Text = extentwidth.ToString("0.0");
                 this.textAsymetricExtentHeight.Text = extentheight.ToString("0.0");
 
-                this.labelSizeDoorActual.Text = extentwidth.ToString("0") + CHAR_MULTIPLE + extentheight.ToString("0");
-                this.labelSizeReliefActual.Text = order.SizeOriginal[(int)EnumSize.ReliefWidth] + CHAR_MULTIPLE + order.SizeOriginal[(int)EnumSize.ReliefHeight];
+                this.labelSizeDoorActual.Text = (extentwidth + widthIncreaseOvl).ToString("0") + CHAR_MULTIPLE + (extentheight + heightIncreaseOvl).ToString("0");
+                this.labelSizeReliefActual.Text = (order.SizeOriginal[(int)EnumSize.ReliefWidth] + widthIncreaseOvl) + CHAR_MULTIPLE + (order.SizeOriginal[(int)EnumSize.ReliefHeight] + heightIncreaseOvl);
 
                 if (!this.labelSizeDoorActual.Text.Equals(this.labelSizeDoorOriginal.Text))
                 {
