@@ -77,6 +77,8 @@ namespace VELDEDEX.Presentation.Util {
           }
           this.Select( 0, this.Text.Length );
         }
+      } else {
+        indexSearch = FindSearchStringExact( this.Text );
       }
       base.OnTextChanged( e );
     }
