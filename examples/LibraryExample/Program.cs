@@ -152,7 +152,6 @@ namespace LibraryExample {
 			Console.WriteLine(text);
 			log.AppendText(text + Environment.NewLine);
 		}
-		// Job 18
 		void ShowTooltip() {
 			hints.Rounded = true;
 			hints.ShowBeak = true;
@@ -164,7 +163,6 @@ namespace LibraryExample {
 			hints.HideHint();
 			Print("tooltip: visible " + hints.Window.Visible);
 		}
-		// Job 19
 		void StylesRoundTrip() {
 			ViewStyleHashtable styles = new ViewStyleHashtable();
 			ViewStyle baseStyle = styles.Add("Base", "");
@@ -182,7 +180,6 @@ namespace LibraryExample {
 			StyleLayout.LoadStylesFromStream(stream, loaded, false);
 			Print("styles: loaded " + loaded.Count + ", Header's parent '" + loaded["Header"].ParentStyleName + "', inherited back colour " + loaded["Header"].BackColor.Name + ", fore colour " + loaded["Header"].ForeColor.Name);
 		}
-		// Job 20
 		void PropertyTree() {
 			ViewStyle style = new ViewStyle("Tree", "");
 			style.BackColor = Color.Khaki;
@@ -194,12 +191,11 @@ namespace LibraryExample {
 			SerializeHelper.DeserializeObject(copy, tree);
 			Print("tree: back into a new style: " + copy.BackColor.Name + ", " + copy.HAlignment + ", word wrap " + copy.WordWrap);
 		}
-		// Job 21
 		void InheritLookAndFeel() {
 			parentLookAndFeel.Style = parentLookAndFeel.Style == LookAndFeelStyle.Office2003 ? LookAndFeelStyle.Style3D : LookAndFeelStyle.Office2003;
 			Print("look-and-feel: the child's own style " + lookAndFeel.Style + ", inherited " + lookAndFeel.ActiveStyle);
 		}
-		// Job 22: each manager shows the menu in turn; the last one stays open.
+		// Each manager shows the menu in turn; the last one stays open.
 		void ShowMenus() {
 			DXPopupMenu menu = new DXPopupMenu();
 			foreach(string caption in new string[] { "Open", "Save", "Close" })
@@ -211,7 +207,6 @@ namespace LibraryExample {
 				Print("menu: " + manager.GetType().Name + " shows " + menu.Shown.Items.Count + " items, visible " + menu.Shown.Visible);
 			}
 		}
-		// Job 23
 		void MoveScrollBars() {
 			ScrollArgs args = new ScrollArgs();
 			args.Maximum = 100;
@@ -230,7 +225,7 @@ namespace LibraryExample {
 		void ShowScrollValues() {
 			scrollLabel.Text = "H " + hScroll.Value + " (" + hScroll.Minimum + ".." + hScroll.Maximum + ", page " + hScroll.LargeChange + ")   V " + vScroll.Value;
 		}
-		// Job 24, and the painters of job 21
+		// Native painting, and the look-and-feel painters
 		void OnPaintPanel(object sender, PaintEventArgs e) {
 			Graphics g = e.Graphics;
 			g.DrawString("NativeControlPaint", Font, Brushes.Black, 8, 4);
@@ -247,7 +242,7 @@ namespace LibraryExample {
 				x += 68;
 			}
 		}
-		// Job 25: the same steps over the DataView and over the list.
+		// The same steps over the DataView and over the list.
 		void EditRows(CustomDataController c, string filter) {
 			Print(c.DataAdapter.GetType().Name + ":");
 			c.SetColumnSortOrder("Age", ColumnSortOrder.Descending);

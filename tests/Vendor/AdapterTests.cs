@@ -7,7 +7,7 @@ using DevExpress.Data;
 using Xunit;
 
 namespace VELDEDEX.Tests.Vendor {
-	// Job 25: rows and cells, sort, filter, edit and delete over a DataView (DataViewDataAdapter) or a list (ListDataAdapter).
+	// Rows and cells, sort, filter, edit and delete over a DataView (DataViewDataAdapter) or a list (ListDataAdapter).
 	public class AdapterTests {
 		public class Person {
 			public string Name { get; set; }

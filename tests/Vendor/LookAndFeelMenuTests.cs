@@ -6,7 +6,7 @@ using DevExpress.Utils.Menu;
 using Xunit;
 
 namespace VELDEDEX.Tests.Vendor {
-	// Job 21: a look-and-feel inherited through parents, with StyleChanged and its painter set.
+	// A look-and-feel inherited through parents, with StyleChanged and its painter set.
 	public class LookAndFeelTests {
 		[Fact]
 		public void ChildFollowsItsParentsStyleAndPainters() {
@@ -45,7 +45,7 @@ namespace VELDEDEX.Tests.Vendor {
 		}
 	}
 
-	// Job 22: each menu manager shows a popup menu on a control.
+	// Each menu manager shows a popup menu on a control.
 	[Collection("Vendor UI")]
 	public class MenuManagerTests {
 		[Fact]

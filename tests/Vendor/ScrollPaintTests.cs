@@ -9,7 +9,7 @@ using Xunit;
 using VScrollBar = DevExpress.DalratraEditors.VScrollBar;
 
 namespace VELDEDEX.Tests.Vendor {
-	// Job 23: range, value, small/large steps and events of the scroll bars.
+	// Range, value, small/large steps and events of the scroll bars.
 	public class ScrollBarTests {
 		[Fact]
 		public void ScrollArgsCheckedAndAssignedMoveTheBarAndRaiseItsEvents() {
@@ -38,7 +38,7 @@ namespace VELDEDEX.Tests.Vendor {
 		}
 	}
 
-	// Job 24: native parts drawn into a Graphics.
+	// Native parts drawn into a Graphics.
 	public class NativeControlPaintTests {
 		static Bitmap Draw(System.Action<NativeControlPaintArgs> draw, ButtonPredefines kind) {
 			Bitmap bmp = new Bitmap(20, 20);

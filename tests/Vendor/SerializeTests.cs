@@ -6,7 +6,7 @@ using DevExpress.Utils.Serializing.Helpers;
 using Xunit;
 
 namespace VELDEDEX.Tests.Vendor {
-	// Job 20: an object's serializable properties to a property tree and back.
+	// An object's serializable properties to a property tree and back.
 	public class SerializeTests {
 		public class Panel {
 			ArrayList tags = new ArrayList();

@@ -9,7 +9,7 @@ using DevExpress.Utils;
 using Xunit;
 
 namespace VELDEDEX.Tests.Vendor {
-	// Job 19: named styles with parents; a style set saved to XML and loaded back.
+	// Named styles with parents; a style set saved to XML and loaded back.
 	public class StyleTests {
 		static ViewStyleHashtable CreateStyles() {
 			ViewStyleHashtable styles = new ViewStyleHashtable();

@@ -4,7 +4,7 @@ using DevExpress.Utils;
 using Xunit;
 
 namespace VELDEDEX.Tests.Vendor {
-	// Job 18: a hint for a control and at a point, kept on screen, hidden again.
+	// A hint for a control and at a point, kept on screen, hidden again.
 	[Collection("Vendor UI")]
 	public class ToolTipTests {
 		class Controller : ToolTipController {
