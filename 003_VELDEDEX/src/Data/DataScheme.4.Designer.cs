@@ -44,29 +44,29 @@ namespace VELDEDEX.Data {
 
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.aq != null)) {
-                    this.aq(this, new GlassesRowChangeEvent(((GlassesRow)(e.Row)), e.Action));
+                if ((this.GlassesRowChanged != null)) {
+                    this.GlassesRowChanged(this, new GlassesRowChangeEvent(((GlassesRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ar != null)) {
-                    this.ar(this, new GlassesRowChangeEvent(((GlassesRow)(e.Row)), e.Action));
+                if ((this.GlassesRowChanging != null)) {
+                    this.GlassesRowChanging(this, new GlassesRowChangeEvent(((GlassesRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.at != null)) {
-                    this.at(this, new GlassesRowChangeEvent(((GlassesRow)(e.Row)), e.Action));
+                if ((this.GlassesRowDeleted != null)) {
+                    this.GlassesRowDeleted(this, new GlassesRowChangeEvent(((GlassesRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.au != null)) {
-                    this.au(this, new GlassesRowChangeEvent(((GlassesRow)(e.Row)), e.Action));
+                if ((this.GlassesRowDeleting != null)) {
+                    this.GlassesRowDeleting(this, new GlassesRowChangeEvent(((GlassesRow)(e.Row)), e.Action));
                 }
             }
 

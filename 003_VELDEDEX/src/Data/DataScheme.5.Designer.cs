@@ -488,13 +488,13 @@ namespace VELDEDEX.Data {
                 }
             }
 
-            public event GlassesRowChangeEventHandler aq;
+            public event GlassesRowChangeEventHandler GlassesRowChanged;
 
-            public event GlassesRowChangeEventHandler ar;
+            public event GlassesRowChangeEventHandler GlassesRowChanging;
 
-            public event GlassesRowChangeEventHandler at;
+            public event GlassesRowChangeEventHandler GlassesRowDeleted;
 
-            public event GlassesRowChangeEventHandler au;
+            public event GlassesRowChangeEventHandler GlassesRowDeleting;
 
             public void AddGlassesRow(GlassesRow row) {
                 this.Rows.Add(row);
