@@ -70,16 +70,16 @@ namespace VELDEDEX.Presentation.Tab
         /// <summary>
         /// Private backing event for priceChange, raised by the handlers after each change.
         /// </summary>
-        private event PriceChanged le;
+        private event PriceChanged priceChangeHandler;
         public event PriceChanged priceChange
         {
             add
             {
-                le += value;
+                priceChangeHandler += value;
             }
             remove
             {
-                le -= value;
+                priceChangeHandler -= value;
             }
         }
 
@@ -1797,7 +1797,7 @@ namespace VELDEDEX.Presentation.Tab
             if (order.GlassDesc.Active)
             {
                 order.GlassDesc.Value = textDesc.Text;
-                le();
+                priceChangeHandler();
             }
         }
 
@@ -1840,7 +1840,7 @@ namespace VELDEDEX.Presentation.Tab
                 order.InitializeGlass();
 				UpdateProperties();
 				Core.Base.MainForm.DoorControl.DoorPreview.UpdateControls();
-                le();
+                priceChangeHandler();
 			}
         }
 
@@ -1876,7 +1876,7 @@ namespace VELDEDEX.Presentation.Tab
                 order.InitializeGlass();
                 UpdateProperties();
                 Core.Base.MainForm.DoorControl.DoorPreview.UpdateControls();
-                le();
+                priceChangeHandler();
             }
         }
 
@@ -1910,7 +1910,7 @@ namespace VELDEDEX.Presentation.Tab
                 order.InitializeGlass();
 				UpdateProperties();
 				Core.Base.MainForm.DoorControl.DoorPreview.UpdateControls();
-				le();
+				priceChangeHandler();
 			}
         }
 
@@ -1928,7 +1928,7 @@ namespace VELDEDEX.Presentation.Tab
 				order.GlassPane.Value = index;
                 order.InitializeGlass();
 				UpdateProperties();
-				le();
+				priceChangeHandler();
 				Core.Base.MainForm.DoorControl.DoorPreview.UpdateControls();
 			}
         }
@@ -1945,7 +1945,7 @@ namespace VELDEDEX.Presentation.Tab
 					return;
 
 				order.GlassSand.Value = index;
-				le();
+				priceChangeHandler();
 				Core.Base.MainForm.DoorControl.DoorPreview.UpdateControls();
 			}
         }
@@ -1965,7 +1965,7 @@ namespace VELDEDEX.Presentation.Tab
 
 				UpdateProperties();
 
-				le();
+				priceChangeHandler();
 			}
         }
 
@@ -1988,7 +1988,7 @@ namespace VELDEDEX.Presentation.Tab
 
                 order.InitializeGlass();
 				UpdateProperties();
-				le();
+				priceChangeHandler();
 			}
         }
 
@@ -2030,7 +2030,7 @@ namespace VELDEDEX.Presentation.Tab
 				// A grid change raises only the price event, without a rebuild or preview update.
 				order.GlassGrid.Value = index;
 
-				le();
+				priceChangeHandler();
 			}
         }
 
@@ -2108,7 +2108,7 @@ namespace VELDEDEX.Presentation.Tab
 
                     order.GlassInt.Value = index;
                     UpdateProperties();
-                    le();
+                    priceChangeHandler();
                 }
             }
         }
@@ -2155,7 +2155,7 @@ namespace VELDEDEX.Presentation.Tab
                     order.GlassExt.Value = index;
                     order.InitializeGlass();
                     UpdateProperties();
-                    le();
+                    priceChangeHandler();
                 }
             }
         }
@@ -2167,7 +2167,7 @@ namespace VELDEDEX.Presentation.Tab
         private void comboInt_NotInList(object sender, EventArgs e)
         {
             UpdateProperties();
-            le();
+            priceChangeHandler();
         }
         private void comboInt_FoundInList(object sender, EventArgs e)
         {
@@ -2178,14 +2178,14 @@ namespace VELDEDEX.Presentation.Tab
                 order.GlassInt.Value = ((ListItem)comboInt.SearchSelected).ID;
                 order.InitializeGlass();
                 UpdateProperties();
-                le();
+                priceChangeHandler();
             }
         }
 
         private void comboExt_NotInList(object sender, EventArgs e)
         {
             UpdateProperties();
-            le();
+            priceChangeHandler();
         }
         private void comboExt_FoundInList(object sender, EventArgs e)
         {
@@ -2194,7 +2194,7 @@ namespace VELDEDEX.Presentation.Tab
                 order.GlassExt.Value = ((ListItem)comboExt.SearchSelected).ID;
                 order.InitializeGlass();
                 UpdateProperties();
-                le();
+                priceChangeHandler();
             }
         }
 
@@ -2203,7 +2203,7 @@ namespace VELDEDEX.Presentation.Tab
             Thread.Sleep(1);
             order.InitializeGlass();
             UpdateProperties();
-            le();
+            priceChangeHandler();
         }
 
         #endregion
@@ -2233,7 +2233,7 @@ namespace VELDEDEX.Presentation.Tab
 
 					UpdateProperties();
 
-					le();
+					priceChangeHandler();
 				}
 			}
 		}
@@ -2259,7 +2259,7 @@ namespace VELDEDEX.Presentation.Tab
 
 					UpdateProperties();
 
-					le();
+					priceChangeHandler();
 				}
 			}
 		}
@@ -2300,7 +2300,7 @@ namespace VELDEDEX.Presentation.Tab
 
 					UpdateProperties();
 
-					le();
+					priceChangeHandler();
 				}
 			}
         }
@@ -2329,7 +2329,7 @@ namespace VELDEDEX.Presentation.Tab
                 
             }
             
-            le();
+            priceChangeHandler();
 
             // For Structure44 or Structure48 the order is forced back to triple glazing after the
             // price event. UpdateProperties then re-ticks the box, which raises this handler again
@@ -2357,7 +2357,7 @@ namespace VELDEDEX.Presentation.Tab
 
 			order.InitializeGlass();
 			UpdateProperties();
-			le();
+			priceChangeHandler();
 		}
 
         private void checkSandRed_Click(object sender, EventArgs e)
@@ -2380,7 +2380,7 @@ namespace VELDEDEX.Presentation.Tab
 
             order.InitializeGlass();
 			UpdateProperties();
-			le();
+			priceChangeHandler();
         }
 
         private void checkSandBlue_Click(object sender, EventArgs e)
@@ -2401,7 +2401,7 @@ namespace VELDEDEX.Presentation.Tab
 
             order.InitializeGlass();
 			UpdateProperties();
-			le();
+			priceChangeHandler();
         }
 
         private void checkSandGreen_Click(object sender, EventArgs e)
@@ -2422,7 +2422,7 @@ namespace VELDEDEX.Presentation.Tab
 
             order.InitializeGlass();
 			UpdateProperties();
-			le();
+			priceChangeHandler();
         }
 
         private void checkSandGray_Click(object sender, EventArgs e)
@@ -2443,7 +2443,7 @@ namespace VELDEDEX.Presentation.Tab
 
             order.InitializeGlass();
 			UpdateProperties();
-			le();
+			priceChangeHandler();
         }
 
         private void checkSandYellow_Click(object sender, EventArgs e)
@@ -2468,7 +2468,7 @@ namespace VELDEDEX.Presentation.Tab
 
 		    	order.InitializeGlass();
 				UpdateProperties();
-				le();
+				priceChangeHandler();
 			}
         }
 

@@ -218,21 +218,21 @@ namespace VELDEDEX.Presentation.Tab
         #region Event handlers
 
         /// <summary>
-        /// The note is stored only while it is active. Each change also invokes lh.
+        /// The note is stored only while it is active. Each change also invokes priceChangeHandler.
         /// </summary>
         private void textDesc_TextChanged(object sender, EventArgs e)
         {
             if (order.SizeDesc.Active)
             {
                 order.SizeDesc.Value = textDesc.Text;
-                lh.Invoke();
+                priceChangeHandler.Invoke();
             }
         }
 
         /// <summary>
         /// Checking one trim mode unchecks the other two. Their own handlers then switch those
         /// trims off, so the order ends with a single active mode. Each of those handlers also
-        /// refreshes the controls and invokes lh.
+        /// refreshes the controls and invokes priceChangeHandler.
         /// </summary>
         private void checkTrimSymetric_CheckedChanged(object sender, EventArgs e)
         {
@@ -247,11 +247,11 @@ namespace VELDEDEX.Presentation.Tab
             {
                 order.SizeTrimSymetric.Active = false;
             }
-            // The refresh comes before lh, so the controls already show the new trim state when lh
+            // The refresh comes before priceChangeHandler, so the controls already show the new trim state when priceChangeHandler
             // runs.
             this.UpdateProperties();
 
-            lh.Invoke();
+            priceChangeHandler.Invoke();
         }
 
         /// <summary>
@@ -272,7 +272,7 @@ namespace VELDEDEX.Presentation.Tab
             }
             this.UpdateProperties();
 
-            lh.Invoke();
+            priceChangeHandler.Invoke();
         }
 
         /// <summary>
@@ -294,7 +294,7 @@ namespace VELDEDEX.Presentation.Tab
             }
             this.UpdateProperties();
 
-            lh.Invoke();
+            priceChangeHandler.Invoke();
         }
 
         /// <summary>

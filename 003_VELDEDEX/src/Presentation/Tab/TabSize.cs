@@ -84,17 +84,17 @@ namespace VELDEDEX.Presentation.Tab
 		#region Events (2) 
 
 		// Utworzenie obiektu zdarzenia prywatnego delegata do zmiany ceny
-		private event PriceChanged lh;
+		private event PriceChanged priceChangeHandler;
 
 		/// <summary>
-		/// Listeners attach through this wrapper, which adds to and removes from the private lh
+		/// Listeners attach through this wrapper, which adds to and removes from the private priceChangeHandler
 		/// delegate. Each handler is wrapped in a new PriceChanged delegate; removal still works
 		/// because delegates with the same target and method compare equal.
 		/// </summary>
 		public event PriceChanged priceChange
 		{
-			add { lh += new PriceChanged( value ); }
-			remove { lh -= new PriceChanged( value ); }
+			add { priceChangeHandler += new PriceChanged( value ); }
+			remove { priceChangeHandler -= new PriceChanged( value ); }
 		}
 
 		#endregion Events 
