@@ -26,7 +26,7 @@ namespace VELDEDEX.Presentation.Main
   	private System.Windows.Forms.Label paneColors;
 	  private System.ComponentModel.Container components = null;
 	  private int selected = -1;
-	  private double sr = 0.0;
+	  private double pictureRatio = 0.0;
 
 	  public DoorPreview()
 		{
@@ -508,7 +508,7 @@ namespace VELDEDEX.Presentation.Main
 				picture.Image = bitmap[selected];
 				// The ratio is cleared so the resize takes this bitmap's own ratio instead of the
 				// one left by an earlier image.
-				sr = 0;
+				pictureRatio = 0;
 				picture_Resize(picture, null);
 			}
 
@@ -520,7 +520,7 @@ namespace VELDEDEX.Presentation.Main
 				picture.Image =slides;
 				// biraz sikin orani ancak olacak
 				// cunku resimlerde kalinti var
-				sr = 0.46516854;
+				pictureRatio = 0.46516854;
 				picture_Resize(picture, null);
 			}
 
@@ -564,7 +564,7 @@ namespace VELDEDEX.Presentation.Main
 		/// </summary>
 		private void picture_Resize(object sender, System.EventArgs e)
 		{
-			if (sr == 0)
+			if (pictureRatio == 0)
 			{
 				// With no ratio and no loaded bitmap there is nothing to size, so the picture
 				// keeps its bounds.
@@ -573,9 +573,9 @@ namespace VELDEDEX.Presentation.Main
 
 			picture.Height = panelPreview.Height - 25;
 			picture.Top = 0;
-            if (sr == 0)
-                sr = sizeRatio[selected];
-            picture.Width = (int)(picture.Height * sr);
+            if (pictureRatio == 0)
+                pictureRatio = sizeRatio[selected];
+            picture.Width = (int)(picture.Height * pictureRatio);
             picture.Left = (panelPreview.Width - picture.Width) / 2;
 		}
 
