@@ -5,7 +5,7 @@ using System;
 using System.Drawing;
 
 namespace DevExpress.Utils {
-	// Order matters: ToolTipController.2.cs indexes its reverse tables by these values, and GraphicsPathCreator reads the side from them.
+	// Order matters: ToolTipController.cs indexes its reverse tables by these values, and GraphicsPathCreator reads the side from them.
 	public enum ToolTipLocation { BottomLeft, BottomCenter, BottomRight, TopLeft, TopCenter, TopRight, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom }
 	public enum ToolTipIconType { None, Application, Asterics, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
 	public enum ToolTipIconSize { Small, Large }
