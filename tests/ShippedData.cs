@@ -5,16 +5,16 @@ namespace VELDEDEX.Tests
 {
 	static class ShippedData
 	{
-		/// <summary>The repository's folder, the one that holds 003_VELDEDEX.</summary>
+		/// <summary>The repository's folder, the one that holds VELDEDEX.</summary>
 		public static string Repository()
 		{
 			string dir = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(dir, "003_VELDEDEX/data/data.xml")))
+			while (!File.Exists(Path.Combine(dir, "VELDEDEX/data/data.xml")))
 				dir = Path.GetDirectoryName(dir);
 			return dir;
 		}
 
-		/// <summary>Copies 003_VELDEDEX/data and images into a new temporary folder and returns that folder.</summary>
+		/// <summary>Copies VELDEDEX/data and images into a new temporary folder and returns that folder.</summary>
 		public static string Copy()
 		{
 			string dir = Repository();
@@ -22,7 +22,7 @@ namespace VELDEDEX.Tests
 			foreach (string folder in new string[] { "data", "images", "images/2014" })
 			{
 				Directory.CreateDirectory(Path.Combine(work, folder));
-				foreach (string file in Directory.GetFiles(Path.Combine(dir, "003_VELDEDEX", folder)))
+				foreach (string file in Directory.GetFiles(Path.Combine(dir, "VELDEDEX", folder)))
 					File.Copy(file, Path.Combine(work, folder, Path.GetFileName(file)));
 			}
 			return work;

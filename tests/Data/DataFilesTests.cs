@@ -15,7 +15,7 @@ namespace VELDEDEX.Tests.Data
 		public void ShippedDataGivesEveryProductWhatTheConfiguratorOpensWithAndRefusesAnOrphanRow()
 		{
 			DataScheme data = new DataScheme();
-			data.ReadXml(Path.Combine(ShippedData.Repository(), "003_VELDEDEX/data/data.xml"));
+			data.ReadXml(Path.Combine(ShippedData.Repository(), "VELDEDEX/data/data.xml"));
 
 			foreach (DataScheme.ProductsRow product in data.Products)
 			{

@@ -27,7 +27,7 @@ namespace VELDEDEX.Tests.Orders
 			// the mail stand-in beside the program as loaded here (the program's build puts it in its own bin)
 			string so = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "libSendEMail.so");
 			if (!File.Exists(so))
-				File.Copy(Path.Combine(ShippedData.Repository(), "003_VELDEDEX/bin/Debug/libSendEMail.so"), so);
+				File.Copy(Path.Combine(ShippedData.Repository(), "VELDEDEX/bin/Debug/libSendEMail.so"), so);
 			// the folders as a first save and export leave them, so the file dialogs open there
 			RuntimeSettings.Set(RuntimeSettings.SettingType.LAST_OUTPUT_FOLDER, work + "/output");
 			RuntimeSettings.Set(RuntimeSettings.SettingType.LAST_OUTPUT_OFFER_FOLDER, work + "/output");
