@@ -1,6 +1,6 @@
-// Stands in for the vendor's small DevExpress.Utils types that 001 uses and no file holds: the tooltip, alignment and
+// Stands in for the vendor's small DevExpress.Utils types that the library parts use and no file holds: the tooltip, alignment and
 // style-option enums, the event delegates, IToolTipControlClient, Registrator.CheckTypeHandler and the namespaces that
-// 001 names only by `using`.
+// the library parts name only by `using`.
 using System;
 using System.Drawing;
 
