@@ -38,7 +38,7 @@ namespace VELDEDEX.Bussiness.Settings
 		{
 			bool retVal = true;
 
-			if (obj.GetType().ToString().Equals("VELDEDEX.Bussiness.Settings.OrderAuthor"))
+			if (obj != null && obj.GetType().ToString().Equals("VELDEDEX.Bussiness.Settings.OrderAuthor"))
 			{
 				OrderAuthor o = (OrderAuthor)obj;
 
