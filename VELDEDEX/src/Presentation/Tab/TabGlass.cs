@@ -2228,8 +2228,11 @@ namespace VELDEDEX.Presentation.Tab
 					listPane.Text = Core.Labels.GetLabel("Code.Tab.Glass.Pane");
 					listPane.ShowDialog(Core.Base.MainForm);
 						
-					if (listPane.Selected)
+					if (listPane.Selected && listPane.ID != (int)order.GlassPane.Value)
+					{
 						order.GlassPane.Value = listPane.ID;
+						order.InitializeGlass();
+					}
 
 					UpdateProperties();
 
