@@ -592,30 +592,30 @@ namespace VELDEDEX.Bussiness.Properties
                 return null;
 
             // get ParenetRow
-            DataRow parenet = null;
+            DataRow parentRow = null;
             try
             {
                 // The relation must be named parent table name followed by child table name; for
                 // example "Colors" and "DoorColors" give "ColorsDoorColors".
-                parenet = row.GetParentRow(parentTable+childTable);
+                parentRow = row.GetParentRow(parentTable+childTable);
             }
             catch
             {
-                // Execution continues after the warning with parenet null, and a missing relation
+                // Execution continues after the warning with parentRow null, and a missing relation
                 // then gives null.
                 ReportDBProblem(Warning.RELATION_MISSING, id.ToString(), parentTable + childTable, childTable);
             }
-            if (parenet == null)
+            if (parentRow == null)
                 return null;
 
             // test if column exists
-            if (!parenet.Table.Columns.Contains(column))
+            if (!parentRow.Table.Columns.Contains(column))
                 return null;
 
             // don't test (table diversity) || READ
             try
             {
-                Object result = parenet[column];
+                Object result = parentRow[column];
                 // column is null type = null DB !
                 if (result is DBNull) result = null;
                 return result;
