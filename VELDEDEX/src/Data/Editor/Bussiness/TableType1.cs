@@ -303,14 +303,7 @@ namespace VELDEDEX.Data.Editor.Bussiness
             method = tableType.GetMethod("NewRow", new Type[] { });
             object newRow = method.Invoke(table, null);
             newRow.GetType().GetProperty("DoorID").SetValue(newRow, pi.Door.DoorID, null);
-            if (Price1.Text.Equals(""))
-            {
-                newRow.GetType().GetProperty("Price").SetValue(newRow, Convert.ToDecimal(0), null);
-            }
-            else
-            {
-                newRow.GetType().GetProperty("Price").SetValue(newRow, Convert.ToDecimal(Price1.Text), null);
-            }
+            newRow.GetType().GetProperty("Price").SetValue(newRow, newPrice, null);
 
             newRow.GetType().GetProperty("Default").SetValue(newRow, Def1.Checked, null);
             newRow.GetType().GetProperty("Enabled").SetValue(newRow, Enabled1.Checked, null);

@@ -64,8 +64,7 @@ namespace VELDEDEX.Data.Editor.Presentation
                     // keys 3, 7 and 5 this gives 8; on an empty table it gives 0.
                     int ID = -1;
                     foreach (DataScheme.DoorsGlassSandsRow di_row in Base.Data.DoorsGlassSands)
-                        if ((int)di_row["DoorGlassSandID", di_row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current] > ID)
-                            ID = (int)di_row["DoorGlassSandID", di_row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current];
+                        ID = Math.Max(ID, (int)di_row["DoorGlassSandID", di_row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current]);
                     ID++;
 
                     DataScheme.DoorsGlassSandsRow dgsr = (DataScheme.DoorsGlassSandsRow)ienum.Current;
@@ -368,8 +367,7 @@ namespace VELDEDEX.Data.Editor.Presentation
                     ienum.MoveNext();
                     int ID = -1;
                     foreach (DataScheme.DoorsDesignTypesRow di_row in Base.Data.DoorsDesignTypes)
-                        if ((int)di_row["DoorDesignTypeID", di_row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current] > ID)
-                            ID = (int)di_row["DoorDesignTypeID", di_row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current];
+                        ID = Math.Max(ID, (int)di_row["DoorDesignTypeID", di_row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current]);
                     ID++;
 
                     DataScheme.DoorsDesignTypesRow dr = (DataScheme.DoorsDesignTypesRow)ienum.Current;
