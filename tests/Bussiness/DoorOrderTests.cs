@@ -128,6 +128,7 @@ namespace VELDEDEX.Tests.Bussiness
 				order.SizeTrimSymetric.Active = true;
 				order.SizeTrimSymetric[1] = 12.5m;
 				order.ColorDesc.Value = "grey frame";
+				order.TripleGlass = true;
 				string file = Path.Combine(work, "order.kn");
 				order.Save(file);
 
@@ -149,9 +150,9 @@ namespace VELDEDEX.Tests.Bussiness
 				Assert.Equal(order.Customer, back.Customer);
 				Assert.Equal(order.OrderAuthor, back.OrderAuthor);
 				Assert.Equal("Depot Road", back.DeliveryAddress.Street);
-				Assert.Equal(new object[] { 1, "2024030007", 3, 2, 1234.5m, 12.5m, 10m, order.Date, order.DeliveryDate },
+				Assert.Equal(new object[] { 1, "2024030007", 3, 2, 1234.5m, 12.5m, 10m, order.Date, order.DeliveryDate, true },
 					new object[] { back.ProductID, back.Number, back.Amount, back.SaveType, back.DoorCasePrice, back.Margin,
-						back.BasicDiscount, back.Date, back.DeliveryDate });
+						back.BasicDiscount, back.Date, back.DeliveryDate, back.TripleGlass });
 				Assert.Equal("", back.Customer.Contacts.Fax);
 				Assert.Equal("", back.DeliveryAddress.Town);
 				Assert.Equal(order.GetTotalPrice(), back.GetTotalPrice());

@@ -1928,8 +1928,8 @@ namespace VELDEDEX.Bussiness {
 
 					// Only option properties (direct subclasses of AbstractProperty), the
 					// customer, address, author and DateTime properties go through the factory.
-					// Plain int, string and decimal fields are written by name below, so a new
-					// scalar property is not saved unless it is added to that list.
+					// Plain int, string, decimal and bool fields are written by name below, so a
+					// new scalar property is not saved unless it is added to that list.
 					if (type.BaseType.ToString().Equals("VELDEDEX.Bussiness.Properties.AbstractProperty") 
 						|| type.ToString().Equals("VELDEDEX.Bussiness.Settings.Address")
 						|| type.ToString().Equals("VELDEDEX.Bussiness.Settings.Customer")
@@ -1963,6 +1963,9 @@ namespace VELDEDEX.Bussiness {
 				
 				factoryWriter.StringPropertyToXML("DeliveryFirmName");
 				factoryWriter.IntPropertyToXML("SaveType");
+				factoryWriter.BoolPropertyToXML("TripleGlass");
+				factoryWriter.BoolPropertyToXML("IsGlassPaneChecked");
+				factoryWriter.BoolPropertyToXML("IsGlassPaneCheckedKN");
 
 
 				// close door element

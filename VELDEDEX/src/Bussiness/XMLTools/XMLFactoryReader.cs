@@ -17,6 +17,7 @@ namespace VELDEDEX.Bussiness.XMLTools {
         private DoorOrder order = null;
 
         private string TYPE_SYSTEM_INT32 = "System.Int32";
+        private string TYPE_SYSTEM_BOOLEAN = "System.Boolean";
         private string TYPE_SYSTEM_DECIMAL = "System.Decimal";
         private string TYPE_SYSTEM_DATETIME = "System.DateTime";
         private string TYPE_SYSTEM_STRING = "System.String";
@@ -68,6 +69,8 @@ namespace VELDEDEX.Bussiness.XMLTools {
 
             if (type.Equals(TYPE_SYSTEM_INT32)) {
                 info.SetValue(order, Convert.ToInt32(value), null);
+            } else if (type.Equals(TYPE_SYSTEM_BOOLEAN)) {
+                info.SetValue(order, Convert.ToBoolean(value), null);
             } else if (type.Equals(TYPE_SYSTEM_DECIMAL)) {
                 // written with the current culture
                 info.SetValue(order, Convert.ToDecimal(value), null);

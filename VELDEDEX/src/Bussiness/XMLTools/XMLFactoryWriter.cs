@@ -20,6 +20,7 @@ namespace VELDEDEX.Bussiness.XMLTools {
         /// namespace.
         /// </summary>
         private string TYPE_SYSTEM_INT32 = "System.Int32";
+        private string TYPE_SYSTEM_BOOLEAN = "System.Boolean";
         private string TYPE_SYSTEM_DECIMAL = "System.Decimal";
         private string TYPE_SYSTEM_DATETIME = "System.DateTime";
         private string TYPE_SYSTEM_STRING = "System.String";
@@ -45,6 +46,15 @@ namespace VELDEDEX.Bussiness.XMLTools {
             // The property is looked up by name through reflection. An unknown name makes
             // GetProperty return null, and a property of another type makes this cast throw.
             int value = (int) order.GetType().GetProperty(name).GetValue(order, null);
+            writer.WriteAttributeString("value", Convert.ToString(value));
+            writer.WriteEndElement();
+        }
+
+        public void BoolPropertyToXML(string name) {
+            writer.WriteStartElement("property");
+            writer.WriteAttributeString("type", TYPE_SYSTEM_BOOLEAN);
+            writer.WriteAttributeString("name", name);
+            bool value = (bool) order.GetType().GetProperty(name).GetValue(order, null);
             writer.WriteAttributeString("value", Convert.ToString(value));
             writer.WriteEndElement();
         }
