@@ -3,6 +3,7 @@ using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using VELDEDEX.Bussiness;
 using VELDEDEX.Core;
 using VELDEDEX.Presentation.Main;
 using Xunit;
@@ -92,6 +93,18 @@ namespace VELDEDEX.Tests.Presentation
 			Field<CheckBox>(Field<object>(form.DoorControl, "tabGlassControl"), "checkPane").Checked = true;
 			Assert.Equal("10740.00 EUR", Total(form));
 			Assert.StartsWith("white", Field<Label>(form.DoorControl.DoorPreview, "paneColors").Text);
+
+			// saved with the pane, unticked, and loaded again: the pane and its box are back
+			DoorOrder order = Field<DoorOrder>(form.DoorControl, "order");
+			order.SaveType = DoorOrder.OFFER;
+			string saved = Path.Combine(work, "pane.kn");
+			order.Save(saved);
+			CheckBox pane = Field<CheckBox>(Field<object>(form.DoorControl, "tabGlassControl"), "checkPane");
+			pane.Checked = false;
+			Field<OpenFileDialog>(form, "openFileDialog").FileName = saved;
+			Modal(() => Click(Field<Label>(form, "labelLoad")), accept: true);
+			Assert.True(pane.Checked);
+			Assert.Equal("10740.00 EUR", Total(form));
 
 			Field<RadioButton>(design, "radioTypeHPL").PerformClick();
 			Assert.NotEqual("10740.00 EUR", Total(form));

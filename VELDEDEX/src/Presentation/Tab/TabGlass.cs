@@ -102,6 +102,17 @@ namespace VELDEDEX.Presentation.Tab
         public void Initialize(DoorOrder order)
         {
             this.order = order;
+            // An order whose pane box was ticked (a loaded one too) gets its box back. The handlers
+            // are detached meanwhile, so that neither rewrites the order's pane.
+            if (order.IsGlassPaneChecked || order.IsGlassPaneCheckedKN)
+            {
+                this.checkPane.CheckedChanged -= new EventHandler(this.checkPane_CheckedChanged);
+                this.checkPaneKN.CheckedChanged -= new EventHandler(this.checkPaneKN_CheckedChanged);
+                this.checkPane.Checked = order.IsGlassPaneChecked;
+                this.checkPaneKN.Checked = order.IsGlassPaneCheckedKN;
+                this.checkPane.CheckedChanged += new EventHandler(this.checkPane_CheckedChanged);
+                this.checkPaneKN.CheckedChanged += new EventHandler(this.checkPaneKN_CheckedChanged);
+            }
             if (order.GlassPane.Enabled)
             {
                 if (order.GlassPane.isUndefined())
@@ -2093,10 +2104,11 @@ namespace VELDEDEX.Presentation.Tab
                     {
                         order.GlassInt.Value = form.ID;
                     }
-                    // The refresh runs on a separate thread after a 1 ms pause instead of inside
-                    // this handler. The combo still shows the expandable parent the user picked,
-                    // and this rebuild rewrites its text from the value actually stored. That
-                    // holds whether the dialog was confirmed or cancelled.
+                    // The refresh is posted back from a separate thread after a 1 ms pause, so it
+                    // runs after this handler instead of inside it. The combo still shows the
+                    // expandable parent the user picked, and this rebuild rewrites its text from
+                    // the value actually stored. That holds whether the dialog was confirmed or
+                    // cancelled.
                     Thread thread = new Thread(new ThreadStart(ChangeComboTextLater));
                     thread.Name = "GlassComboHack";
                     thread.Start();
@@ -2201,9 +2213,13 @@ namespace VELDEDEX.Presentation.Tab
         private void ChangeComboTextLater()
         {
             Thread.Sleep(1);
-            order.InitializeGlass();
-            UpdateProperties();
-            priceChangeHandler();
+            // The rebuild and the price event run on the tab's own (UI) thread.
+            BeginInvoke(new MethodInvoker(delegate
+            {
+                order.InitializeGlass();
+                UpdateProperties();
+                priceChangeHandler();
+            }));
         }
 
         #endregion
