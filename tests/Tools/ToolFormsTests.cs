@@ -48,6 +48,24 @@ namespace VELDEDEX.Tests.Tools
 		}
 
 		[Fact]
+		public void RemoveNoGlassDeletesTheExteriorAndInteriorRowsOfGlass1()
+		{
+			DataRow glass = Base.Data.Glasses.NewRow();
+			glass.ItemArray = Base.Data.Glasses.Rows[0].ItemArray;
+			glass["GlassID"] = 1;
+			Base.Data.Glasses.Rows.Add(glass);
+			Base.Data.DoorsGlassesExt.Rows[0]["GlassID"] = 1;
+			Base.Data.DoorsGlassesInt.Rows[0]["GlassID"] = 1;
+
+			using (TestForm form = new TestForm())
+				Call(form, "removeNoGlass");
+
+			DataScheme saved = SavedData();
+			Assert.Empty(saved.DoorsGlassesExt.Select("GlassID = 1"));
+			Assert.Empty(saved.DoorsGlassesInt.Select("GlassID = 1"));
+		}
+
+		[Fact]
 		public void DeleteColorLeavesNoRowThatNamesIt()
 		{
 			int color = ((DataScheme.DoorsColorsExtRow)Base.Data.DoorsColorsExt.Select()[0]).ColorID;

@@ -48,6 +48,8 @@ namespace VELDEDEX.Data.Test.Presentation
 	                // the two tables are stored in separate SaveData calls.
 	                VELDEDEX.Core.Base.SaveData();
 
+	                forDeleteGlassesExt			= new System.Collections.ArrayList();
+
 	                DataScheme.DoorsGlassesIntRow[] arrInt	= (DataScheme.DoorsGlassesIntRow[])VELDEDEX.Core.Base.Data.DoorsGlassesInt.Select(forDelete);			
 	                arrEnum = arrInt.GetEnumerator();
 	                while (arrEnum.MoveNext())
@@ -56,8 +58,6 @@ namespace VELDEDEX.Data.Test.Presentation
 
 		                forDeleteGlassesExt.Add(Convert.ToString(tmpRow.DoorGlassIntID));
 	                }
-	
-	                forDeleteGlassesExt			= new System.Collections.ArrayList();
 	
 	                arrEnum = forDeleteGlassesExt.GetEnumerator();
 	                while (arrEnum.MoveNext())
