@@ -73,6 +73,26 @@ namespace VELDEDEX.Tests.Editor
 		}
 
 		[Fact]
+		public void PriceTextThatIsNoNumberChangesNoItem()
+		{
+			Select("akAccessoryKnockersList", o => true);
+			AccessoryKnockerItem item = (AccessoryKnockerItem)Field<ListBox>(form, "akAccessoryKnockersList").SelectedItem;
+			bool def = item.Default;
+			Field<TextBox>(form, "akPrice").Text = "12 EUR";
+			Field<CheckBox>(form, "akDef").Checked = !def;
+			Click("akAccessoryKnockers");
+			Assert.Equal(def, item.Default);
+
+			Select("akDoorsList1", Door(1));
+			Select("akAccessoryKnockersList3", o => true);
+			item = (AccessoryKnockerItem)Field<ListBox>(form, "akAccessoryKnockersList3").SelectedItem;
+			decimal price = item.Price;
+			Field<TextBox>(form, "akPrice1").Text = "";
+			Click("ak");
+			Assert.Equal(price, item.Price);
+		}
+
+		[Fact]
 		public void PerDoorUpdateDataReplacesTheDoorsRowsAndSaves()
 		{
 			DataScheme.DoorsStructuresRow[] before = (DataScheme.DoorsStructuresRow[])Base.Data.DoorsStructures.Select("DoorID=1");

@@ -287,7 +287,10 @@ namespace VELDEDEX.Data.Editor.Presentation
         {
             // The same price and default flag are written to every selected item. An empty price
             // box means 0, and any other text must parse as a decimal in the current culture, or
-            // Convert.ToDecimal throws FormatException.
+            // no item is changed.
+            decimal price;
+            if (!dtPrice.Text.Equals("") && !decimal.TryParse(dtPrice.Text, out price))
+                return;
             foreach (DesignTypeItem i in dtDesignTypesList.SelectedItems)
             {
                 i.Default = dtDef.Checked;
@@ -325,7 +328,10 @@ namespace VELDEDEX.Data.Editor.Presentation
         // вызывается при нажатии кнопки на вкладке DT
         private void dt_Click(object sender, EventArgs e)
         {
-            ((DesignTypeItem)dtDesignTypesList3.SelectedItem).Price = Convert.ToDecimal(dtPrice1.Text);
+            decimal price;
+            if (dtDesignTypesList3.SelectedItem == null || !decimal.TryParse(dtPrice1.Text, out price))
+                return;
+            ((DesignTypeItem)dtDesignTypesList3.SelectedItem).Price = price;
             ((DesignTypeItem)dtDesignTypesList3.SelectedItem).Default = dtDef1.Checked;
         }
 
@@ -569,8 +575,10 @@ namespace VELDEDEX.Data.Editor.Presentation
         // вызывается при нажатии кнопки на вкладке DB
         private void dbDesignBorders_Click(object sender, EventArgs e)
         {
-            // An empty price box means 0. Text that is not a decimal makes Convert.ToDecimal throw
-            // before the remaining items are updated.
+            // An empty price box means 0. Text that is not a decimal changes no item.
+            decimal price;
+            if (!dbPrice.Text.Equals("") && !decimal.TryParse(dbPrice.Text, out price))
+                return;
             foreach (DesignBorderItem i in dbDesignBordersList.SelectedItems)
             {
                 i.Default = dbDef.Checked;
@@ -608,7 +616,10 @@ namespace VELDEDEX.Data.Editor.Presentation
         // вызывается при нажатии кнопки на вкладке DB
         private void db_Click(object sender, EventArgs e)
         {
-            ((DesignBorderItem)dbDesignBordersList3.SelectedItem).Price = Convert.ToDecimal(dbPrice1.Text);
+            decimal price;
+            if (dbDesignBordersList3.SelectedItem == null || !decimal.TryParse(dbPrice1.Text, out price))
+                return;
+            ((DesignBorderItem)dbDesignBordersList3.SelectedItem).Price = price;
             ((DesignBorderItem)dbDesignBordersList3.SelectedItem).Default = dbDef1.Checked;
         }
 

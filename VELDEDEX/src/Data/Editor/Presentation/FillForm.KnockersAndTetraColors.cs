@@ -12,16 +12,17 @@ namespace VELDEDEX.Data.Editor.Presentation
     {
         /// <summary>
         /// Writes the price box and default box back onto the selected item of the assigned list
-        /// only. The catalogue data is untouched until akData_Click runs. Convert.ToDecimal throws
-        /// on empty or non-numeric text.
+        /// only. The catalogue data is untouched until akData_Click runs. Empty or non-numeric text
+        /// changes nothing.
         /// </summary>
         private void ak_Click(object sender, EventArgs e)
         {
-            if (this.akAccessoryKnockersList3.SelectedItem == null)
+            decimal price;
+            if (this.akAccessoryKnockersList3.SelectedItem == null || !decimal.TryParse(this.akPrice1.Text, out price))
             {
                 return;
             }
-            ((AccessoryKnockerItem) this.akAccessoryKnockersList3.SelectedItem).Price = Convert.ToDecimal(this.akPrice1.Text);
+            ((AccessoryKnockerItem) this.akAccessoryKnockersList3.SelectedItem).Price = price;
             ((AccessoryKnockerItem) this.akAccessoryKnockersList3.SelectedItem).Default = this.akDef1.Checked;
         }
 
@@ -32,6 +33,12 @@ namespace VELDEDEX.Data.Editor.Presentation
         /// </summary>
         private void akAccessoryKnockers_Click(object sender, EventArgs e)
         {
+            // Text that is no number changes no item.
+            decimal price;
+            if (!this.akPrice.Text.Equals("") && !decimal.TryParse(this.akPrice.Text, out price))
+            {
+                return;
+            }
             foreach (AccessoryKnockerItem item in this.akAccessoryKnockersList.SelectedItems)
             {
                 item.Default = this.akDef.Checked;
@@ -371,11 +378,12 @@ namespace VELDEDEX.Data.Editor.Presentation
         /// </summary>
         private void gtc_Click(object sender, EventArgs e)
         {
-            if (this.gtcGlassTetraColorsList3.SelectedItem == null)
+            decimal price;
+            if (this.gtcGlassTetraColorsList3.SelectedItem == null || !decimal.TryParse(this.gtcPrice1.Text, out price))
             {
                 return;
             }
-            ((GlassTetraColorItem) this.gtcGlassTetraColorsList3.SelectedItem).Price = Convert.ToDecimal(this.gtcPrice1.Text);
+            ((GlassTetraColorItem) this.gtcGlassTetraColorsList3.SelectedItem).Price = price;
             ((GlassTetraColorItem) this.gtcGlassTetraColorsList3.SelectedItem).Default = this.gtcDef1.Checked;
         }
 
@@ -404,6 +412,11 @@ namespace VELDEDEX.Data.Editor.Presentation
         /// </summary>
         private void gtcGlassTetraColors_Click(object sender, EventArgs e)
         {
+            decimal price;
+            if (!this.gtcPrice.Text.Equals("") && !decimal.TryParse(this.gtcPrice.Text, out price))
+            {
+                return;
+            }
             foreach (GlassTetraColorItem item in this.gtcGlassTetraColorsList.SelectedItems)
             {
                 item.Default = this.gtcDef.Checked;
