@@ -116,6 +116,38 @@ namespace VELDEDEX.Tests.Presentation
 		}
 
 		[Fact]
+		public void AGlassPickedFromAnExpandableGroupReachesTheComboAndThePrice()
+		{
+			bool check = Control.CheckForIllegalCrossThreadCalls;
+			// as a debugger run on Windows checks: a control used off its own thread throws
+			Control.CheckForIllegalCrossThreadCalls = true;
+			try
+			{
+				MainForm form = Start();
+				ComboBox ext = Field<ComboBox>(Field<object>(form.DoorControl, "tabGlassControl"), "comboExt");
+				int ornament = 0;
+				while (!ext.Items[ornament].ToString().StartsWith("Ornament"))
+					ornament++;
+				// the group's dialog: Ornament Chinchilla (+920)
+				Modal(() => ext.SelectedIndex = ornament, picker => {
+					Field<ListView>(picker, "listView").Items[1].Selected = true;
+					Field<Button>(picker, "buttonOk").PerformClick();
+				});
+				for (int i = 0; i < 250 && Total(form) == "9190.00 EUR"; i++)
+				{
+					System.Threading.Thread.Sleep(20);
+					Application.DoEvents();
+				}
+				Assert.Equal("10110.00 EUR", Total(form));
+				Assert.Equal("Ornament Chinchilla", ext.Text);
+			}
+			finally
+			{
+				Control.CheckForIllegalCrossThreadCalls = check;
+			}
+		}
+
+		[Fact]
 		public void AdminPriceTabsOpenTheirDialogs()
 		{
 			MainForm form = Start();
