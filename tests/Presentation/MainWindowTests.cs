@@ -105,6 +105,12 @@ namespace VELDEDEX.Tests.Presentation
 			Modal(() => Click(Field<Label>(form, "labelLoad")), accept: true);
 			Assert.True(pane.Checked);
 			Assert.Equal("10740.00 EUR", Total(form));
+			// the VELDEDEX pane box refuses a tick beside it and leaves its pane
+			CheckBox paneKN = Field<CheckBox>(Field<object>(form.DoorControl, "tabGlassControl"), "checkPaneKN");
+			paneKN.Checked = true;
+			Assert.False(paneKN.Checked);
+			Assert.True(pane.Checked);
+			Assert.Equal("10740.00 EUR", Total(form));
 
 			Field<RadioButton>(design, "radioTypeHPL").PerformClick();
 			Assert.NotEqual("10740.00 EUR", Total(form));

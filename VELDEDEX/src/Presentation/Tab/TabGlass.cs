@@ -1838,8 +1838,9 @@ namespace VELDEDEX.Presentation.Tab
 				} else {
                     order.IsGlassPaneChecked = false;
                     // The current pane is saved before it is cleared, so ticking the box again
-                    // restores the same pane rather than id 0.
-                    if (!order.GlassPane.isUndefined())
+                    // restores the same pane rather than id 0. A rejected tick leaves the pane of
+                    // the other box alone.
+                    if (!this.checkPaneKN.Checked && !order.GlassPane.isUndefined())
                     {
                         lastSelectedPane = (int)order.GlassPane.Value;
 					    order.GlassPane.SetUndefined();
@@ -1877,7 +1878,7 @@ namespace VELDEDEX.Presentation.Tab
                 else
                 {
                     order.IsGlassPaneCheckedKN = false;
-                    if (!order.GlassPane.isUndefined())
+                    if (!this.checkPane.Checked && !order.GlassPane.isUndefined())
                     {
                         lastSelectedPaneKN = (int)order.GlassPane.Value;
                         order.GlassPane.SetUndefined();
